@@ -1,0 +1,11 @@
+namespace Desktop.Bean
+
+{
+    /// <summary>
+    /// Empty type, still registered in JSONModelContext so the serializer has metadata for it.
+    /// </summary>
+    public  class YtdlpResult 
+    {
+
+    }
+}

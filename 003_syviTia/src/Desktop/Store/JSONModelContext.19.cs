@@ -1,0 +1,131 @@
+using syviTia.Api.alist;
+using syviTia.Api.emby;
+using syviTia.Api.model;
+using syviTia.Api.pagesource;
+using syviTia.Api.webdav;
+using syviTia.UI.Model;
+using syviTia.UI.View;
+using syviTia.UI.View.Player;
+using syviTia.UI.Page;
+using System.Collections.Generic;
+using System.Text.Json;
+using System.Text.Json.Serialization;
+using Desktop.Api;
+using Desktop.Bean;
+using Desktop.Config;
+using Desktop.Web.WebBridge;
+using Desktop.Web.WebBridge.Navigation;
+
+namespace Desktop.Store;
+
+// Source-generated System.Text.Json context: only the types listed here get compile-time metadata,
+// so serializing or deserializing any other type through this context fails at runtime instead of
+// falling back to reflection. A new model, or a new closed generic such as another EmbyResponse<T>
+// or Aria2Response<T>, needs its own attribute line. List<T> and IList<T> are distinct entries, so
+// the declared type used at the call site must be the one listed. Entries typed as object,
+// object[] or Dictionary<string, object> can only hold values whose runtime types are also
+// registered here. JsonElement and JsonElement[] allow bridge payloads to stay untyped and be read
+// later. WriteIndented applies to every type in the context, so all output from it, including
+// web-bridge messages, is pretty-printed and larger than compact JSON. The class is partial and
+// has no body because the generator supplies its members, exposing one typed property per listed
+// type.
+[JsonSerializable(typeof(EmbyPlaybackInfo))]
+[JsonSerializable(typeof(AppSetting))]
+[JsonSerializable(typeof(EmbySite))]
+[JsonSerializable(typeof(PageSourceSite))]
+[JsonSerializable(typeof(PageSourceJavaScriptEngine))]
+[JsonSerializable(typeof(AlistDrive))]
+[JsonSerializable(typeof(AlistLoginModel))]
+[JsonSerializable(typeof(WebMediaDataModel))]
+[JsonSerializable(typeof(Dictionary<string, string>))]
+[JsonSerializable(typeof(EmbyAlbum))]
+[JsonSerializable(typeof(List<EmbyAlbum>))]
+[JsonSerializable(typeof(EmbyMedia))]
+[JsonSerializable(typeof(List<EmbyMedia>))]
+[JsonSerializable(typeof(EmbyResponse<EmbyMedia>))]
+[JsonSerializable(typeof(EmbyUserData))]
+[JsonSerializable(typeof(Image))]
+[JsonSerializable(typeof(EmbyPeople))]
+[JsonSerializable(typeof(List<EmbyPeople>))]
+[JsonSerializable(typeof(EmbyImageTags))]
+[JsonSerializable(typeof(ExternalUrl))]
+[JsonSerializable(typeof(List<ExternalUrl>))]
+[JsonSerializable(typeof(EmbyMediaStream))]
+[JsonSerializable(typeof(List<EmbyMediaStream>))]
+[JsonSerializable(typeof(EmbyMediaSource))]
+[JsonSerializable(typeof(List<EmbyMediaSource>))]
+[JsonSerializable(typeof(EmbyBackupModel))]
+[JsonSerializable(typeof(EmbyBackupSite))]
+[JsonSerializable(typeof(Endpoint))]
+[JsonSerializable(typeof(List<Endpoint>))]
+[JsonSerializable(typeof(WebDavSite))]
+[JsonSerializable(typeof(WebDavDrive))]
+[JsonSerializable(typeof(IList<AlbumMediasViewModel>))]
+[JsonSerializable(typeof(AlbumMediasViewModel))]
+[JsonSerializable(typeof(IList<RecommendationViewModel>))]
+[JsonSerializable(typeof(RecommendationViewModel))]
+[JsonSerializable(typeof(PlayerConfigViewModel))]
+[JsonSerializable(typeof(WebMessageModel<string>))]
+[JsonSerializable(typeof(ColorConfig))]
+[JsonSerializable(typeof(List<Dictionary<string, string>>))]
+[JsonSerializable(typeof(ThemeColor))]
+[JsonSerializable(typeof(GradientColor))]
+[JsonSerializable(typeof(IDictionary<string, ThemeColor>))]
+[JsonSerializable(typeof(IList<GradientColor>))]
+[JsonSerializable(typeof(IList<RootPageMenuItem>))]
+[JsonSerializable(typeof(RootPageMenuItem))]
+[JsonSerializable(typeof(bool))]
+[JsonSerializable(typeof(int))]
+[JsonSerializable(typeof(DanDanSearchResult))]
+[JsonSerializable(typeof(DanDanAnime))]
+[JsonSerializable(typeof(DanDanEpisode))]
+[JsonSerializable(typeof(DanDanCommentsResult))]
+[JsonSerializable(typeof(DanDanComment))]
+[JsonSerializable(typeof(DanmakuComment))]
+[JsonSerializable(typeof(IList<DanDanAnime>))]
+[JsonSerializable(typeof(IList<DanDanEpisode>))]
+[JsonSerializable(typeof(IList<DanDanComment>))]
+[JsonSerializable(typeof(CommentPosition))]
+[JsonSerializable(typeof(DanmakuSettings))]
+[JsonSerializable(typeof(Aria2Download))]
+[JsonSerializable(typeof(Aria2File))]
+[JsonSerializable(typeof(Aria2Request))]
+[JsonSerializable(typeof(Aria2Response<string>))]
+[JsonSerializable(typeof(Aria2Response<List<Aria2Download>>))]
+[JsonSerializable(typeof(Aria2Response<Aria2Version>))]
+[JsonSerializable(typeof(Aria2Error))]
+[JsonSerializable(typeof(Aria2Version))]
+[JsonSerializable(typeof(List<Aria2Download>))]
+[JsonSerializable(typeof(List<Aria2File>))]
+[JsonSerializable(typeof(Aria2DownloadStatus))]
+[JsonSerializable(typeof(object[]))]
+[JsonSerializable(typeof(string[]))]
+[JsonSerializable(typeof(Dictionary<string, object>))]
+[JsonSerializable(typeof(List<string>))]
+[JsonSerializable(typeof(IptvDataSource))]
+[JsonSerializable(typeof(List<IptvDataSource>))]
+[JsonSerializable(typeof(IptvChannel))]
+[JsonSerializable(typeof(ImageCacheType))]
+[JsonSerializable(typeof(List<IptvChannel>))]
+[JsonSerializable(typeof(IList<IptvChannel>))]
+[JsonSerializable(typeof(IList<string>))]
+[JsonSerializable(typeof(PlayerOption))]
+[JsonSerializable(typeof(PlayerSourceModel))]
+[JsonSerializable(typeof(List<PlayerSourceModel>))]
+[JsonSerializable(typeof(PlayerSourceType))]
+[JsonSerializable(typeof(YtdlpSettings))]
+[JsonSerializable(typeof(YtdlpResult))]
+[JsonSerializable(typeof(YtdlpVideoResponse))]
+[JsonSerializable(typeof(YtdlpFormat))]
+[JsonSerializable(typeof(GetVideoUrlParams))]
+[JsonSerializable(typeof(List<YtdlpFormat>))]
+[JsonSerializable(typeof(List<Dictionary<string, float>>))]
+[JsonSerializable(typeof(WebBridgeRequest))]
+[JsonSerializable(typeof(WebBridgeResponse))]
+[JsonSerializable(typeof(JsonElement))]
+[JsonSerializable(typeof(JsonElement[]))]
+[JsonSerializable(typeof(HybridAppSettingsDto))]
+[JsonSerializable(typeof(HybridSettingOptionsDto))]
+[JsonSerializable(typeof(HybridAppSettingsPatch))]
+[JsonSourceGenerationOptions(WriteIndented = true)]
+public sealed partial class JSONModelContext : JsonSerializerContext;

@@ -1,0 +1,122 @@
+using syviTia.Api.alist;
+using syviTia.Api.emby;
+using syviTia.Api.extractor;
+using syviTia.Api.model;
+using syviTia.Api.pagesource;
+using syviTia.Api.webdav;
+using syviTia.UI.Model;
+using syviTia.UI.Page;
+using syviTia.UI.View;
+using System.Text.Json.Serialization;
+using ComponentModel = syviTia.Api.pagesource.ComponentModel;
+
+namespace Desktop.Store
+{
+    // Source-generated System.Text.Json context: every type serialized or deserialized through it
+    // must appear in this list, including each closed generic and collection shape used at a call
+    // site. A type reached only through a property of a listed type is generated along with it,
+    // but asking the context for an unlisted root type has no metadata to use, so that call fails
+    // at runtime instead of falling back to reflection.
+    [JsonSourceGenerationOptions(WriteIndented = true)]
+    [JsonSerializable(typeof(EmbyPlaybackInfo))]
+    [JsonSerializable(typeof(Config.AppSetting))]
+    [JsonSerializable(typeof(EmbySite))]
+    [JsonSerializable(typeof(PageSourceSite))]
+    [JsonSerializable(typeof(PageSourceJavaScriptEngine))]
+    [JsonSerializable(typeof(AlistDrive))]
+    [JsonSerializable(typeof(AlistLoginModel))]
+    [JsonSerializable(typeof(WebMediaDataModel))]
+    [JsonSerializable(typeof(Dictionary<string, string>))]
+    [JsonSerializable(typeof(EmbyAlbum))]
+    [JsonSerializable(typeof(List<EmbyAlbum>))]
+    [JsonSerializable(typeof(EmbyMedia))]
+    [JsonSerializable(typeof(List<EmbyMedia>))]
+    [JsonSerializable(typeof(EmbyResponse<EmbyMedia>))]
+    [JsonSerializable(typeof(EmbyUserData))]
+    [JsonSerializable(typeof(Image))]
+    [JsonSerializable(typeof(EmbyPeople))]
+    [JsonSerializable(typeof(List<EmbyPeople>))]
+    [JsonSerializable(typeof(EmbyImageTags))]
+    [JsonSerializable(typeof(ExternalUrl))]
+    [JsonSerializable(typeof(List<ExternalUrl>))]
+    [JsonSerializable(typeof(EmbyMediaStream))]
+    [JsonSerializable(typeof(List<EmbyMediaStream>))]
+    [JsonSerializable(typeof(EmbyMediaSource))]
+    [JsonSerializable(typeof(List<EmbyMediaSource>))]
+    [JsonSerializable(typeof(EmbyBackupModel))]
+    [JsonSerializable(typeof(EmbyBackupSite))]
+    [JsonSerializable(typeof(Endpoint))]
+    [JsonSerializable(typeof(List<Endpoint>))]
+    [JsonSerializable(typeof(WebDavSite))]
+    [JsonSerializable(typeof(WebDavDrive))]
+    [JsonSerializable(typeof(IList<AlbumMediasViewModel>))]
+    [JsonSerializable(typeof(AlbumMediasViewModel))]
+    [JsonSerializable(typeof(IList<RecommendationViewModel>))]
+    [JsonSerializable(typeof(RecommendationViewModel))]
+    [JsonSerializable(typeof(syviTia.UI.View.Player.PlayerConfigViewModel))]
+    [JsonSerializable(typeof(WebMessageModel<string>))]
+    [JsonSerializable(typeof(ColorConfig))]
+    [JsonSerializable(typeof(List<Dictionary<string, string>>))]
+    [JsonSerializable(typeof(ThemeColor))]
+    [JsonSerializable(typeof(GradientColor))]
+    [JsonSerializable(typeof(IDictionary<string, ThemeColor>))]
+    [JsonSerializable(typeof(IList<GradientColor>))]
+    [JsonSerializable(typeof(IList<RootPageMenuItem>))]
+    [JsonSerializable(typeof(RootPageMenuItem))]
+    [JsonSerializable(typeof(bool))]
+    [JsonSerializable(typeof(int))]
+    [JsonSerializable(typeof(Api.DanDanSearchResult))]
+    [JsonSerializable(typeof(Api.DanDanAnime))]
+    [JsonSerializable(typeof(Api.DanDanEpisode))]
+    [JsonSerializable(typeof(Api.DanDanCommentsResult))]
+    [JsonSerializable(typeof(Api.DanDanComment))]
+    [JsonSerializable(typeof(Api.DanmakuComment))]
+    [JsonSerializable(typeof(IList<Api.DanDanAnime>))]
+    [JsonSerializable(typeof(IList<Api.DanDanEpisode>))]
+    [JsonSerializable(typeof(IList<Api.DanDanComment>))]
+    [JsonSerializable(typeof(Api.CommentPosition))]
+    [JsonSerializable(typeof(Config.DanmakuSettings))]
+    [JsonSerializable(typeof(Api.Aria2Download))]
+    [JsonSerializable(typeof(Api.Aria2File))]
+    [JsonSerializable(typeof(Api.Aria2Request))]
+    [JsonSerializable(typeof(Api.Aria2Response<string>))]
+    [JsonSerializable(typeof(Api.Aria2Response<List<Api.Aria2Download>>))]
+    [JsonSerializable(typeof(Api.Aria2Response<Api.Aria2Version>))]
+    [JsonSerializable(typeof(Api.Aria2Error))]
+    [JsonSerializable(typeof(Api.Aria2Version))]
+    [JsonSerializable(typeof(List<Api.Aria2Download>))]
+    [JsonSerializable(typeof(List<Api.Aria2File>))]
+    [JsonSerializable(typeof(Api.Aria2DownloadStatus))]
+    [JsonSerializable(typeof(object[]))]
+    [JsonSerializable(typeof(string[]))]
+    [JsonSerializable(typeof(Dictionary<string, object>))]
+    [JsonSerializable(typeof(List<string>))]
+    [JsonSerializable(typeof(IptvDataSource))]
+    [JsonSerializable(typeof(List<IptvDataSource>))]
+    [JsonSerializable(typeof(IptvChannel))]
+    [JsonSerializable(typeof(Config.ImageCacheType))]
+    [JsonSerializable(typeof(List<IptvChannel>))]
+    [JsonSerializable(typeof(System.Collections.Generic.IList<IptvChannel>))]
+    [JsonSerializable(typeof(System.Collections.Generic.IList<string>))]
+    [JsonSerializable(typeof(Bean.PlayerOption))]
+    [JsonSerializable(typeof(Bean.PlayerSourceModel))]
+    [JsonSerializable(typeof(System.Collections.Generic.List<Bean.PlayerSourceModel>))]
+    [JsonSerializable(typeof(Bean.PlayerSourceType))]    
+    [JsonSerializable(typeof(Config.YtdlpSettings))]
+    [JsonSerializable(typeof(Bean.YtdlpResult))]
+    [JsonSerializable(typeof(Api.YtdlpVideoResponse))]
+    [JsonSerializable(typeof(Api.YtdlpFormat))]
+    [JsonSerializable(typeof(Api.GetVideoUrlParams))]
+    [JsonSerializable(typeof(List<Api.YtdlpFormat>))]
+    [JsonSerializable(typeof(List<Dictionary<string, float>>))]
+    [JsonSerializable(typeof(Desktop.Web.WebBridge.WebBridgeRequest))]
+    [JsonSerializable(typeof(Desktop.Web.WebBridge.WebBridgeResponse))]
+    [JsonSerializable(typeof(System.Text.Json.JsonElement))]
+    [JsonSerializable(typeof(System.Text.Json.JsonElement[]))]
+    [JsonSerializable(typeof(Desktop.Web.WebBridge.Navigation.HybridAppSettingsDto))]
+    [JsonSerializable(typeof(Desktop.Web.WebBridge.Navigation.HybridSettingOptionsDto))]
+    [JsonSerializable(typeof(Desktop.Web.WebBridge.Navigation.HybridAppSettingsPatch))]
+    public sealed partial class JSONModelContext : JsonSerializerContext
+    {
+    }
+}

@@ -1,0 +1,132 @@
+using System.Collections.Generic;
+using System.Text.Json.Serialization.Metadata;
+using syviTia.Api.alist;
+using syviTia.Api.model;
+using syviTia.Api.emby;
+using syviTia.Api.pagesource;
+using syviTia.Api.webdav;
+using Desktop.Api;
+using Desktop.Config;
+using Desktop.Player;
+using syviTia.UI.Page;
+using syviTia.UI.Model;
+using syviTia.UI.View;
+using syviTia.UI.View.Player;
+using System.Text.Json.Serialization;
+using Desktop.Bean;
+using Desktop.Web.WebBridge;
+using Desktop.Web.WebBridge.Navigation;
+
+namespace Desktop.Store;
+
+// Source-generated System.Text.Json context: metadata for every type listed here is produced at
+// compile time, so serializing through this context needs no runtime reflection. A type handed to
+// this context without its own attribute here, including a closed generic such as a list,
+// dictionary or response wrapper of some element type, has no metadata and fails at runtime rather
+// than falling back to reflection, so each shape used by a caller must be added explicitly.
+// Interface forms such as IList and IDictionary are listed beside the concrete List types because
+// metadata is keyed by the exact declared type. Fields typed object, object[] or
+// Dictionary<string, object> are written by their runtime type, so those runtime types also need
+// entries here. WriteIndented applies to every type listed, so all output from this context is
+// indented JSON. The class is partial because the generator supplies its body; the declaration
+// itself stays empty.
+[JsonSourceGenerationOptions(WriteIndented = true)]
+[JsonSerializable(typeof(EmbyPlaybackInfo))]
+[JsonSerializable(typeof(AppSetting))]
+[JsonSerializable(typeof(EmbySite))]
+[JsonSerializable(typeof(PageSourceSite))]
+[JsonSerializable(typeof(PageSourceJavaScriptEngine))]
+[JsonSerializable(typeof(AlistDrive))]
+[JsonSerializable(typeof(AlistLoginModel))]
+[JsonSerializable(typeof(WebMediaDataModel))]
+[JsonSerializable(typeof(Dictionary<string, string>))]
+[JsonSerializable(typeof(EmbyAlbum))]
+[JsonSerializable(typeof(List<EmbyAlbum>))]
+[JsonSerializable(typeof(EmbyMedia))]
+[JsonSerializable(typeof(List<EmbyMedia>))]
+[JsonSerializable(typeof(EmbyResponse<EmbyMedia>))]
+[JsonSerializable(typeof(EmbyUserData))]
+[JsonSerializable(typeof(syviTia.Api.emby.Image))]
+[JsonSerializable(typeof(EmbyPeople))]
+[JsonSerializable(typeof(List<EmbyPeople>))]
+[JsonSerializable(typeof(EmbyImageTags))]
+[JsonSerializable(typeof(ExternalUrl))]
+[JsonSerializable(typeof(List<ExternalUrl>))]
+[JsonSerializable(typeof(EmbyMediaStream))]
+[JsonSerializable(typeof(List<EmbyMediaStream>))]
+[JsonSerializable(typeof(EmbyMediaSource))]
+[JsonSerializable(typeof(List<EmbyMediaSource>))]
+[JsonSerializable(typeof(EmbyBackupModel))]
+[JsonSerializable(typeof(EmbyBackupSite))]
+[JsonSerializable(typeof(Endpoint))]
+[JsonSerializable(typeof(List<Endpoint>))]
+[JsonSerializable(typeof(WebDavSite))]
+[JsonSerializable(typeof(WebDavDrive))]
+[JsonSerializable(typeof(AlbumMediasViewModel))]
+[JsonSerializable(typeof(IList<AlbumMediasViewModel>))]
+[JsonSerializable(typeof(RecommendationViewModel))]
+[JsonSerializable(typeof(IList<RecommendationViewModel>))]
+[JsonSerializable(typeof(PlayerConfigViewModel))]
+[JsonSerializable(typeof(WebMessageModel<string>))]
+[JsonSerializable(typeof(ColorConfig))]
+[JsonSerializable(typeof(List<Dictionary<string, string>>))]
+[JsonSerializable(typeof(ThemeColor))]
+[JsonSerializable(typeof(GradientColor))]
+[JsonSerializable(typeof(IDictionary<string, ThemeColor>))]
+[JsonSerializable(typeof(IList<GradientColor>))]
+[JsonSerializable(typeof(IList<RootPageMenuItem>))]
+[JsonSerializable(typeof(RootPageMenuItem))]
+[JsonSerializable(typeof(bool))]
+[JsonSerializable(typeof(int))]
+[JsonSerializable(typeof(DanDanSearchResult))]
+[JsonSerializable(typeof(DanDanAnime))]
+[JsonSerializable(typeof(DanDanEpisode))]
+[JsonSerializable(typeof(DanDanCommentsResult))]
+[JsonSerializable(typeof(DanDanComment))]
+[JsonSerializable(typeof(DanmakuComment))]
+[JsonSerializable(typeof(IList<DanDanAnime>))]
+[JsonSerializable(typeof(IList<DanDanEpisode>))]
+[JsonSerializable(typeof(IList<DanDanComment>))]
+[JsonSerializable(typeof(CommentPosition))]
+[JsonSerializable(typeof(DanmakuSettings))]
+[JsonSerializable(typeof(Aria2Download))]
+[JsonSerializable(typeof(Aria2File))]
+[JsonSerializable(typeof(Aria2Request))]
+[JsonSerializable(typeof(Aria2Response<string>))]
+[JsonSerializable(typeof(Aria2Response<List<Aria2Download>>))]
+[JsonSerializable(typeof(Aria2Response<Aria2Version>))]
+[JsonSerializable(typeof(Aria2Error))]
+[JsonSerializable(typeof(Aria2Version))]
+[JsonSerializable(typeof(List<Aria2Download>))]
+[JsonSerializable(typeof(List<Aria2File>))]
+[JsonSerializable(typeof(Aria2DownloadStatus))]
+[JsonSerializable(typeof(object[]))]
+[JsonSerializable(typeof(string[]))]
+[JsonSerializable(typeof(Dictionary<string, object>))]
+[JsonSerializable(typeof(List<string>))]
+[JsonSerializable(typeof(IptvDataSource))]
+[JsonSerializable(typeof(List<IptvDataSource>))]
+[JsonSerializable(typeof(IptvChannel))]
+[JsonSerializable(typeof(ImageCacheType))]
+[JsonSerializable(typeof(List<IptvChannel>))]
+[JsonSerializable(typeof(IList<IptvChannel>))]
+[JsonSerializable(typeof(IList<string>))]
+[JsonSerializable(typeof(PlayerOption))]
+[JsonSerializable(typeof(PlayerSourceModel))]
+[JsonSerializable(typeof(List<PlayerSourceModel>))]
+[JsonSerializable(typeof(PlayerSourceType))]
+[JsonSerializable(typeof(YtdlpSettings))]
+[JsonSerializable(typeof(YtdlpResult))]
+[JsonSerializable(typeof(YtdlpVideoResponse))]
+[JsonSerializable(typeof(YtdlpFormat))]
+[JsonSerializable(typeof(GetVideoUrlParams))]
+[JsonSerializable(typeof(List<YtdlpFormat>))]
+[JsonSerializable(typeof(List<Dictionary<string, float>>))]
+[JsonSerializable(typeof(WebBridgeRequest))]
+[JsonSerializable(typeof(WebBridgeResponse))]
+[JsonSerializable(typeof(System.Text.Json.JsonElement))]
+[JsonSerializable(typeof(System.Text.Json.JsonElement[]))]
+[JsonSerializable(typeof(HybridAppSettingsDto))]
+[JsonSerializable(typeof(HybridSettingOptionsDto))]
+[JsonSerializable(typeof(HybridAppSettingsPatch))]
+public sealed partial class JSONModelContext : JsonSerializerContext;

@@ -1,0 +1,125 @@
+using Desktop.Api;
+using Desktop.Bean;
+using Desktop.Config;
+using syviTia.Api.alist;
+using syviTia.Api.emby;
+using syviTia.Api.model;
+using syviTia.Api.pagesource;
+using syviTia.Api.webdav;
+using syviTia.UI.Model;
+using syviTia.UI.Page;
+using syviTia.UI.View;
+using syviTia.UI.View.Player;
+using System.Collections.Generic;
+using System.Text.Json.Serialization;
+
+namespace Desktop.Store;
+
+// System.Text.Json source generation emits serialization code only for the types listed here. A
+// type that is serialized through this context but is missing from the list has no metadata, so
+// add every new model, each closed generic and each collection shape the code uses. List<T> and
+// IList<T> count as separate entries, as do EmbyResponse<EmbyMedia> and Aria2Response<string>. The
+// primitive, object[], Dictionary<string, object> and JsonElement entries cover values that are
+// written or read as loose, untyped JSON.
+[JsonSerializable(typeof(EmbyPlaybackInfo))]
+[JsonSerializable(typeof(AppSetting))]
+[JsonSerializable(typeof(EmbySite))]
+[JsonSerializable(typeof(PageSourceSite))]
+[JsonSerializable(typeof(PageSourceJavaScriptEngine))]
+[JsonSerializable(typeof(AlistDrive))]
+[JsonSerializable(typeof(AlistLoginModel))]
+[JsonSerializable(typeof(WebMediaDataModel))]
+[JsonSerializable(typeof(Dictionary<string, string>))]
+[JsonSerializable(typeof(EmbyAlbum))]
+[JsonSerializable(typeof(List<EmbyAlbum>))]
+[JsonSerializable(typeof(EmbyMedia))]
+[JsonSerializable(typeof(List<EmbyMedia>))]
+[JsonSerializable(typeof(EmbyResponse<EmbyMedia>))]
+[JsonSerializable(typeof(EmbyUserData))]
+[JsonSerializable(typeof(syviTia.Api.emby.Image))]
+[JsonSerializable(typeof(EmbyPeople))]
+[JsonSerializable(typeof(List<EmbyPeople>))]
+[JsonSerializable(typeof(EmbyImageTags))]
+[JsonSerializable(typeof(ExternalUrl))]
+[JsonSerializable(typeof(List<ExternalUrl>))]
+[JsonSerializable(typeof(EmbyMediaStream))]
+[JsonSerializable(typeof(List<EmbyMediaStream>))]
+[JsonSerializable(typeof(EmbyMediaSource))]
+[JsonSerializable(typeof(List<EmbyMediaSource>))]
+[JsonSerializable(typeof(EmbyBackupModel))]
+[JsonSerializable(typeof(EmbyBackupSite))]
+[JsonSerializable(typeof(Endpoint))]
+[JsonSerializable(typeof(List<Endpoint>))]
+[JsonSerializable(typeof(WebDavSite))]
+[JsonSerializable(typeof(WebDavDrive))]
+[JsonSerializable(typeof(IList<AlbumMediasViewModel>))]
+[JsonSerializable(typeof(AlbumMediasViewModel))]
+[JsonSerializable(typeof(IList<RecommendationViewModel>))]
+[JsonSerializable(typeof(RecommendationViewModel))]
+[JsonSerializable(typeof(PlayerConfigViewModel))]
+[JsonSerializable(typeof(WebMessageModel<string>))]
+[JsonSerializable(typeof(ColorConfig))]
+[JsonSerializable(typeof(List<Dictionary<string, string>>))]
+[JsonSerializable(typeof(ThemeColor))]
+[JsonSerializable(typeof(GradientColor))]
+[JsonSerializable(typeof(IDictionary<string, ThemeColor>))]
+[JsonSerializable(typeof(IList<GradientColor>))]
+[JsonSerializable(typeof(IList<RootPageMenuItem>))]
+[JsonSerializable(typeof(RootPageMenuItem))]
+[JsonSerializable(typeof(bool))]
+[JsonSerializable(typeof(int))]
+[JsonSerializable(typeof(DanDanSearchResult))]
+[JsonSerializable(typeof(DanDanAnime))]
+[JsonSerializable(typeof(DanDanEpisode))]
+[JsonSerializable(typeof(DanDanCommentsResult))]
+[JsonSerializable(typeof(DanDanComment))]
+[JsonSerializable(typeof(DanmakuComment))]
+[JsonSerializable(typeof(IList<DanDanAnime>))]
+[JsonSerializable(typeof(IList<DanDanEpisode>))]
+[JsonSerializable(typeof(IList<DanDanComment>))]
+[JsonSerializable(typeof(CommentPosition))]
+[JsonSerializable(typeof(DanmakuSettings))]
+[JsonSerializable(typeof(Aria2Download))]
+[JsonSerializable(typeof(Aria2File))]
+[JsonSerializable(typeof(Aria2Request))]
+[JsonSerializable(typeof(Aria2Response<string>))]
+[JsonSerializable(typeof(Aria2Response<List<Aria2Download>>))]
+[JsonSerializable(typeof(Aria2Response<Aria2Version>))]
+[JsonSerializable(typeof(Aria2Error))]
+[JsonSerializable(typeof(Aria2Version))]
+[JsonSerializable(typeof(List<Aria2Download>))]
+[JsonSerializable(typeof(List<Aria2File>))]
+[JsonSerializable(typeof(Aria2DownloadStatus))]
+[JsonSerializable(typeof(object[]))]
+[JsonSerializable(typeof(string[]))]
+[JsonSerializable(typeof(Dictionary<string, object>))]
+[JsonSerializable(typeof(List<string>))]
+[JsonSerializable(typeof(IptvDataSource))]
+[JsonSerializable(typeof(List<IptvDataSource>))]
+[JsonSerializable(typeof(IptvChannel))]
+[JsonSerializable(typeof(ImageCacheType))]
+[JsonSerializable(typeof(List<IptvChannel>))]
+[JsonSerializable(typeof(IList<IptvChannel>))]
+[JsonSerializable(typeof(IList<string>))]
+[JsonSerializable(typeof(PlayerOption))]
+[JsonSerializable(typeof(PlayerSourceModel))]
+[JsonSerializable(typeof(List<PlayerSourceModel>))]
+[JsonSerializable(typeof(PlayerSourceType))]
+[JsonSerializable(typeof(YtdlpSettings))]
+[JsonSerializable(typeof(YtdlpResult))]
+[JsonSerializable(typeof(YtdlpVideoResponse))]
+[JsonSerializable(typeof(YtdlpFormat))]
+[JsonSerializable(typeof(GetVideoUrlParams))]
+[JsonSerializable(typeof(List<YtdlpFormat>))]
+[JsonSerializable(typeof(List<Dictionary<string, float>>))]
+[JsonSerializable(typeof(Desktop.Web.WebBridge.WebBridgeRequest))]
+[JsonSerializable(typeof(Desktop.Web.WebBridge.WebBridgeResponse))]
+[JsonSerializable(typeof(System.Text.Json.JsonElement))]
+[JsonSerializable(typeof(System.Text.Json.JsonElement[]))]
+[JsonSerializable(typeof(Desktop.Web.WebBridge.Navigation.HybridAppSettingsDto))]
+[JsonSerializable(typeof(Desktop.Web.WebBridge.Navigation.HybridSettingOptionsDto))]
+[JsonSerializable(typeof(Desktop.Web.WebBridge.Navigation.HybridAppSettingsPatch))]
+[JsonSourceGenerationOptions(WriteIndented = true)]
+public sealed partial class JSONModelContext : JsonSerializerContext
+{
+}

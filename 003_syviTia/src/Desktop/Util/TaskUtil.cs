@@ -1,0 +1,9 @@
+namespace Desktop.Util
+{
+    /// <summary>
+    /// Declares no members.
+    /// </summary>
+    internal class TaskUtil
+    {
+    }
+}

@@ -1,0 +1,19 @@
+using Microsoft.UI.Xaml;
+using syviTia.Api.emby;
+using CommunityToolkit.Mvvm.ComponentModel;
+using syviTia.Api.bean;
+using Refit;
+using syviTia.UI.Service;
+
+namespace syviTia.UI.Model
+{
+    public sealed partial class ActorViewModel : ObservableObject
+    {
+        /// <summary>
+        /// The generator raises change notification for Actor, so bindings refresh when a different
+        /// person is assigned; null is allowed.
+        /// </summary>
+        [ObservableProperty]
+        public partial EmbyPeople? Actor { get; set; }
+    }
+}

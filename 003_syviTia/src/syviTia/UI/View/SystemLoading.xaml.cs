@@ -1,0 +1,7 @@
+using Microsoft.UI.Xaml.Controls;
+
+namespace syviTia.UI.View;
+
+public sealed partial class SystemLoading : ProgressRing
+{
+}
