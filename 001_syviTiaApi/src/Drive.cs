@@ -1,3 +1,4 @@
+using syviTia.Api.file;
 namespace syviTia.Api
 {
     /// <summary>

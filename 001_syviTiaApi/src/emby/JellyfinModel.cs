@@ -1,6 +1,4 @@
 using syviTia.Api.bean;
-using syviTia.Api.converter;
-using syviTia.Api.extensiton;
 using syviTia.Api.model;
 using syviTia.Api.ui;
 using System;

@@ -9,7 +9,7 @@ namespace syviTia.Api.file
     /// </summary>
     public interface FileProvider
     {
-        Task<string> Link(File file);
-        Task<List<File>> ListFiles(string path);
+        Task<string> Link(Api.File file);
+        Task<List<Api.File>> ListFiles(string path);
     }
 }

@@ -10,12 +10,12 @@ namespace syviTia.Api.file
         /// <summary>
         /// Builds a file URI from the path; a relative path makes the Uri constructor throw.
         /// </summary>
-        public Task<string> Link(File file)
+        public Task<string> Link(Api.File file)
         {
             return Task.FromResult(new Uri(file.Path).AbsoluteUri);
         }
 
-        public Task<List<File>> ListFiles(string path)
+        public Task<List<Api.File>> ListFiles(string path)
         {
             try
             {
@@ -26,11 +26,11 @@ namespace syviTia.Api.file
                     path = drive?.Path ?? path;
                 }
                 var directory = new System.IO.DirectoryInfo(path);
-                var results = new List<File>();
+                var results = new List<Api.File>();
                 // 添加返回上级目录
                 if(path != drive?.Path && directory.Parent is System.IO.DirectoryInfo parent)
                 {
-                    results.Add(new File
+                    results.Add(new Api.File
                     {
                         Name = "..",
                         Path = parent.FullName,
@@ -40,7 +40,7 @@ namespace syviTia.Api.file
                 foreach (var entry in directory.EnumerateFileSystemInfos("*"))
                 {
                     var isDir = (entry.Attributes & System.IO.FileAttributes.Directory) == System.IO.FileAttributes.Directory;
-                    results.Add(new File
+                    results.Add(new Api.File
                     {
                         Name = entry.Name,
                         Path = entry.FullName,
@@ -48,13 +48,13 @@ namespace syviTia.Api.file
                         Size = isDir?0: ((System.IO.FileInfo)entry).Length
                     });
                 }
-                return Task.FromResult(results ?? new List<File>());
+                return Task.FromResult(results ?? new List<Api.File>());
             }
             catch (UnauthorizedAccessException)
             {
                 // Only access errors give an empty list; a missing folder or other IO error still
                 // throws.
-                return Task.FromResult(new List<File>());
+                return Task.FromResult(new List<Api.File>());
             }
         }
     }

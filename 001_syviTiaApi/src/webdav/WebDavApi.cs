@@ -1,3 +1,4 @@
+using syviTia.Api.file;
 using syviTia.Api.bean;
 using syviTia.Api.http;
 using System.Net;
@@ -220,7 +221,7 @@ namespace syviTia.Api.webdav
                         {
                             Name = name??Path.GetFileName(normalizedHref),
                             Path = href,
-                            Type = isDirectory ? FileType.Folder : FileType.File,
+                            Type = isDirectory ? FileType.Directory : FileType.File,
                             Size = long.TryParse(size, out var s) ? s : 0,
                             ContentType = contentType ?? "",
                             LastModified = DateTime.TryParse(lastModified, out var modifiedTime) ? modifiedTime : DateTime.MinValue

@@ -1,3 +1,4 @@
+using syviTia.Api.file;
 using syviTia.Api.bean;
 using syviTia.Api.http;
 using System.Threading.Tasks;

@@ -5,7 +5,7 @@ namespace Desktop.Bean;
 /// <summary>
 /// Headers defaults to empty, so it is never null after construction unless JSON sets it null.
 /// </summary>
-public class YtdlpResult
+public partial class YtdlpResult
 {
     [System.Text.Json.Serialization.JsonPropertyName("success")]
     public bool Success { get; set; }

@@ -4,7 +4,7 @@ namespace Desktop.Bean
     /// <summary>
     /// Empty type, still registered in JSONModelContext so the serializer has metadata for it.
     /// </summary>
-    public  class YtdlpResult 
+    public partial class YtdlpResult 
     {
 
     }

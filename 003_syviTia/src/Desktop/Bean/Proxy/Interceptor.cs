@@ -8,7 +8,6 @@ using Desktop.Util;
 using Desktop.Config;
 using syviTia.Api.http;
 using syviTia.Api;
-using syviTia.Api.service;
 
 namespace Desktop.Bean.Proxy
 {

@@ -1,0 +1,43 @@
+using System.Text.Json;
+using System.Text.Json.Serialization.Metadata;
+
+namespace syviTia.Api.bean
+{
+    /// <summary>
+    /// The JSON serializer every part uses. Its Options resolve types through the source-generated
+    /// contexts added to TypeInfoResolverChain first, then by reflection. Asked for a string,
+    /// Parse gives the text back as it is.
+    /// </summary>
+    public class JSON
+    {
+        public static JSON Default { get; } = new();
+        public static JSON Shared => Default;
+
+        public JsonSerializerOptions Options { get; } = new()
+        {
+            WriteIndented = true,
+            PropertyNameCaseInsensitive = true,
+        };
+
+        public JSON()
+        {
+            Options.TypeInfoResolverChain.Add(model.JSONModelContext.Default);
+            Options.TypeInfoResolverChain.Add(new DefaultJsonTypeInfoResolver());
+        }
+
+        public object? Parse(Type type, string? text)
+        {
+            if (text == null) return null;
+            if (type == typeof(string)) return text;
+            return JsonSerializer.Deserialize(text, type, Options);
+        }
+
+        public T? Parse<T>(string? text) => (T?)Parse(typeof(T), text);
+
+        public string? Stringify(Type type, object? value) => JsonSerializer.Serialize(value, type, Options);
+
+        public string? Stringify<T>(T value) => Stringify(value?.GetType() ?? typeof(T), value);
+
+        public JsonElement Elementify(Type type, object? value) => JsonSerializer.SerializeToElement(value, type, Options);
+    }
+}

@@ -1,0 +1,9 @@
+namespace syviTia.Api.pagesource
+{
+    public enum PageSourceJavaScriptEngine
+    {
+        Auto,
+        V8,
+        QuickJS,
+    }
+}
