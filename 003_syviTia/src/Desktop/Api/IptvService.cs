@@ -1,5 +1,6 @@
 using Desktop.Data;
 using Desktop.Data.Entity;
+using Microsoft.Data.Sqlite;
 using syviTia.Api.bean;
 using syviTia.UI.Model;
 using System;
@@ -83,7 +84,8 @@ namespace Desktop.Api
                 // The new Id is found by matching Name and Url and taking the highest Id. With
                 // duplicate name and url pairs this is the most recent row.
                 var recentData = _database.DB.Query<Desktop.Data.Entity.IptvDataSource>(
-                    "SELECT * FROM IptvDataSources WHERE Name = @name AND Url = @url ORDER BY Id DESC LIMIT 1");
+                    "SELECT * FROM IptvDataSources WHERE Name = @name AND Url = @url ORDER BY Id DESC LIMIT 1",
+                    new SqliteParameter("@name", name), new SqliteParameter("@url", url));
                 var insertedData = recentData?.FirstOrDefault();
 
                 if (insertedData == null)

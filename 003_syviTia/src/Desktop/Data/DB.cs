@@ -73,20 +73,20 @@ namespace Desktop.Data
         /// <summary>
         /// 查询
         /// </summary>
-        public List<T> Query<T>(string? sql = null) where T : IEntity
+        public List<T> Query<T>(string? sql = null, params SqliteParameter[] parameters) where T : IEntity
         {
             // Dispatches on the exact entity type. Any other type, including subclasses, gets null
             // rather than an empty list. A null sql is passed on to the repository unchanged.
             return (this == null
                 ? null
                 : typeof(T) == typeof(Entity.Site)
-                    ? (object)this.SiteRepository.Query(sql)
+                    ? (object)this.SiteRepository.Query(sql, parameters)
                     : typeof(T) == typeof(Entity.Cache)
-                        ? (object)this.CacheRepository.Query(sql)
+                        ? (object)this.CacheRepository.Query(sql, parameters)
                         : typeof(T) == typeof(Entity.IptvDataSource)
-                            ? (object)this.IptvDataSourceRepository.Query(sql)
+                            ? (object)this.IptvDataSourceRepository.Query(sql, parameters)
                             : typeof(T) == typeof(Entity.IptvChannel)
-                                ? (object)this.IptvChannelRepository.Query(sql)
+                                ? (object)this.IptvChannelRepository.Query(sql, parameters)
                                 : null) as List<T>;
         }
 

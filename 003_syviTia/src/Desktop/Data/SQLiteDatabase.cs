@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using syviTia.Api.dispatcher;
 using Microsoft.Data.Sqlite;
 using Desktop.Data.Repo;
 
@@ -10,10 +9,10 @@ namespace Desktop.Data
     {
         public DB DB { get; }
 
-        public SQLiteDatabase()
+        public SQLiteDatabase(string? databasePath = null)
         {
             // 配置数据源
-            string databasePath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "syviTia.db");
+            databasePath ??= Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "syviTia.db");
 
             // 确保数据库目录存在
             string? databaseDirectory = Path.GetDirectoryName(databasePath);

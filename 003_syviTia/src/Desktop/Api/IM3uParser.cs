@@ -1,0 +1,10 @@
+using Desktop.Data.Entity;
+
+namespace Desktop.Api
+{
+    public interface IM3uParser
+    {
+        Task<List<IptvChannel>> ParseM3uFromUrlAsync(string url);
+        Task<List<IptvChannel>> ParseM3uAsync(string content);
+    }
+}
