@@ -5,8 +5,8 @@ namespace syviTia.Api.bean
 {
     /// <summary>
     /// The JSON serializer every part uses. Its Options resolve types through the source-generated
-    /// contexts added to TypeInfoResolverChain first, then by reflection. Asked for a string,
-    /// Parse gives the text back as it is.
+    /// contexts added to TypeInfoResolverChain first, then by reflection. A string is text as it
+    /// is both ways: Parse gives it back and Stringify keeps it.
     /// </summary>
     public class JSON
     {
@@ -34,7 +34,7 @@ namespace syviTia.Api.bean
 
         public T? Parse<T>(string? text) => (T?)Parse(typeof(T), text);
 
-        public string? Stringify(Type type, object? value) => JsonSerializer.Serialize(value, type, Options);
+        public string? Stringify(Type type, object? value) => value as string ?? JsonSerializer.Serialize(value, type, Options);
 
         public string? Stringify<T>(T value) => Stringify(value?.GetType() ?? typeof(T), value);
 
