@@ -7,7 +7,6 @@ using syviTia.Api.bean;
 using syviTia.Api.emby;
 using syviTia.Api.model;
 using syviTia.Api.pagesource;
-using Desktop.Config;
 using Desktop.Util;
 using Windows.Storage;
 
@@ -550,8 +549,8 @@ internal sealed class PageSourceApi : syviTia.Api.emby.MediaSourceApi, syviTia.A
 
     private PageSourceJavaScriptEngine SelectedEngine()
     {
-        if (script is PageSourceScriptBundle.Bytecode) return PageSourceJavaScriptEngine.J2v8;
-        return AppSetting.shared?.PageSourceJavaScriptEngineIndex == 1 ? PageSourceJavaScriptEngine.J2v8 : PageSourceJavaScriptEngine.Jurassic;
+        if (script is PageSourceScriptBundle.Bytecode) return PageSourceJavaScriptEngine.QuickJS;
+        return pageSourceSite.Engine;
     }
 
     public void Dispose()
@@ -597,7 +596,7 @@ internal sealed class PageSourceApi : syviTia.Api.emby.MediaSourceApi, syviTia.A
             Version = descriptor.Version,
             SourcePath = targetPath,
             ScriptPath = copiedScriptPath,
-            Engine = bundle is PageSourceScriptBundle.Bytecode ? PageSourceJavaScriptEngine.J2v8 : engine
+            Engine = bundle is PageSourceScriptBundle.Bytecode ? PageSourceJavaScriptEngine.QuickJS : engine
         };
     }
 

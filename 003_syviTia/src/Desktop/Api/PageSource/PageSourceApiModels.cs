@@ -64,3 +64,15 @@ internal sealed class PageSourceSyviTiaEnvironment {
     /// </summary>
     public string Kernel { get; set; } = "windows";
 }
+
+internal sealed class PageSourceDeviceEnvironment {
+    public string Model { get; set; } = "";
+    public string Os { get; set; } = "";
+    public string OsVersion { get; set; } = "";
+}
+
+internal sealed class PageSourceWindowEnvironment {
+    public int Width { get; set; }
+    public int Height { get; set; }
+    public int Dpi { get; set; } = 96;
+}

@@ -34,7 +34,7 @@ internal sealed class PageSourceRuntime : IPageSourceScriptRuntime, IDisposable
             IsBackground = true,
             Name = "PageSourceJS-" + descriptor.Id
         };
-        runtimeThread.SetApartmentState(ApartmentState.MTA);
+        runtimeThread.TrySetApartmentState(ApartmentState.MTA);
         runtimeThread.Start();
     }
 
@@ -178,13 +178,13 @@ internal sealed class PageSourceRuntime : IPageSourceScriptRuntime, IDisposable
     }
 
     /// <summary>
-    /// Every kind except QuickJS maps to the interop engine kind.
+    /// Every kind except QuickJS maps to V8.
     /// </summary>
     private static JavaScriptEngineKind ToScriptEngineKind(PageSourceJavaScriptEngine engine)
     {
         return engine == PageSourceJavaScriptEngine.QuickJS
             ? JavaScriptEngineKind.QuickJS
-            : JavaScriptEngineKind.Interop;
+            : JavaScriptEngineKind.V8;
     }
 
     /// <summary>
