@@ -165,10 +165,8 @@ public class LocalHttpServer
                 return;
             }
             
-            // The file is read as UTF-8 text and re-encoded, so the length header matches the
-            // bytes sent. This suits text playlists.
-            var content = File.ReadAllText(fullPath, Encoding.UTF8);
-            var buffer = Encoding.UTF8.GetBytes(content);
+            // The file is sent byte for byte, so binary media such as .ts and .mp4 arrive whole.
+            var buffer = File.ReadAllBytes(fullPath);
             
             response.ContentType = GetContentType(fullPath);
             response.ContentLength64 = buffer.Length;

@@ -15,6 +15,8 @@ public sealed class DlnaRendererService(string uuid, IDlnaRenderer renderer, int
     public string FriendlyName { get; set; } = "iCast";
     public string? PresentationUrl { get; private set; }
     public bool IsRunning { get; private set; }
+    /// <summary>Without SSDP the renderer is reached only through its description URL.</summary>
+    public bool Advertise { get; set; } = true;
 
     public void Start()
     {
@@ -34,8 +36,8 @@ public sealed class DlnaRendererService(string uuid, IDlnaRenderer renderer, int
         IsRunning = true;
         // SSDP must start after PresentationUrl is set, because that URL becomes the LOCATION
         // header in every announcement.
-        ssdp = new DlnaSsdpServer(uuid, PresentationUrl, "Windows/10 UPnP/1.0 iCast/1.0");
-        ssdp.Start();
+        ssdp = Advertise ? new DlnaSsdpServer(uuid, PresentationUrl, "Windows/10 UPnP/1.0 iCast/1.0") : null;
+        ssdp?.Start();
         // The loop runs in the background so Start returns at once; the discard means its
         // exceptions are never observed.
         _ = Task.Run(() => ListenLoopAsync(cts.Token));
