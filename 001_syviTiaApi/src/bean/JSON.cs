@@ -16,7 +16,6 @@ namespace syviTia.Api.bean
         public JsonSerializerOptions Options { get; } = new()
         {
             WriteIndented = true,
-            PropertyNameCaseInsensitive = true,
         };
 
         public JSON()

@@ -1,3 +1,5 @@
+using System.Text.Json.Serialization;
+
 namespace syviTia.Api.model
 {
     public interface Identifiable
@@ -28,7 +30,9 @@ namespace syviTia.Api.model
     /// </summary>
     public class WebMessageModel<T>
     {
+        [JsonPropertyName("type")]
         public string? Type { get; set; }
+        [JsonPropertyName("data")]
         public T? Data { get; set; }
     }
 }
