@@ -131,6 +131,19 @@ namespace Desktop.Api
     }
 
     /// <summary>
+    /// aria2下载状态
+    /// </summary>
+    public enum Aria2DownloadStatus
+    {
+        Active,
+        Waiting,
+        Paused,
+        Error,
+        Complete,
+        Removed
+    }
+
+    /// <summary>
     /// aria2文件信息
     /// </summary>
     public class Aria2File

@@ -88,6 +88,16 @@ namespace Desktop.Api
     }
 
     /// <summary>
+    /// 弹幕位置
+    /// </summary>
+    public enum CommentPosition
+    {
+        Normal, // 滚动
+        Top,
+        Bottom
+    }
+
+    /// <summary>
     /// DanDan弹幕列表结果
     /// </summary>
     public class DanDanCommentsResult

@@ -388,11 +388,11 @@ namespace Desktop.Util
                 var pathDirs = Environment.GetEnvironmentVariable("PATH");
                 if (!string.IsNullOrEmpty(pathDirs))
                 {
-                    // PATH is split on ';', the Windows separator; empty entries combine into a
+                    // PATH is split on the platform's separator; empty entries combine into a
                     // relative path and are checked against the working directory.
-                    foreach (var dir in pathDirs.Split(';'))
+                    foreach (var dir in pathDirs.Split(Path.PathSeparator))
                     {
-                        var fullPath = Path.Combine(dir.Trim(), "yt-dlp.exe");
+                        var fullPath = Path.Combine(dir.Trim(), OperatingSystem.IsWindows() ? "yt-dlp.exe" : "yt-dlp");
                         if (File.Exists(fullPath))
                         {
                             return fullPath;

@@ -10,7 +10,8 @@ public enum DownloadStatus
     Paused,   // 已暂停
     Error,    // 错误
     Complete, // 已完成
-    Removed   // 已移除
+    Removed,  // 已移除
+    None      // 无
 }
 
 /// <summary>
