@@ -70,10 +70,12 @@ public partial class AlistAuth {
 
 public partial class AlistQueryModel {
     /// <summary>
-    /// Username, Password and OtpCode carry no JsonPropertyName, so they are written under their C#
-    /// names.
+    /// Username and OtpCode carry no JsonPropertyName, so they are written under their C# names;
+    /// Password is not written, since "Password" and AuthToken's "password" collide under
+    /// case-insensitive options.
     /// </summary>
     public string? Username { get; set; }
+    [JsonIgnore]
     public string? Password { get; set; }
     public string? OtpCode { get; set; }
 
@@ -82,8 +84,7 @@ public partial class AlistQueryModel {
 
 
     /// <summary>
-    /// AuthToken is written under "password". The Password property above is written as "Password",
-    /// so the two keys differ only by letter case.
+    /// AuthToken is written under "password".
     /// </summary>
     [JsonPropertyName("password")]
     public string AuthToken { get; set; }

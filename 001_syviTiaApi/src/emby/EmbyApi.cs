@@ -75,7 +75,7 @@ public class EmbyApi : MediaSourceApi, Identifiable
                 {"X-Emby-Device-Name", "Windows"},
                 {"X-Emby-Device-Id", "XBox"},
             },
-            Body = "Username=" + username + "&Pw=" + password,
+            Body = "Username=" + Uri.EscapeDataString(username) + "&Pw=" + Uri.EscapeDataString(password),
             SerializableType = typeof(EmbyAuth)
         };
         var iHttpClient = BeanManager.XGET<IHTTPClient>();
@@ -104,7 +104,7 @@ public class EmbyApi : MediaSourceApi, Identifiable
                 {"X-Emby-Device-Name", "Windows"},
                 {"X-Emby-Device-Id", "XBox"},
             },
-            Body = "Username=" + _site.Username + "&Pw=" + _site.Password,
+            Body = "Username=" + Uri.EscapeDataString(_site.Username ?? "") + "&Pw=" + Uri.EscapeDataString(_site.Password ?? ""),
             SerializableType = typeof(EmbyAuth)
         };
         var iHttpClient = BeanManager.XGET<IHTTPClient>();

@@ -21,9 +21,9 @@ namespace syviTia.Api.grouped
             get => _site;
             set
             {
-                // Only EmbySite values are accepted; anything else, including a GroupedSite, is
-                // silently ignored and the current site kept.
-                if (value is EmbySite site)
+                // Only GroupedSite values are accepted; anything else is silently ignored and the
+                // current site kept.
+                if (value is GroupedSite site)
                 {
                     _site = site;
                 }
@@ -109,6 +109,7 @@ namespace syviTia.Api.grouped
                 // servers.
                 if (response != null && response.TotalRecordCount > 0)
                 {
+                    response.Items?.ForEach(m => { m.SiteId = item.Id; m.Id = $"{m.SiteId}/{m.Id}"; });
                     return response;
                 }
             }
@@ -136,8 +137,6 @@ namespace syviTia.Api.grouped
 
         async Task<List<EmbyMedia>> MediaSourceApi.GetEpisodes(string seriesId, string seasonId)
         {
-            // Only seasonId is unprefixed; seriesId is passed to the inner servers exactly as
-            // received.
             var splits = seasonId.Split('/');
             var siteId = splits.First();
             var mId = splits.Last();
@@ -147,7 +146,7 @@ namespace syviTia.Api.grouped
             var results = new List<EmbyMedia>();
             foreach (var item in apis)
             {
-                var items = await item.GetEpisodes(seriesId, mId);
+                var items = await item.GetEpisodes(seriesId.Split('/').Last(), mId);
                 if (items != null)
                 {
                     foreach (var m in items)
@@ -247,8 +246,8 @@ namespace syviTia.Api.grouped
             var splits = id.Split('/');
             var siteId = splits.First();
             var mId = splits.Last();
-            // Ignores siteId and asks every server in order, returning the first non-null answer.
-            foreach (var item in Apis)
+            var apis = idToApi.TryGetValue(siteId, out var api) && api != null ? new List<MediaSourceApi> { api } : Apis;
+            foreach (var item in apis)
             {
                 var info = await item.GetPlaybackInfo(mId);
                 if (info != null)
@@ -306,9 +305,9 @@ namespace syviTia.Api.grouped
             var mId = splits.Last();
 
 
+            var apis = idToApi.TryGetValue(siteId, out var api) && api != null ? new List<MediaSourceApi> { api } : Apis;
             var results = new List<EmbyMedia>();
-            // Ignores siteId, so every server is queried with the same bare id.
-            foreach (var item in Apis)
+            foreach (var item in apis)
             {
                 var items = await item.GetSeasons(mId);
                 if (items != null)
@@ -329,9 +328,9 @@ namespace syviTia.Api.grouped
             var splits = id.Split('/');
             var siteId = splits.First();
             var mId = splits.Last();
-            // Sent to every server regardless of prefix; always reports true, whatever the inner
-            // results.
-            foreach (var item in Apis)
+            var apis = idToApi.TryGetValue(siteId, out var api) && api != null ? new List<MediaSourceApi> { api } : Apis;
+            // Always reports true, whatever the inner results.
+            foreach (var item in apis)
             {
                 await item.HideFromResume(mId);
             }
@@ -353,8 +352,9 @@ namespace syviTia.Api.grouped
             var siteId = splits.First();
             var mId = splits.Last();
 
-            // Sent to every server regardless of prefix; always reports true.
-            foreach (var item in Apis)
+            var apis = idToApi.TryGetValue(siteId, out var api) && api != null ? new List<MediaSourceApi> { api } : Apis;
+            // Always reports true.
+            foreach (var item in apis)
             {
                 await item.MarkFavorite(mId, favorite);
             }
@@ -382,17 +382,23 @@ namespace syviTia.Api.grouped
 
         async Task<object> MediaSourceApi.TracePlayback(string status, EmbyPlaybackData data)
         {
-            // Data is forwarded unchanged, so an id still carrying the site prefix reaches the
-            // inner servers as is.
-            foreach (var item in Apis)
+            // The inner server gets the bare item id; data keeps the prefixed one afterwards.
+            var itemId = data.ItemId;
+            var splits = (itemId ?? "").Split('/');
+            var siteId = splits.First();
+            data.ItemId = splits.Last();
+            var apis = idToApi.TryGetValue(siteId, out var api) && api != null ? new List<MediaSourceApi> { api } : Apis;
+            object result = null;
+            foreach (var item in apis)
             {
-                var result = await item.TracePlayback(status, data);
+                result = await item.TracePlayback(status, data);
                 if (result != null)
                 {
-                    return result;
+                    break;
                 }
             }
-            return null;
+            data.ItemId = itemId;
+            return result;
         }
     }
 }

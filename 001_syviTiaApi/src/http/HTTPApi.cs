@@ -8,7 +8,7 @@ using System.Net.Http.Headers;
 
 namespace syviTia.Api.http
 {
-    public class HTTPApi
+    public class HTTPApi : IHTTPClient
     {
         /// <summary>
         /// Returns null when the request fails or the reply does not parse as the requested type,

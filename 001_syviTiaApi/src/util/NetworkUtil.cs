@@ -16,6 +16,11 @@ namespace syviTia.Api.util
     }
     public class NetworkUtil
     {
+        /// <summary>
+        /// Where the country of an address is looked up.
+        /// </summary>
+        public static string IpInfoUrl { get; set; } = "https://ipinfo.io";
+
         public static string EmojiFlagForCountryCode(string countryCode)
         {
             if (string.IsNullOrEmpty(countryCode) || countryCode.Length != 2)
@@ -82,7 +87,7 @@ namespace syviTia.Api.util
         private static async Task<string?> GetCountryCodeFromIpAsync(string ipAddress)
         {
             using var client = new HttpClient();
-            var url = $"https://ipinfo.io/{ipAddress}/json";
+            var url = $"{IpInfoUrl}/{ipAddress}/json";
             var response = await client.GetAsync(url);
             if (!response.IsSuccessStatusCode)
             {

@@ -203,7 +203,7 @@ namespace syviTia.Api.webdav
                     var href = response.Element(ns + "href")?.Value ?? string.Empty;
                     var properties = response.Element(ns + "propstat")?.Element(ns + "prop");
                     var normalizedHref = href.TrimEnd('/');
-                    var normalizedBasePath = BasePath + (requestPath ?? string.Empty).TrimEnd('/');
+                    var normalizedBasePath = BasePath.TrimEnd('/') + (requestPath ?? string.Empty).TrimEnd('/');
                     //已经到根目录了，直接忽略
                     if (normalizedHref.Length == 0 || normalizedHref == normalizedBasePath)
                     {

@@ -20,7 +20,7 @@ namespace syviTia.Api.webdav
                 Password = drive.Password
             });
             //解析文件夹路径
-            basePath = new Uri(drive.Url).AbsolutePath ;
+            basePath = new Uri(drive.Url).AbsolutePath.TrimEnd('/');
         }
 
 
@@ -38,8 +38,9 @@ namespace syviTia.Api.webdav
                 List<File> tmp = [];
                 if (path != "/")
                 {
-                    string? name = Path.GetFileName(path);
-                    string? parentPath = name.Length > 0 ? path.Substring(0, path.Length - name.Length) : "/";
+                    var folder = path.TrimEnd('/');
+                    string? name = Path.GetFileName(folder);
+                    string? parentPath = name.Length > 0 ? folder.Substring(0, folder.Length - name.Length) : "/";
                     tmp.Add(new File { Name = "..", Path = parentPath, Type = FileType.Link });
                 }
                 foreach (var item in list)

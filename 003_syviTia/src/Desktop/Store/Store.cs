@@ -197,20 +197,20 @@ namespace Desktop.Store
 
             switch (drive.Type)
             {
-                case DriveType.alist:
+                case DriveType.Alist:
                     type = "alist";
                     var alist = drive as AlistDrive;
                     data = syviTia.Api.bean.JSON.Shared.Stringify(alist) == null ? "" : syviTia
                         .Api.bean.JSON.Shared.Stringify(alist)!;
                     break;
-                case DriveType.file:
+                case DriveType.File:
                     type = "file";
                     var file = drive as FileDrive;
                     data = syviTia.Api.bean.JSON.Shared.Stringify(file) == null
                         ? ""
                         : syviTia.Api.bean.JSON.Shared.Stringify(file)!;
                     break;
-                case DriveType.webDav:
+                case DriveType.WebDav:
                     type = "webdav";
                     var webdab = drive as WebDavDrive;
                     data = syviTia.Api.bean.JSON.Shared.Stringify(webdab) == null ? ""
@@ -827,7 +827,7 @@ namespace Desktop.Store
             string type = "none";
             string data = "";
 
-            if (drive.Type == DriveType.file)
+            if (drive.Type == DriveType.File)
             {
                 type = "file";
                 var file = drive as FileDrive;
@@ -835,14 +835,14 @@ namespace Desktop.Store
                     ? ""
                     : syviTia.Api.bean.JSON.Shared.Stringify(file)!;
             }
-            else if (drive.Type == DriveType.alist)
+            else if (drive.Type == DriveType.Alist)
             {
                 type = "alist";
                 var alist = drive as AlistDrive;
                 data = syviTia.Api.bean.JSON.Shared.Stringify(alist) == null ? ""
                     : syviTia.Api.bean.JSON.Shared.Stringify(alist)!;
             }
-            else if (drive.Type == DriveType.webDav)
+            else if (drive.Type == DriveType.WebDav)
             {
                 type = "webdav";
                 var webdav = drive as WebDavDrive;

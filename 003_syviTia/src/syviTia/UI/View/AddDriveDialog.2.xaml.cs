@@ -90,7 +90,7 @@ public sealed partial class AddDriveDialog : ContentDialog
         if (drive is AlistDrive alistDrive)
         {
             alistDrive.Remark = ViewModel.Remark;
-            alistDrive.Type = Api.DriveType.AliYun;
+            alistDrive.Type = Api.DriveType.Alist;
             BeanManager.XGET<Desktop.Store.Store>().addDrive(alistDrive);
             BeanManager.XGET<Desktop.Store.Store>().switchDrive(alistDrive);
         }else if (drive is WebDavDrive webDavDrive)
@@ -104,7 +104,7 @@ public sealed partial class AddDriveDialog : ContentDialog
         }else if(drive is FileDrive fileDrive)
         {
             fileDrive.Remark = ViewModel.Remark??fileDrive.Path.Trim();
-            fileDrive.Type = Api.DriveType.Local;
+            fileDrive.Type = Api.DriveType.File;
             BeanManager.XGET<Desktop.Store.Store>().addDrive(fileDrive);
             BeanManager.XGET<Desktop.Store.Store>().switchDrive(fileDrive);
         }

@@ -1,0 +1,197 @@
+// Stand-in for an Emby or Jellyfin media server (neither can be had here). It serves the folder named
+// at its start as its library, answering, with or without the "/emby" prefix, the endpoints that
+// syviTia.Api's EmbyApi and JellyfinApi call: each subfolder is a library (view); in a library a file
+// is a Movie and a folder a Series, whose folders are Seasons holding Episodes. Login checks the one
+// user and password given at its start; favourites, resume positions and hidden resume items are kept
+// while it runs.
+using System.Collections.Specialized;
+using System.Net;
+using System.Text.Json;
+using System.Text.Json.Nodes;
+using System.Text.Json.Serialization;
+using System.Web;
+
+namespace StandInServers;
+
+public class EmbyServer : LoopbackHttpServer
+{
+    public class UserData
+    {
+        public long PlaybackPositionTicks { get; set; }
+        public bool IsFavorite { get; set; }
+        public bool Played { get; set; }
+    }
+
+    public class Item
+    {
+        public string Id { get; set; } = "";
+        public string Name { get; set; } = "";
+        public string Type { get; set; } = "";
+        public bool IsFolder { get; set; }
+        public string? MediaType { get; set; }
+        public string? CollectionType { get; set; }
+        public string? ParentId { get; set; }
+        public string? SeriesId { get; set; }
+        public string? SeriesName { get; set; }
+        public string? SeasonId { get; set; }
+        public string? SeasonName { get; set; }
+        public int IndexNumber { get; set; }
+        public string Path { get; set; } = "";
+        public string DateCreated { get; set; } = "";
+        public UserData UserData { get; set; } = new();
+        [JsonIgnore] public Item? Parent { get; set; }
+        [JsonIgnore] public bool HiddenFromResume { get; set; }
+    }
+
+    readonly string user, password;
+    readonly string userId = Guid.NewGuid().ToString("N"), serverId = Guid.NewGuid().ToString("N");
+    readonly HashSet<string> tokens = [];
+    readonly List<Item> items = [];
+
+    /// <summary>The server's name: the folder's name.</summary>
+    public string ServerName { get; }
+
+    public EmbyServer(string folder, string user, string password)
+    {
+        this.user = user;
+        this.password = password;
+        ServerName = Path.GetFileName(Path.TrimEndingDirectorySeparator(folder));
+        foreach (var dir in Directory.GetDirectories(folder).Order())
+        {
+            var view = Add(dir, null, "CollectionFolder");
+            view.CollectionType = "movies";
+            Scan(view);
+        }
+    }
+
+    void Scan(Item parent)
+    {
+        foreach (var path in Directory.GetFileSystemEntries(parent.Path).Order())
+        {
+            var type = Directory.Exists(path) ? (parent.Type == "Series" ? "Season" : "Series") : (parent.Type == "Season" ? "Episode" : "Movie");
+            var item = Add(path, parent, type);
+            if (item.IsFolder) Scan(item);
+        }
+    }
+
+    Item Add(string path, Item? parent, string type)
+    {
+        var isFolder = Directory.Exists(path);
+        var item = new Item
+        {
+            Id = (items.Count + 1).ToString(), Type = type, IsFolder = isFolder, Path = path, Parent = parent, ParentId = parent?.Id,
+            Name = isFolder ? Path.GetFileName(path) : Path.GetFileNameWithoutExtension(path),
+            MediaType = isFolder ? null : "Video",
+            DateCreated = System.IO.File.GetLastWriteTimeUtc(path).ToString("o"),
+            IndexNumber = items.Count(i => i.Parent == parent && parent != null && i.Type == type) + 1,
+            SeriesId = type == "Season" ? parent!.Id : parent?.SeriesId,
+            SeriesName = type == "Season" ? parent!.Name : parent?.SeriesName,
+            SeasonId = type == "Episode" ? parent!.Id : null,
+            SeasonName = type == "Episode" ? parent!.Name : null,
+        };
+        items.Add(item);
+        return item;
+    }
+
+    static bool Under(Item item, string id) => item.Parent is { } p && (p.Id == id || Under(p, id));
+
+    /// <summary>The items a query's filters select, in the order it asks for.</summary>
+    IEnumerable<Item> Query(NameValueCollection q)
+    {
+        var r = items.Where(i => i.Type != "CollectionFolder");
+        if (q["ParentId"] is { Length: > 0 } parent) r = r.Where(i => q["Recursive"] == "true" ? Under(i, parent) : i.ParentId == parent);
+        if (q["IncludeItemTypes"] is { Length: > 0 } types) r = r.Where(i => types.Split(',').Contains(i.Type));
+        if (q["MediaTypes"] is { Length: > 0 } mediaTypes) r = r.Where(i => mediaTypes.Split(',').Contains(i.MediaType));
+        if (q["SearchTerm"] is { Length: > 0 } term) r = r.Where(i => i.Name.Contains(term, StringComparison.OrdinalIgnoreCase));
+        if (q["IsFavorite"] == "true") r = r.Where(i => i.UserData.IsFavorite);
+        if (q["SortBy"]?.Contains("IsFavoriteOrLiked") == true) r = r.OrderByDescending(i => i.UserData.IsFavorite);
+        return r;
+    }
+
+    static object Page(IEnumerable<Item> found, NameValueCollection q)
+    {
+        var all = found.ToList();
+        var page = all.Skip(int.TryParse(q["StartIndex"], out var start) ? start : 0).Take(int.TryParse(q["Limit"], out var limit) ? limit : int.MaxValue);
+        return new { Items = page.ToList(), TotalRecordCount = all.Count };
+    }
+
+    protected override object? Handle(HttpListenerRequest request, string body, HttpListenerResponse response)
+    {
+        var segments = request.Url!.AbsolutePath.Split('/', StringSplitOptions.RemoveEmptyEntries).SkipWhile(s => s == "emby").ToArray();
+        var q = request.QueryString;
+        switch (request.HttpMethod, segments)
+        {
+            case ("POST", ["Users", "AuthenticateByName"]):
+                string? Field(string name) => request.ContentType?.Contains("json") == true ? JsonNode.Parse(body)?[name]?.GetValue<string>() : HttpUtility.ParseQueryString(body)[name];
+                if (Field("Username") != user || Field("Pw") != password)
+                {
+                    response.StatusCode = 401;
+                    return "Invalid username or password entered.";
+                }
+                var token = Guid.NewGuid().ToString("N");
+                lock (tokens) tokens.Add(token);
+                return new { User = new { Name = user, Id = userId }, AccessToken = token, ServerId = serverId };
+            case ("GET", []):
+                response.ContentType = "text/html";
+                return $"<html><head><title>{ServerName}</title></head><body></body></html>";
+            case ("GET", ["System", "Info", "Public"]):
+                return new { ServerName, Version = "4.8.0.0", Id = serverId };
+        }
+        lock (tokens)
+        {
+            if (!tokens.Contains(request.Headers["X-Emby-Token"] ?? q["X-Emby-Token"] ?? q["api_key"] ?? ""))
+            {
+                response.StatusCode = 401;
+                return "Access token is invalid or expired.";
+            }
+        }
+        Item? Find(string id) => items.FirstOrDefault(i => i.Id == id);
+        switch (request.HttpMethod, segments)
+        {
+            case ("GET", ["Users", _, "Views"]):
+                return Page(items.Where(i => i.Type == "CollectionFolder"), q);
+            case ("GET", ["Users", _, "Items", "Latest"]):
+                return Query(q).Where(i => i.Type is "Movie" or "Series").OrderByDescending(i => i.DateCreated)
+                    .Take(int.TryParse(q["Limit"], out var latest) ? latest : 16).ToList();
+            case ("GET", ["Users", _, "Items", "Resume"]):
+                return Page(Query(q).Where(i => i.UserData.PlaybackPositionTicks > 0 && !i.HiddenFromResume), q);
+            case ("GET", ["Users", _, "Items", var id]) when Find(id) is { } item:
+                return item;
+            case ("GET", ["Users", _, "Items"]) or ("GET", ["Items"]):
+                return Page(Query(q), q);
+            case ("GET", ["Items", var id, "Similar"]) when Find(id) is { } item:
+                return Page(Query(q).Where(i => i != item && i.Type == item.Type && i.ParentId == item.ParentId), q);
+            case ("GET", ["Shows", var id, "Seasons"]) when Find(id) is { Type: "Series" }:
+                return Page(items.Where(i => i.ParentId == id && i.Type == "Season"), q);
+            case ("GET", ["Shows", var id, "Episodes"]) when Find(id) is { Type: "Series" }:
+                return Page(items.Where(i => i.SeriesId == id && i.Type == "Episode" && (q["SeasonId"] is not { Length: > 0 } season || i.SeasonId == season)), q);
+            case ("POST", ["Items", var id, "PlaybackInfo"]) when Find(id) is { IsFolder: false } item:
+                var container = Path.GetExtension(item.Path).TrimStart('.');
+                var stream = $"/Videos/{id}/stream.{container}?Static=true&MediaSourceId={id}&api_key={request.Headers["X-Emby-Token"] ?? q["X-Emby-Token"]}";
+                return new
+                {
+                    MediaSources = new[] { new { Id = id, item.Name, item.Path, Container = container, Protocol = "File", DirectStreamUrl = stream, MediaStreams = Array.Empty<object>() } },
+                    PlaySessionId = Guid.NewGuid().ToString("N"),
+                };
+            case ("GET", ["Videos", var id, var file]) when file.StartsWith("stream") && Find(id) is { IsFolder: false } item:
+                return System.IO.File.ReadAllBytes(item.Path);
+            case ("POST", ["Sessions", "Playing", ..]):
+                using (var report = JsonDocument.Parse(body))
+                {
+                    if (Find(report.RootElement.GetProperty("ItemId").GetString() ?? "") is not { } played) break;
+                    played.UserData.PlaybackPositionTicks = report.RootElement.GetProperty("PositionTicks").GetInt64();
+                    played.HiddenFromResume = false;
+                }
+                response.StatusCode = 204;
+                return null;
+            case ("POST", ["Users", _, "Items", var id, "HideFromResume"]) when Find(id) is { } item:
+                item.HiddenFromResume = q["Hide"] == "true";
+                return item.UserData;
+            case ("POST", ["Users", _, "FavoriteItems", var id, .. var rest]) when Find(id) is { } item:
+                item.UserData.IsFavorite = rest is not ["Delete"];
+                return item.UserData;
+        }
+        response.StatusCode = 404;
+        return null;
+    }
+}
