@@ -21,7 +21,6 @@ using Desktop.Model;
 namespace Desktop.Config;
 
 [global::WinRT.WinRTRuntimeClassName("Microsoft.UI.Xaml.Data.INotifyPropertyChanged")]
-[global::WinRT.WinRTExposedType(typeof(global::WinRT.syviTiaVtableClasses.syviTia_UI_View_Player_DanmakuSearchResultItemWinRTTypeDetails))]
 public sealed partial class AppSetting : ObservableObject, IPlayerSetting, IImageConfig, IHomeSettings, IDownloadSettings, IUiModeSettings
 {
     [ObservableProperty] public partial IList<RootPageMenuItem> VisibleRootPageMenus { get; set; }

@@ -9,7 +9,7 @@ namespace Desktop.Util
         /// Can be called off the UI thread because the work is queued on the registered
         /// DispatcherQueue. If no queue is registered, the message is only logged.
         /// </summary>
-        public static void Show(String message, Action completion)
+        public static void Show(String message, Action completion = null)
         {
             BeanManager.xlog(message ?? "");
             BeanManager.XGET<DispatcherQueue>()?.TryEnqueue(() =>

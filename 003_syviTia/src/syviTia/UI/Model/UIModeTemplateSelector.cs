@@ -23,7 +23,7 @@ public sealed class UIModeTemplateSelector : DataTemplateSelector
     {
         // A missing mode service means Desktop; when the preferred template is unset, the other
         // one is used.
-        return syviTia.Api.bean.BeanManager.XGET<IUIModeService>()?.Current == UIMode.TV
+        return syviTia.Api.bean.BeanManager.XGET<IUIModeService>()?.Current == SyviTiaUIMode.TV
             ? TVTemplate ?? DesktopTemplate
             : DesktopTemplate ?? TVTemplate;
     }

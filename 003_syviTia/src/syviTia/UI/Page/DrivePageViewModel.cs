@@ -1,6 +1,7 @@
 using Desktop.Bean.Action;
 using CommunityToolkit.Mvvm.ComponentModel;
 using syviTia.Api;
+using File = syviTia.Api.File;
 using syviTia.Api.bean;
 using syviTia.UI.Model;
 using System.Collections.Generic;

@@ -2,7 +2,6 @@ using CommunityToolkit.Mvvm.ComponentModel;
 using Desktop.Util;
 using syviTia.Api.bean;
 using syviTia.Api.emby;
-using syviTia.Api.enump;
 using syviTia.UI.Model;
 using Microsoft.UI.Windowing;
 using Microsoft.UI.Xaml;
