@@ -37,6 +37,8 @@ namespace syviTia.Api.bean
 
         public string? Stringify<T>(T value) => Stringify(value?.GetType() ?? typeof(T), value);
 
-        public JsonElement Elementify(Type type, object? value) => JsonSerializer.SerializeToElement(value, type, Options);
+        public T? Parse<T>(JsonElement element) => element.Deserialize<T>(Options);
+
+        public JsonElement? Elementify(Type type, object? value) => JsonSerializer.SerializeToElement(value, type, Options);
     }
 }
