@@ -14,6 +14,7 @@ namespace syviTia.UI.Page;
 
 [AppPage]
 [MVVMView(typeof(DownloadPageViewModel))]
+[DefaultImpl(typeof(IPage), typeof(PageDefaultImpl))]
 public sealed partial class DownloadPage : IPage
 
 {

@@ -19,11 +19,13 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using X.Common.bean;
 
 namespace syviTia.UI.Page
 {
     [AppPage]
     [MVVMView(typeof(HistoryPageViewModel))]
+    [DefaultImpl(typeof(IPage), typeof(PageDefaultImpl))]
     public sealed partial class HistoryPage : Microsoft.UI.Xaml.Controls.Page, IPage, SiteUpdateAction, IPageAction
     {
         public HistoryPage()

@@ -18,7 +18,7 @@ namespace syviTia.UI.Page
     [AppPage]
     [MVVMView(typeof(SearchPageViewModel))]
     [DefaultImpl(typeof(IPage), typeof(PageDefaultImpl))]
-    public sealed partial class SearchPage : Microsoft.UI.Xaml.Controls.Page, IPage, SiteUpdateAction
+    public sealed partial class SearchPage : Microsoft.UI.Xaml.Controls.Page, IPage, SiteUpdateAction, IPageAction
     {
         public SearchPage()
         {

@@ -1,11 +1,11 @@
 namespace syviTia.UI.View
 {
-    [global::X.Common.bean.MVVMView(typeof(global::syviTia.UI.ViewModel.DataSourceManagementViewModel))]
+    [global::X.Common.bean.MVVMView(typeof(global::syviTia.UI.View.DataSourceManagementViewModel))]
     public sealed partial class DataSourceManagementDialog : global::Microsoft.UI.Xaml.Controls.ContentDialog, global::Microsoft.UI.Xaml.Markup.IComponentConnector
     {
         public DataSourceManagementDialog()
         {
-            ViewModel        = new global::syviTia.UI.ViewModel.DataSourceManagementViewModel();
+            ViewModel        = new global::syviTia.UI.View.DataSourceManagementViewModel();
             this.InitializeComponent();
             this.Loaded += this.OnLoaded;
             this.PrimaryButtonClick += this.ContentDialog_PrimaryButtonClick;
@@ -23,7 +23,7 @@ namespace syviTia.UI.View
 
         private async void RefreshButton_Click(object sender, global::Microsoft.UI.Xaml.RoutedEventArgs e)
         {
-            if (sender is global::Microsoft.UI.Xaml.Controls.Button button && button.Tag is global::syviTia.UI.ViewModel.DataSourceItemViewModel item)
+            if (sender is global::Microsoft.UI.Xaml.Controls.Button button && button.Tag is global::syviTia.UI.View.DataSourceItemViewModel item)
             {
                 await ViewModel.RefreshDataSourceAsync(item);
             }
@@ -31,7 +31,7 @@ namespace syviTia.UI.View
 
         private async void EditButton_Click(object sender, global::Microsoft.UI.Xaml.RoutedEventArgs e)
         {
-            if (sender is global::Microsoft.UI.Xaml.Controls.Button button && button.Tag is global::syviTia.UI.ViewModel.DataSourceItemViewModel item)
+            if (sender is global::Microsoft.UI.Xaml.Controls.Button button && button.Tag is global::syviTia.UI.View.DataSourceItemViewModel item)
             {
                 var dialog = new global::syviTia.UI.View.AddDataSourceDialog
                 {
@@ -60,7 +60,7 @@ namespace syviTia.UI.View
 
         private async void DeleteConfirmButton_Click(object sender, global::Microsoft.UI.Xaml.RoutedEventArgs e)
         {
-            if (sender is global::Microsoft.UI.Xaml.Controls.Button button && button.Tag is global::syviTia.UI.ViewModel.DataSourceItemViewModel item)
+            if (sender is global::Microsoft.UI.Xaml.Controls.Button button && button.Tag is global::syviTia.UI.View.DataSourceItemViewModel item)
             {
                 await ViewModel.DeleteDataSourceAsync(item);
                 CloseFlyout(button);

@@ -1,6 +1,6 @@
 using syviTia.Api.bean;
 using syviTia.Api.util;
-using syviTia.UI.Desktop.Util;
+using Desktop.Util;
 using System;
 using System.Runtime.CompilerServices;
 using System.Text.Json.Serialization;

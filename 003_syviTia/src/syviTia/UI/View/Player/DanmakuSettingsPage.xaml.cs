@@ -16,7 +16,7 @@ namespace syviTia.UI.View.Player;
 /// <summary>
 ///     弹幕设置页面
 /// </summary>
-public sealed partial class DanmakuSettingsPage : Page
+public sealed partial class DanmakuSettingsPage : Microsoft.UI.Xaml.Controls.Page
 {
     public DanmakuSettingsPage(DanmakuSettingsViewModel viewModel)
     {

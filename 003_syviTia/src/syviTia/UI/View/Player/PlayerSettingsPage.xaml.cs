@@ -12,7 +12,7 @@ using WinRT.Interop;
 
 namespace syviTia.UI.View.Player;
 
-public sealed partial class PlayerSettingsPage : Page
+public sealed partial class PlayerSettingsPage : Microsoft.UI.Xaml.Controls.Page
 {
     public PlayerConfigViewModel ViewModel { get; set; }
     /// <summary>
