@@ -72,7 +72,7 @@ public class DataTests
     public void KVCacheKeepsTheLatestValueAndMissesAnUnknownKey()
     {
         OpenDatabase();
-        var cache = (IKVCache)Activator.CreateInstance(Type.GetType("Desktop.Store.KVCache, Desktop")!, true)!;
+        IKVCache cache = new Desktop.Store.KVCache();
         cache.Set("O'Brien", new List<int> { 1, 2 });
         cache.Set("O'Brien", new List<int> { 3 });
         Assert.Equal([3], cache.Get<List<int>>("O'Brien"));

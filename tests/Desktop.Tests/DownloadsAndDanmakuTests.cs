@@ -3,9 +3,13 @@ using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using Desktop.Api;
+using Desktop.Bean;
+using Desktop.Config;
 using Desktop.Util;
+using StandInServers;
 using syviTia.Api.bean;
 using syviTia.UI.Model;
+using syviTia.UI.Page;
 using syviTia.UI.View;
 
 namespace Desktop.Tests;
@@ -52,7 +56,7 @@ public class DownloadsAndDanmakuTests
     }
 
     [Fact]
-    public async Task Aria2AddsPausesResumesListsAndRemovesADownload()
+    public async Task TheDownloadPageConnectsToAria2AndAddsPausesResumesListsAndRemovesADownload()
     {
         // The file sends its first kilobyte and then stalls, so the download stays in progress.
         using var files = Serve(async context =>
@@ -67,35 +71,30 @@ public class DownloadsAndDanmakuTests
         using var aria2 = Process.Start("aria2c", $"--enable-rpc --rpc-listen-port={port} --rpc-secret=s3cret --no-conf -q --dir={dir} --stop-with-process={Environment.ProcessId}");
         try
         {
+            // As App registers them, but for IUiDispatcher (a WinUI queue): without it the page updates in place.
+            BeanManager.XSET<IDownloadSettings>(new AppSetting());
             BeanManager.XSET<IDownloadServiceFactory>(new DownloadServiceFactory());
-            var url = $"http://127.0.0.1:{port}/jsonrpc";
             for (var i = 0; i < 50 && !await Reachable(port); i++) await Task.Delay(100);
 
-            using var wrong = BeanManager.XGET<IDownloadServiceFactory>()!.Create(url, "wrong")!;
-            var wrongStatus = "";
-            wrong.ConnectionStatusChanged += status => wrongStatus = status;
-            Assert.False(await wrong.ConnectAsync());
-            Assert.NotEqual("Connected", wrongStatus);
+            using var page = new DownloadPageViewModel { Aria2Url = $"http://127.0.0.1:{port}/jsonrpc", Aria2Secret = "wrong", DownloadDirectory = dir };
+            await page.ConnectAsync();
+            Assert.False(page.IsConnected);
+            page.Aria2Secret = "s3cret";
+            await page.ConnectAsync();
+            Assert.True(page.IsConnected);
 
-            using var service = BeanManager.XGET<IDownloadServiceFactory>()!.Create(url, "s3cret")!;
-            var statuses = new List<string>();
-            service.ConnectionStatusChanged += statuses.Add;
-            Assert.True(await service.ConnectAsync());
-            Assert.Equal(["Connected"], statuses);
+            page.NewDownloadUrl = filesUrl + "/movie.mkv";
+            await page.AddDownloadAsync();
+            var item = await WaitFor(page, d => d.DownloadStatus == DownloadStatus.Active && d.TotalLength > 0);
+            Assert.Equal(("movie.mkv", 1_000_000L, dir), (item.Download.FileName, item.Download.TotalLength, item.Download.Dir));
+            Assert.True(item.CanPause);
 
-            var gid = await service.AddUriAsync(filesUrl + "/movie.mkv", new() { ["dir"] = dir });
-            Assert.False(string.IsNullOrEmpty(gid));
-            var item = await WaitFor(service, gid!, d => d.DownloadStatus == DownloadStatus.Active && d.TotalLength > 0);
-            Assert.Equal("movie.mkv", item.FileName);
-            Assert.Equal(1_000_000, item.TotalLength);
-            Assert.True(new DownloadItemViewModel(item).CanPause);
-
-            Assert.True(await service.PauseAsync(gid!));
-            Assert.True(new DownloadItemViewModel(await WaitFor(service, gid!, d => d.DownloadStatus == DownloadStatus.Paused)).CanResume);
-            Assert.True(await service.UnpauseAsync(gid!));
-            await WaitFor(service, gid!, d => d.DownloadStatus == DownloadStatus.Active);
-            Assert.True(await service.RemoveAsync(gid!));
-            await WaitFor(service, gid!, d => d.DownloadStatus == DownloadStatus.Removed);
+            await page.PauseDownloadAsync(item.Download.Gid);
+            Assert.True((await WaitFor(page, d => d.DownloadStatus == DownloadStatus.Paused)).CanResume);
+            await page.ResumeDownloadAsync(item.Download.Gid);
+            await WaitFor(page, d => d.DownloadStatus == DownloadStatus.Active);
+            await page.RemoveDownloadAsync(item.Download.Gid);
+            await WaitFor(page, d => d.DownloadStatus == DownloadStatus.Removed);
         }
         finally
         {
@@ -110,31 +109,68 @@ public class DownloadsAndDanmakuTests
         catch (SocketException) { return false; }
     }
 
-    private static async Task<DownloadItem> WaitFor(IDownloadService service, string gid, Func<DownloadItem, bool> state)
+    private static async Task<DownloadItemViewModel> WaitFor(DownloadPageViewModel page, Func<DownloadItem, bool> state)
     {
         for (var i = 0; i < 100; i++)
         {
-            var item = (await service.GetAllDownloadsAsync()).SingleOrDefault(d => d.Gid == gid);
-            if (item != null && state(item)) return item;
+            await page.RefreshDownloads();
+            var item = page.Downloads.FirstOrDefault();
+            if (item != null && state(item.Download)) return item;
             await Task.Delay(100);
         }
-        throw new TimeoutException($"{gid} never reached the state");
+        throw new TimeoutException("the download never reached the state");
     }
 
     [Fact]
-    public async Task YtdlpProgramExtractsTheStreamOfALocalPage()
+    public async Task VideoUrlFetcherTakesTheClipFromYtdlpOnPathAndFromTheApiService()
     {
         using var site = Serve(context => Write(context, "text/html",
             "<html><head><title>Local clip</title></head><body><video src=\"clip.mp4\"></video></body></html>"), out var siteUrl);
+        using var service = new YtdlpApiServer();
+        var shared = AppSetting.shared;
+        try
+        {
+            foreach (var apiUrl in new[] { "", service.BaseUrl })
+            {
+                AppSetting.shared = new AppSetting { EnableYtdlp = true, YtdlpUrlPatterns = [@"^http://127\.0\.0\.1:\d+/page"], YtdlpApiUrl = apiUrl };
+                var option = await VideoUrlFetcher.FetchVideoUrlsAsync(siteUrl + "/page.html");
+                Assert.Equal(siteUrl + "/clip.mp4", option.Sources.Single(s => s.Type == PlayerSourceType.Video).Url);
+                Assert.StartsWith("Local clip", option.Sources.Single(s => s.Type == PlayerSourceType.Title).Value);
+            }
+        }
+        finally
+        {
+            AppSetting.shared = shared;
+        }
+    }
 
-        var result = await YtdlpCommandExecutor.ExecuteAsync(siteUrl + "/page.html", "yt-dlp");
-
-        Assert.True(result.Success, result.ErrorMessage);
-        Assert.Equal(siteUrl + "/clip.mp4", result.VideoUrl);
-        Assert.StartsWith("Local clip", result.Title);
-        Assert.Equal(siteUrl + "/page.html", result.Headers["Referer"]);
-        // VideoUrlFetcher reads "executable" in the message as "yt-dlp is not installed".
-        Assert.Contains("executable", (await YtdlpCommandExecutor.ExecuteAsync(siteUrl + "/page.html", "/nonexistent/yt-dlp")).ErrorMessage);
+    [Fact]
+    public async Task DanDanSearchKeepsTheProviderThatAnswersAndItsCommentsParse()
+    {
+        var data = Path.GetTempFileName();
+        File.WriteAllText(data, """
+            {"animes":[{"animeId":1,"animeTitle":"Local Show","type":"tvseries","typeDescription":"TV","episodes":[{"episodeId":101,"episodeTitle":"One"}]}],
+             "comments":{"101":[{"cid":1,"p":"12.5,5,16711680,u1","m":"top"}]}}
+            """);
+        using var up = new DanDanPlayServer(data);
+        var shared = AppSetting.shared;
+        AppSetting.shared = new AppSetting
+        {
+            DanDanApiProviders = [new("down", $"http://127.0.0.1:{FreePort()}"), new("up", up.BaseUrl), new("off", up.BaseUrl) { IsEnabled = false }]
+        };
+        try
+        {
+            var result = Assert.Single(await DanDanPlayApi.SearchAllProvidersAsync("local"));
+            Assert.Equal("up", result.providerName);
+            var comments = await DanDanPlayApi.GetCommentsAsync(result.animes![0].episodes![0].episodeId.ToString(), result.providerId);
+            var comment = DanmakuComment.FromDanDanComment(Assert.Single(comments!.comments!))!;
+            Assert.Equal((CommentPosition.Top, 16711680), (comment.type, comment.color));
+        }
+        finally
+        {
+            AppSetting.shared = shared;
+            File.Delete(data);
+        }
     }
 
     [Fact]

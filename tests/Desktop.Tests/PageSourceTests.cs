@@ -3,7 +3,6 @@ using System.Net.Sockets;
 using System.Text;
 using System.Text.Json;
 using Desktop.Api.PageSource;
-using syviTia.Api.model;
 using syviTia.Api.pagesource;
 using X.Script;
 
@@ -15,15 +14,26 @@ public class PageSourceTests
     private const string Plugin = """
         module.exports = {
           meta: { id: "test-site", name: "Test Site", version: "1", baseUrl: "BASE",
-                  pages: { search: { url: "BASE/search", handler: "search" } } },
+                  pages: { collections: { url: "BASE/shelves", handler: "shelves" }, search: { url: "BASE/films", handler: "films" },
+                           detail: { url: "BASE/film", handler: "film" }, playback: { url: "BASE/film", handler: "play" } } },
           handlers: {
             async login(input, api, page) {
               const response = await api.fetch(page.url + "/login", { method: "POST", body: "user=me" });
-              return { ok: response.ok, engine: typeof Error.captureStackTrace === "function" ? "V8" : "QuickJS" };
+              return { ok: response.ok };
             },
-            async search(input, api, page) {
+            async shelves(input, api, page) {
+              return { items: (await api.getJson(page.url)).shelves.map(name => ({ id: name, title: name })) };
+            },
+            async films(input, api, page) {
               const data = await api.getJson(page.url + "?q=" + encodeURIComponent(input.keyword));
-              return { items: data.results.map(r => ({ id: String(r.id), title: r.name, productionYear: String(r.year) })) };
+              return { items: data.map(f => ({ id: String(f.id), title: f.name, productionYear: String(f.year) })) };
+            },
+            async film(input, api, page) {
+              const f = await api.getJson(page.url + "?id=" + input.id);
+              return { id: String(f.id), title: f.name, overview: typeof Error.captureStackTrace === "function" ? "V8" : "QuickJS" };
+            },
+            async play(input, api, page) {
+              return { videoUrl: page.url.replace("/film", "/" + input.id + ".mp4") };
             },
             async broken(input, api, page) {
               await api.sleep(1);
@@ -33,9 +43,13 @@ public class PageSourceTests
         };
         """;
 
+    private record Film(int id, string name, int year);
+
+    private static readonly Film[] Films = [new(7, "Matrix", 1999), new(8, "Heat", 1995)];
+
     /// <summary>
-    /// Serves /login (answers the posted body with a new session cookie) and /search (needs the
-    /// latest session) on 127.0.0.1.
+    /// Serves /login (answers the posted body with a new session cookie) and, to the latest session,
+    /// its shelves, the films matching q, and the film of an id, on 127.0.0.1.
     /// </summary>
     private sealed class Site : IDisposable
     {
@@ -61,15 +75,20 @@ public class PageSourceTests
             {
                 var context = await listener.GetContextAsync();
                 var body = "";
+                var query = context.Request.QueryString;
                 if (context.Request.Url!.AbsolutePath == "/login" && new StreamReader(context.Request.InputStream).ReadToEnd() == "user=me")
                 {
                     session = Guid.NewGuid().ToString("N");
                     context.Response.AppendHeader("Set-Cookie", $"sid={session}; Path=/; HttpOnly");
                 }
-                else if (context.Request.Url.AbsolutePath == "/search" && (context.Request.Headers["Cookie"] ?? "").Contains("sid=" + session))
+                else if ((context.Request.Headers["Cookie"] ?? "").Contains("sid=" + session))
                 {
-                    var q = context.Request.QueryString["q"];
-                    body = JsonSerializer.Serialize(new { results = new[] { new { id = 7, name = q + " (film)", year = 1999 } } });
+                    body = JsonSerializer.Serialize<object>(context.Request.Url.AbsolutePath switch
+                    {
+                        "/shelves" => new { shelves = new[] { "Films" } },
+                        "/films" => Films.Where(f => f.name.Contains(query["q"]!, StringComparison.OrdinalIgnoreCase)),
+                        _ => Films.Single(f => f.id.ToString() == query["id"])
+                    });
                 }
                 else context.Response.StatusCode = 401;
                 var bytes = Encoding.UTF8.GetBytes(body);
@@ -81,30 +100,37 @@ public class PageSourceTests
         public void Dispose() => listener.Close();
     }
 
-    private static IPageSourceScriptRuntime Load(Site site, PageSourceJavaScriptEngine engine, out PageSourceDescriptor descriptor)
+    private static IPageSourceScriptRuntime Load(Site site, PageSourceJavaScriptEngine engine)
     {
         var factory = new PageSourceRuntimeFactory();
         var bundle = new PageSourceScriptBundle.Source(Plugin.Replace("BASE", site.BaseUrl), "plugin.js");
-        descriptor = factory.ExtractDescriptor(bundle);
-        return factory.Create(descriptor, bundle, new DefaultPageSourceNativeHost(), engine);
+        return factory.Create(factory.ExtractDescriptor(bundle), bundle, new DefaultPageSourceNativeHost(), engine);
     }
 
     [Theory]
     [InlineData(PageSourceJavaScriptEngine.V8, "V8")]
     [InlineData(PageSourceJavaScriptEngine.QuickJS, "QuickJS")]
-    public async Task PluginLogsInAndSearchesTheSiteOnThePickedEngine(PageSourceJavaScriptEngine engine, string ran)
+    public async Task AnImportedPluginBrowsesItsSiteAsAMediaLibraryOnThePickedEngine(PageSourceJavaScriptEngine engine, string ran)
     {
         using var site = new Site();
-        using var runtime = Load(site, engine, out var descriptor);
+        var file = Path.Combine(Directory.CreateTempSubdirectory().FullName, "plugin.js");
+        File.WriteAllText(file, Plugin.Replace("BASE", site.BaseUrl));
+        // As AddSiteDialog adds a page source: imported, logged in, stored and switched to.
+        var source = await PageSourceApi.ImportSourceFileAsync(file, engine);
+        using (var login = new PageSourceApi(source)) Assert.True(await login.Login());
+        var db = StoreTests.NewDatabase();
+        StoreTests.Start(db).addSite(source);
+        StoreTests.Switch(source);
 
-        var login = JsonDocument.Parse(await runtime.Invoke("login", new Dictionary<string, string>(), new PageSourcePage { Url = descriptor.BaseUrl, Handler = "login" })).RootElement;
-        Assert.True(login.GetProperty("ok").GetBoolean());
-        Assert.Equal(ran, login.GetProperty("engine").GetString());
-
-        var search = descriptor.Pages.Search;
-        var raw = await runtime.Invoke(search.Handler, new Dictionary<string, object> { ["keyword"] = "Matrix", ["start"] = 0 }, search);
-        var media = Assert.Single(JsonSerializer.Deserialize(raw, JSONModelContext.Default.PageSourceMediaListResult)!.Items).ToEmbyMedia("test-site");
-        Assert.Equal(("7", "Matrix (film)", 1999), (media.Id, media.Name, media.ProductionYear));
+        // The next start browses it.
+        var store = StoreTests.Start(db);
+        Assert.Equal("Films", Assert.Single((await store.AllAlbums())!).Name);
+        var film = Assert.Single((await store.Search("matrix"))!);
+        Assert.Equal(("7", "Matrix", 1999), (film.Id, film.Name, film.ProductionYear));
+        Assert.Equal(ran, (await store.GetMedia(film.Id))!.Overview);
+        Assert.Equal(site.BaseUrl + "/7.mp4", (await store.GetPlaybackInfo(film.Id))!.MediaSources[0].DirectStreamUrl);
+        File.Delete(source.SourcePath);
+        Directory.Delete(Path.GetDirectoryName(file)!, true);
     }
 
     [Theory]
@@ -113,7 +139,7 @@ public class PageSourceTests
     public async Task HandlerErrorComesBackAsError(PageSourceJavaScriptEngine engine)
     {
         using var site = new Site();
-        using var runtime = Load(site, engine, out _);
+        using var runtime = Load(site, engine);
 
         var error = await Assert.ThrowsAsync<JavaScriptException>(() => runtime.Invoke("broken", null!, new PageSourcePage()));
         Assert.Contains("site layout changed", error.Message);

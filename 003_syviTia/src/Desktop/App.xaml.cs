@@ -6,6 +6,7 @@ using Desktop.Config;
 using Desktop.Api;
 using Desktop.Bean;
 using Desktop.Bean.Action;
+using Desktop.Bean.Impl;
 using Desktop.Store;
 using Desktop.Util;
 using Serilog;
@@ -108,6 +109,10 @@ public partial class App : Application, IApp {
         BeanManager.XSET<IApp>(this);
         BeanManager.XSET<IScreenManager>(ScreenManager.Shared);
         BeanManager.XSET<ISoundManager>(AudioManager.Shared);
+        // The UI thread's queue, which the windows share; services queue UI work on it.
+        BeanManager.XSET<Microsoft.UI.Dispatching.DispatcherQueue>(Microsoft.UI.Dispatching.DispatcherQueue.GetForCurrentThread());
+        BeanManager.XSET<Desktop.Data.SQLiteDatabase>(new Desktop.Data.SQLiteDatabase());
+        BeanManager.XSET<IKVCache>(new KVCache());
 
         // Initialize app settings
         AppSetting.Load();
@@ -115,6 +120,10 @@ public partial class App : Application, IApp {
         // settings object.
         var appSetting = AppSetting.shared;
         BeanManager.XSET<AppSetting>(appSetting);
+        // The HTTP client takes its user agent from the settings, and the Store its selected site;
+        // both come before the services below, which use them as they are made.
+        BeanManager.XSET<syviTia.Api.http.IHTTPClient>(new RestSharpHTTPClient());
+        BeanManager.XSET<Store.Store>(new Store.Store());
         BeanManager.XSET<SyviTiaUIImageCacheProvider>(SimpleImageCacheProvider.Shared);
         BeanManager.XSET<syviTia.Player.Bean.IPlayerSetting>(appSetting);
         BeanManager.XSET<syviTia.UI.Model.IImageConfig>(appSetting);
@@ -207,6 +216,7 @@ public partial class App : Application, IApp {
             MainAppWindow = new Windowing.MainWindow();
         }
 
+        MainAppWindow.Closed += OnExit;
         // Activate the window
         MainAppWindow.Activate();
 

@@ -23,7 +23,7 @@ namespace ABI.X_Player
     /// touching the ABI interface type directly.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public static class IPlayerSourceMediaMethods
+    public static partial class IPlayerSourceMediaMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.X_Player.IPlayerSourceMedia.AbiToProjectionVftablePtr;
     }

@@ -23,7 +23,7 @@ namespace ABI.X_Player
     /// constructor.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public static class IPlayerSourceOptionMethods
+    public static partial class IPlayerSourceOptionMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.X_Player.IPlayerSourceOption.AbiToProjectionVftablePtr;
     }

@@ -23,7 +23,7 @@ namespace ABI.X_Player
     /// Player getter.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public static class IPlayerViewMethods
+    public static partial class IPlayerViewMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.X_Player.IPlayerView.AbiToProjectionVftablePtr;
     }
@@ -49,7 +49,7 @@ namespace ABI.X_Player
             // the call early.
             try
             {
-                __value = WinRT.ComWrappersSupport.FindObject<global::X_Player.IPlayerView>(thisPtr).Player;
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::X_Player.IPlayerView>(thisPtr).Player;
                 *value = MarshalInterface<global::X_Player.IPlayer>.FromManaged(__value);
             }
             catch (Exception __exception__)

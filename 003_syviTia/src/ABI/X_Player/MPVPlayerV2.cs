@@ -29,7 +29,7 @@ namespace ABI.X_Player
         /// Null maps to a null reference rather than a marshaler, so callers must expect null back.
         /// </summary>
         public static IObjectReference CreateMarshaler(global::X_Player.MPVPlayerV2 obj) => obj is not null ? MarshalInspectable<global::X_Player.MPVPlayerV2>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.X_Player.IMPVPlayerV2Methods.IID) : null;
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::X_Player.MPVPlayerV2 obj) => MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.X_Player.IMPVPlayerV2Methods.IID);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::X_Player.MPVPlayerV2 obj) => MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.X_Player.IMPVPlayerV2Methods.IID);
 
         public static IntPtr GetAbi(IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
         public static global::X_Player.MPVPlayerV2 FromAbi(IntPtr thisPtr) => global::X_Player.MPVPlayerV2.FromAbi(thisPtr);

@@ -30,7 +30,7 @@ namespace ABI.X_Player
         /// interface.
         /// </summary>
         public static IObjectReference CreateMarshaler(global::X_Player.MPVPlayerView obj) => obj is not null ? MarshalInspectable<global::X_Player.MPVPlayerView>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.X_Player.IMPVPlayerViewMethods.IID) : null;
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::X_Player.MPVPlayerView obj) => MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.X_Player.IMPVPlayerViewMethods.IID);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::X_Player.MPVPlayerView obj) => MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.X_Player.IMPVPlayerViewMethods.IID);
 
         public static IntPtr GetAbi(IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
         public static global::X_Player.MPVPlayerView FromAbi(IntPtr thisPtr) => global::X_Player.MPVPlayerView.FromAbi(thisPtr);

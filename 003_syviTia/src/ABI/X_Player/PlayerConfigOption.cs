@@ -29,7 +29,7 @@ namespace ABI.X_Player
         /// dispose.
         /// </summary>
         public static IObjectReference CreateMarshaler(global::X_Player.PlayerConfigOption obj) => obj is not null ? MarshalInspectable<global::X_Player.PlayerConfigOption>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.X_Player.IPlayerConfigOptionMethods.IID) : null;
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::X_Player.PlayerConfigOption obj) => MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.X_Player.IPlayerConfigOptionMethods.IID);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::X_Player.PlayerConfigOption obj) => MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.X_Player.IPlayerConfigOptionMethods.IID);
 
         public static IntPtr GetAbi(IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
         public static global::X_Player.PlayerConfigOption FromAbi(IntPtr thisPtr) => global::X_Player.PlayerConfigOption.FromAbi(thisPtr);

@@ -28,7 +28,7 @@ namespace ABI.X_Player
         /// A null source returns null rather than a marshaler.
         /// </summary>
         public static IObjectReference CreateMarshaler(global::X_Player.PlayerSource obj) => obj is not null ? MarshalInspectable<global::X_Player.PlayerSource>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.X_Player.IPlayerSourceMethods.IID) : null;
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::X_Player.PlayerSource obj) => MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.X_Player.IPlayerSourceMethods.IID);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::X_Player.PlayerSource obj) => MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.X_Player.IPlayerSourceMethods.IID);
 
         public static IntPtr GetAbi(IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
         public static global::X_Player.PlayerSource FromAbi(IntPtr thisPtr) => global::X_Player.PlayerSource.FromAbi(thisPtr);

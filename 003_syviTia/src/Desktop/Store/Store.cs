@@ -21,6 +21,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text.Json;
 using System.Threading.Tasks;
+using DriveType = syviTia.Api.DriveType;
 
 namespace Desktop.Store
 {
@@ -81,7 +82,7 @@ namespace Desktop.Store
                 Type = site.Type,
                 Remark = site.Remark == null ? "" : site.Remark,
                 IsEnabled = true,
-                Data = syviTia.Api.bean.JSON.Shared.Stringify(site, siteType) == null ? "" : syviTia.Api.bean.JSON.Shared.Stringify(site, siteType)!
+                Data = syviTia.Api.bean.JSON.Shared.Stringify(siteType, site) == null ? "" : syviTia.Api.bean.JSON.Shared.Stringify(siteType, site)!
             };
 
             var isLocalUser = site is EmbySite embyUser
@@ -795,7 +796,7 @@ namespace Desktop.Store
             database?.DB.Table<global::Desktop.Data.Entity.Site>()?.ToList().ForEach(s =>
             {
                 var siteType = s.Type == "grouped" ? typeof(GroupedSite) : (s.Type == "pagesource" ? typeof(syviTia.Api.pagesource.PageSourceSite) : typeof(EmbySite));
-                var stored = (ISite?)syviTia.Api.bean.JSON.Shared.Parse(s.Data, siteType);
+                var stored = (ISite?)syviTia.Api.bean.JSON.Shared.Parse(siteType, s.Data);
                 if (stored?.Id == site?.Id)
                 {
                     if (stored?.Type == site?.Type)
@@ -863,7 +864,7 @@ namespace Desktop.Store
             };
 
             var has = Drives.Remove(drive);
-            BeanManager.xlog("remove drive result {}", has);
+            BeanManager.xlog($"remove drive result {has}");
 
             var database = BeanManager.XGET<SQLiteDatabase>();
             database?.DB.Table<global::Desktop.Data.Entity.Site>()?.ToList().ForEach(s =>

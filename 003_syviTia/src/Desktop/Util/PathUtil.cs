@@ -17,7 +17,7 @@ public class PathUtil
     /// A hwnd of -1 means use the main app window. A null filter list allows every file type, and
     /// the result is null when the user cancels.
     /// </summary>
-    public static async Task<string> OpenFilePicker(List<string> limitTypes,nint hwnd = -1)
+    public static async Task<string> OpenFilePicker(List<string> limitTypes = null,nint hwnd = -1)
     {
         FileOpenPicker? fileOpenPicker = new FileOpenPicker();
         // WinUI 3 pickers must be bound to a window handle before showing, otherwise

@@ -84,7 +84,7 @@ namespace syviTia.Player
         public static extern int mpv_set_property(IntPtr ctx,
                                                   [MarshalAs(UnmanagedType.LPStr)] string name,
                                                   int format,
-                                                  ref IntPtr data);
+                                                  IntPtr data);
 
         [DllImport(libmpv, CallingConvention = CallingConvention.Cdecl)]
         public static extern int mpv_get_property(IntPtr ctx,
@@ -98,9 +98,8 @@ namespace syviTia.Player
         string mpv_get_property_string(IntPtr ctx,
                                        [MarshalAs(UnmanagedType.LPStr)] string name);
         [DllImport(libmpv, CallingConvention = CallingConvention.Cdecl)]
-[return: MarshalAs(UnmanagedType.LPStr)]
         public static extern
-        string mpv_set_property_string(IntPtr ctx,
+        int mpv_set_property_string(IntPtr ctx,
                                        [MarshalAs(UnmanagedType.LPStr)] string name,
                                        [MarshalAs(UnmanagedType.LPStr)] string value);
 
@@ -226,8 +225,8 @@ namespace syviTia.Player
             Marshal.WriteInt64(pw, (Int64)rect.Width);
             Marshal.WriteInt64(ph, (Int64)rect.Height);
             // 设置 osd-width 和 osd-height 属性
-            mpv_set_property(mpv, "osd-width", 4, ref pw);  // 使用 rect 中的 Width
-            mpv_set_property(mpv, "osd-height", 4, ref ph);  // 使用 rect 中的 Height
+            mpv_set_property(mpv, "osd-width", 4, pw);  // 使用 rect 中的 Width
+            mpv_set_property(mpv, "osd-height", 4, ph);  // 使用 rect 中的 Height
 
 
             // 获取 dwidth 和 dheight 属性

@@ -3,7 +3,6 @@ using syviTia.Api.emby;
 using CommunityToolkit.Mvvm.ComponentModel;
 using syviTia.Api.bean;
 using Refit;
-using syviTia.UI.Service;
 
 namespace syviTia.UI.Model
 {

@@ -3,7 +3,7 @@ using syviTia.Api.model;
 
 using Microsoft.UI.Xaml;
 
-namespace syviTia.UI.Model
+namespace syviTia.UI.View
 {
     public sealed 
         partial 

@@ -3,7 +3,7 @@ using Microsoft.UI.Xaml.Controls;
 
 namespace syviTia.UI.Model;
 
-public sealed class UIModeTemplateSelector : DataTemplateSelector
+public class UIModeTemplateSelector : DataTemplateSelector
 {
     public DataTemplate DesktopTemplate { get; set; }
 

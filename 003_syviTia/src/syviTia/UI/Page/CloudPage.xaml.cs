@@ -1,6 +1,5 @@
 using CommunityToolkit.Mvvm.ComponentModel;
 using syviTia.Api.bean;
-using syviTia.Api.request;
 using syviTia.UI.Model;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Data;

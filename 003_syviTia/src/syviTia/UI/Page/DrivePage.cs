@@ -10,6 +10,7 @@ using Microsoft.UI.Xaml.Navigation;
 using X.Common;
 using X.Common.bean;
 using File = syviTia.Api.File;
+using FileType = syviTia.Api.file.FileType;
 
 namespace syviTia.UI.Page
 {
@@ -95,18 +96,18 @@ namespace syviTia.UI.Page
         }
 
         /// <summary>
-        /// Only FILE items are opened; FOLDER and BACK both just load their Path, and any other
-        /// type is ignored.
+        /// Only File items are opened; Directory and Link (the ".." entry) both just load their Path,
+        /// and any other type is ignored.
         /// </summary>
         async void FileList_ItemClick(object sender, ItemClickEventArgs e)
         {
             if (e.ClickedItem is File file)
             {
-                if (file.Type == FileType.FILE)
+                if (file.Type == FileType.File)
                 {
                     ViewModel.Open(file);
                 }
-                else if (file.Type == FileType.FOLDER || file.Type == FileType.BACK)
+                else if (file.Type == FileType.Directory || file.Type == FileType.Link)
                 {
                     ShowLoading();
                     ViewModel.Path = file.Path;

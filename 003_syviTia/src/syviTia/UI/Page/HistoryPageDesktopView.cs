@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Microsoft.UI.Xaml;
 using X.Common.bean;
-using syviTia.UI.Interface;
 using syviTia.Api.bean;
 using syviTia.UI.View;
 using syviTia.UI.Model;

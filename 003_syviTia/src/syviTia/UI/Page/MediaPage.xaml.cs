@@ -4,7 +4,6 @@ using syviTia.Api.tmdb;
 using syviTia.UI;
 using syviTia.UI.Model;
 using syviTia.UI.Page;
-using syviTia.UI.Util;
 using syviTia.UI.View;
 using syviTia.UI.View.Animation;
 using Microsoft.UI;
@@ -15,7 +14,6 @@ using Desktop.Bean;
 using Desktop.Bean.Action;
 using Desktop.Category;
 using Desktop.Config;
-using Desktop.Extensions;
 using Desktop.Store;
 using Desktop.Util;
 using Desktop.Util.DLNA;
@@ -292,7 +290,7 @@ public sealed partial class MediaPage : Microsoft.UI.Xaml.Controls.Page, IPage, 
     {
         var index = SeasonTab.Items.IndexOf(e.ClickedItem);
         var showAll = index == 0;
-        SeasonList.ItemTemplate = showAll ? SeriesTemplate : EpisodeTemplate;
+        SeasonList.ItemTemplate = (DataTemplate)Resources[showAll ? "SeriesTemplate" : "EpisodeTemplate"];
 
         if (showAll)
         {

@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using syviTia.Api.bean;
 using syviTia.Api.emby;
 using syviTia.Api.model;
-using syviTia.Platform;
 using syviTia.Player.Bean;
 using syviTia.UI.Model;
 using syviTia.UI.Platform;
@@ -14,7 +13,6 @@ using syviTia.UI.View.Player;
 using Desktop.Bean;
 using Desktop.Category;
 using Desktop.Config;
-using Desktop.Core;
 using Desktop.Store;
 using Desktop.Util;
 using X.Common.bean;
@@ -49,6 +47,7 @@ public sealed partial class PlayerPage : Microsoft.UI.Xaml.Controls.Page, IPage,
     private DanmakuView DanmakuView = null!;
     private string? playerWindowTitle;
     private bool danmakuProgressUpdatesBound;
+    private Desktop.Util.DLNA.DlnaRendererService? dlnaRenderer;
 
     #region Properties
 
@@ -147,6 +146,7 @@ public sealed partial class PlayerPage : Microsoft.UI.Xaml.Controls.Page, IPage,
 
         BeanManager.XSET<IPlayer>(null, ctx);
 
+        dlnaRenderer?.Dispose();
         var vm = ViewModel;
         PlayerControl.StopTimer();
         PlayerControl.KeepScreenOff();
@@ -173,7 +173,7 @@ public sealed partial class PlayerPage : Microsoft.UI.Xaml.Controls.Page, IPage,
 
         // Stop and Quit are queued to the dispatcher rather than run inline during detach. Nothing
         // is done if there is no queue.
-        BeanManager.XGET<DispatcherQueue>()?.TryEnqueue(() =>
+        BeanManager.XGET<Microsoft.UI.Dispatching.DispatcherQueue>()?.TryEnqueue(() =>
         {
             player.Stop();
             player.Quit();
@@ -244,6 +244,22 @@ public sealed partial class PlayerPage : Microsoft.UI.Xaml.Controls.Page, IPage,
         PlayerControl.ApplyConfig();
         ViewModel.Player = player;
         PlayerControl.StartWatchEvent();
+
+        // While the page is shown, DLNA control points on the network can cast to this player and drive it.
+        ViewModel.LoadMedia = (url, title) => DispatcherQueue.TryEnqueue(() =>
+        {
+            BeanManager.XGET<IAppTitleBar>(view.Context())?.setTitle(title);
+            LoadPlayerSource(PlayerSourceSupport.From(url.ToString()), ViewModel);
+        });
+        dlnaRenderer = new Desktop.Util.DLNA.DlnaRendererService(Guid.NewGuid().ToString(), ViewModel);
+        try
+        {
+            dlnaRenderer.Start();
+        }
+        catch (Exception ex)
+        {
+            BeanManager.xlog($"DLNA renderer not started: {ex.Message}");
+        }
 
         // The "data" key must be present; the indexer throws when it is missing.
         initWithData(args["data"]);

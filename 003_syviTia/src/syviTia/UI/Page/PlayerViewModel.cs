@@ -2,11 +2,12 @@ using syviTia.Api.bean;
 using syviTia.Api.emby;
 using syviTia.UI.Model;
 using System;
+using Desktop.Util.DLNA;
 using X_Player;
 
 namespace syviTia.UI.Page
 {
-	public class PlayerViewModel
+	public class PlayerViewModel : IDlnaRenderer
 	{
 		public IPlayer Player;
 
@@ -22,6 +23,17 @@ namespace syviTia.UI.Page
 		private string VideoSource{ get; set; }
 
 		public System.Windows.Input.ICommand InitializedCommand { get; }
+
+		// What a DLNA control point has set on this player (see PlayerPage, which serves it).
+		private string dlnaUrl;
+		private string dlnaMetadata = "";
+		private bool dlnaStopped;
+		private double dlnaSpeed = 1;
+		private int dlnaVolume = 100;
+		private bool dlnaMuted;
+
+		/// <summary>Loads a cast URL into the page and shows its title.</summary>
+		public Action<Uri, string> LoadMedia { get; set; }
 
 		public void makePlaybackData(EmbyMedia media)
 		{
@@ -86,6 +98,75 @@ namespace syviTia.UI.Page
 			PlaybackData.EventName = Player.IsPlaying ? "TimeUpdate" : "Paused";
 			IPlaybackTraceService traceService = BeanManager.XGET<IPlaybackTraceService>();
 			traceService?.TracePlayback("Progress", PlaybackData);
+		}
+
+		public DlnaRendererState State => new()
+		{
+			TransportState = dlnaUrl == null ? "NO_MEDIA_PRESENT" : dlnaStopped ? "STOPPED" : Player?.IsPlaying == true ? "PLAYING" : "PAUSED_PLAYBACK",
+			Speed = dlnaSpeed,
+			Url = dlnaUrl,
+			Metadata = dlnaMetadata,
+			PositionSeconds = Player?.Position ?? 0,
+			DurationSeconds = Player?.Duration ?? 0,
+			Volume = dlnaVolume,
+			Muted = dlnaMuted
+		};
+
+		public Task SetMediaAsync(Uri url, string metadata, string title, CancellationToken cancellationToken)
+		{
+			dlnaUrl = url.ToString();
+			dlnaMetadata = metadata;
+			dlnaStopped = false;
+			LoadMedia?.Invoke(url, title);
+			return Task.CompletedTask;
+		}
+
+		public Task PlayAsync(CancellationToken cancellationToken)
+		{
+			// After Stop the source plays from the start; after Pause it goes on.
+			if (dlnaStopped) Player?.Play(); else Player?.Resume();
+			dlnaStopped = false;
+			return Task.CompletedTask;
+		}
+
+		public Task PauseAsync(CancellationToken cancellationToken)
+		{
+			Player?.Pause();
+			return Task.CompletedTask;
+		}
+
+		public Task StopAsync(CancellationToken cancellationToken)
+		{
+			Player?.Stop();
+			dlnaStopped = true;
+			return Task.CompletedTask;
+		}
+
+		public Task SeekAsync(TimeSpan position, CancellationToken cancellationToken)
+		{
+			Player?.Seek(position.TotalSeconds);
+			return Task.CompletedTask;
+		}
+
+		public Task SetVolumeAsync(int volume, CancellationToken cancellationToken)
+		{
+			dlnaVolume = volume;
+			if (!dlnaMuted && Player != null) Player.Volume = volume;
+			return Task.CompletedTask;
+		}
+
+		public Task SetMutedAsync(bool muted, CancellationToken cancellationToken)
+		{
+			dlnaMuted = muted;
+			if (Player != null) Player.Volume = muted ? 0 : dlnaVolume;
+			return Task.CompletedTask;
+		}
+
+		public Task SetSpeedAsync(double speed, CancellationToken cancellationToken)
+		{
+			dlnaSpeed = speed;
+			Player?.UseSpeed(speed);
+			return Task.CompletedTask;
 		}
 	}
 }

@@ -132,7 +132,7 @@ namespace syviTia.UI.Page
         public partial IncrementalMediaCollection? Medias { get; set; } = new IncrementalMediaCollection(async (page, size) =>
         {
             return await Task.FromResult(new IncrementalMediaPage());
-        });
+        }, pageSize: 1);
         [ObservableProperty]
         public partial MediaViewModel? Media { get; set; }
         [ObservableProperty]

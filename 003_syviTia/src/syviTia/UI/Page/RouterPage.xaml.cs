@@ -1,8 +1,6 @@
 using CommunityToolkit.Mvvm.ComponentModel;
-using syviTia.Api.enu;
 using syviTia.Api.ui;
 using syviTia.Api.bean;
-using syviTia.UI.Bean;
 using syviTia.UI.Model;
 using syviTia.UI.View;
 using System.Collections.ObjectModel;

@@ -2,7 +2,6 @@ using syviTia.Api.bean;
 using syviTia.Api.emby;
 using syviTia.UI.Model;
 using X.Common.bean;
-using X.Common.utils;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Controls.Primitives;
 using Microsoft.UI.Xaml.Data;
@@ -115,7 +114,7 @@ namespace syviTia.UI.Page
             {
                 // A null kernel index is passed through unchanged when no player engine was
                 // chosen.
-                Desktop.Util.PlaybackNavigationUtil.Play(media.Media, customParam: null, kernelIndexParam: selectedPlayerKernelIndex);
+                Desktop.Util.PlaybackNavigationUtil.Play(media.Media, model: null, selectedKernelIndex: selectedPlayerKernelIndex);
             }
         }
 

@@ -190,7 +190,7 @@ public sealed partial class SettingPage : IPage
 
     private async void PurchaseAddon_Click(object sender, RoutedEventArgs e)
     {
-        var licenseManager = BeanManager.XGET<LicenseManager>();
+        var licenseManager = BeanManager.XGET<Desktop.Store.LicenseManager>();
         var dictionary = BeanManager.XGET<AppSetting>().StoreProducts;
         var index = ViewModel.SelectedAddonIndex;
         // The add-on key is taken by position from the dictionary's key order, so

@@ -2,14 +2,10 @@ using System.Numerics;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using syviTia.Api.bean;
-using syviTia.Api.bean.decorator;
 using syviTia.Api.ui;
 using syviTia.UI.Model;
 using syviTia.UI.View;
 using X.Common.bean;
-using X.Common.PageView;
-using X.Script.bean;
-using X.Script.bean.decorator;
 
 namespace syviTia.UI.Page;
 

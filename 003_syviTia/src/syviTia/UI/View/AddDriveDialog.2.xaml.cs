@@ -51,8 +51,8 @@ public sealed partial class AddDriveDialog : ContentDialog
         // a drive is built, so a failed login leaves the entered details in place for another try.
         args.Cancel = true;
         ToastUtil.Show(I18nUtil.i18n("server/login_ongoing")??"");
-        var connectingProgress = (TextBlock)sender.QueryChild(name: "ButtonText");
-        var progressRing = (ProgressRing)sender.QueryChild(name: "ButtonProgressRing");
+        var connectingProgress = (TextBlock)sender.QueryChild("ButtonText");
+        var progressRing = (ProgressRing)sender.QueryChild("ButtonProgressRing");
         
         connectingProgress?.Visibility = Visibility.Collapsed;
         progressRing?.Visibility = Visibility.Visible;
@@ -130,7 +130,7 @@ public sealed partial class AddDriveDialog : ContentDialog
 
     private async Task AddLocalPath()
     {
-        var folder = await PathUtil.OpenFolderPicker();
+        var folder = await PathUtil.OpenFolderPicker(new List<string> { "*" });
         if(folder == null)return;
         ViewModel.SelectedPath = folder;
     }

@@ -3,8 +3,6 @@ using Microsoft.UI.Xaml.Controls;
 using Windows.Foundation;
 using Windows.Foundation.Collections;
 using syviTia.Api.bean;
-using syviTia.App;
-using syviTia.App.ViewModel;
 
 namespace syviTia.UI.View;
 

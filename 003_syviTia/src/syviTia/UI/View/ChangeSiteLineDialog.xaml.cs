@@ -1,9 +1,6 @@
 using CommunityToolkit.Mvvm.ComponentModel;
 using syviTia.Api;
 using syviTia.Api.emby;
-using syviTia.Ui.Views.Dialogs;
-using syviTia.UI.App;
-using syviTia.Utils.Helpers;
 using Microsoft.UI.Xaml.Controls;
 using System.Net.Http;
 using Windows.Foundation;

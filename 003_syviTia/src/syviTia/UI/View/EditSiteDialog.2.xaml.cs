@@ -3,7 +3,6 @@ using syviTia.Api.avatar;
 using syviTia.Api.bean;
 using syviTia.Api.emby;
 using syviTia.Api.model;
-using syviTia.UI.Page.DataSourceManagementPage;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Data;

@@ -88,15 +88,4 @@ namespace syviTia.UI.View
         public EditSiteDialogViewModel ViewModel { get; } = new EditSiteDialogViewModel();
 
     }
-
-    [GeneratedBindableCustomProperty]
-    public sealed partial class EditSiteDialogViewModel : ObservableObject
-    {
-        [ObservableProperty]
-        public List<SiteAvatarViewModel> avatars;
-        [ObservableProperty]
-        public EmbySite site;
-        [ObservableProperty]
-        public string avatarUrl;
-    }
 }

@@ -20,8 +20,6 @@ using Windows.Storage.Streams;
 using Windows.UI.Core;
 using Desktop.Config;
 using syviTia.Api.bean;
-using syviTia.Api.Logger;
-using syviTia.UI.ViewModels;
 
 namespace syviTia.UI.View;
 
@@ -462,7 +460,7 @@ public sealed partial class HybridWebViewHost : UserControl
             ["--native-card-bg"] = BrushToCss(ProbeCardBg.Background, "#252527"),
             ["--native-accent"] = BrushToCss(ProbeAccent.Background, "#60cdff"),
             ["--native-theme"] = ActualTheme.ToString().ToLowerInvariant(),
-            ["--native-titlebar-height"] = $"{BeanManager.XGET<Player.Bean.IWindow>()?.TitleBarHeight ?? 0}px"
+            ["--native-titlebar-height"] = $"{BeanManager.XGET<syviTia.Player.Bean.IWindow>()?.TitleBarHeight ?? 0}px"
         };
 
         return vars;

@@ -8,8 +8,7 @@ using System.Net.Http;
 using Windows.Storage;
 using Windows.Storage.Streams;
 using X.Common.bean;
-using X.Common.file;
-using X.Common.file.installer.cache;
+using syviTia.Api.http;
 
 namespace syviTia.UI.View;
 

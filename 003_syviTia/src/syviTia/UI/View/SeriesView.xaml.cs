@@ -2,10 +2,8 @@ using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Input;
 using syviTia.Api.emby;
-using syviTia.UI.ViewModel;
 using syviTia.UI.Model;
 using X.Common.bean;
-using X.Common.model;
 using System.Text.Json;
 
 

@@ -1,10 +1,8 @@
 using syviTia.Api.bean;
 using syviTia.Api.emby;
 using syviTia.UI.Model;
-using syviTia.Utils;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
-using syviTia.UI.View.Login;
 using CommunityToolkit.Mvvm.ComponentModel;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -50,7 +48,7 @@ namespace syviTia.UI.View
                 {
                     return UserAvatarPlaceholder;
                 }
-                ISite it = selecter.CurrentSite;
+                var it = selecter.CurrentSite;
                 if (it == null)
                 {
                     return UserAvatarPlaceholder;

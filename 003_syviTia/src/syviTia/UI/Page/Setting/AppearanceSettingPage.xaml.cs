@@ -1,13 +1,10 @@
 using Desktop;
-using Desktop.Browser;
 using Desktop.Config;
 using Desktop.Store;
 using Desktop.Util;
 using H.NotifyIcon.EfficiencyMode;
 using syviTia.Api.bean;
 using syviTia.Api.ui;
-using syviTia.UI.Page.Photo;
-using syviTia.UI.View.dialog;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Media;
@@ -18,7 +15,6 @@ using System.Text;
 using System.Threading.Tasks;
 using Windows.ApplicationModel.DataTransfer;
 using X.Common.bean;
-using static X.Script.jaavaScript.JsParser.Parser;
 
 namespace syviTia.UI.Page.Setting;
 

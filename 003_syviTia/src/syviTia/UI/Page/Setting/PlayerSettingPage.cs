@@ -13,7 +13,6 @@ using Windows.Storage;
 using Desktop.Util;
 using Desktop.Store;
 using X.Common.bean;
-using syviTia.Views;
 using Windows.Services.Store;
 using Windows.System;
 

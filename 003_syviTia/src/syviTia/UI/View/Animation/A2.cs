@@ -13,7 +13,6 @@ namespace syviTia.UI.View.Animation
     // inherit from DependencyObject.
     //
     // This implementation file can be edited.
-    [global::WinRT.WinRTExposedType(typeof(global::WinRT.syviTiaVtableClasses.syviTia_UI_View_Animation_A3WinRTTypeDetails))]
     [global::WinRT.WinRTRuntimeClassName("Microsoft.UI.Xaml.Controls.IAnimatedVisualSource2")]
     internal sealed class A2 : IAnimatedVisualSource, IAnimatedVisualSource2
     {
@@ -109,7 +108,6 @@ namespace syviTia.UI.View.Animation
         /// Owns every composition object of one instance. Two paused controllers drive all the
         /// animations, and both follow the root's "Progress" property.
         /// </summary>
-        [global::WinRT.WinRTExposedType(typeof(global::WinRT.syviTiaVtableClasses.syviTia_UI_View_Animation_A3_A3_AnimatedVisualWinRTTypeDetails))]
         [global::WinRT.WinRTRuntimeClassName("Microsoft.UI.Xaml.Controls.IAnimatedVisual2")]
         sealed class A2_AnimatedVisual : IAnimatedVisual, IDisposable, IAnimatedVisual2
         {

@@ -33,8 +33,6 @@ internal sealed partial class HeartWithParticles : global::Microsoft.UI.Xaml.Con
 
 		private Vector2KeyFrameAnimation _shapeVisibilityAnimation_2;
 
-		public Vector2 Size { get; }
-
 		private CanvasGeometry Geometry_0()
 		{
 			CanvasGeometry geometry;

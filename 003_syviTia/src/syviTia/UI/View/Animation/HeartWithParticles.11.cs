@@ -23,23 +23,13 @@ internal sealed partial class HeartWithParticles: IAnimatedVisualSource, IAnimat
 {
     sealed partial class Heart_with_particles_AnimatedVisual_UAPv7 : IAnimatedVisual, IDisposable
     {
-        readonly Compositor _c;
         BooleanKeyFrameAnimation _isVisibleBooleanAnimation_0;
         BooleanKeyFrameAnimation _isVisibleBooleanAnimation_1;
-        CompositionColorBrush _colorBrush_White;
-        CompositionRoundedRectangleGeometry _roundedRectangle_5x50;
         ContainerVisual _root;
-        CubicBezierEasingFunction _cubicBezierEasingFunction_0;
         CubicBezierEasingFunction _cubicBezierEasingFunction_1;
         CubicBezierEasingFunction _cubicBezierEasingFunction_2;
-        ExpressionAnimation _rootProgress;
         InsetClip _insetClip_0;
         ScalarKeyFrameAnimation _opacityScalarAnimation_1_to_0_0;
-        ScalarKeyFrameAnimation _scalarAnimation_0_to_2p82;
-        StepEasingFunction _holdThenStepEasingFunction;
-        StepEasingFunction _stepThenHoldEasingFunction;
-
-        public Vector2 Size {get; }
 
         // SpriteShape #09
         CompositionSpriteShape SpriteShape_09()

@@ -17,22 +17,6 @@ namespace syviTia.UI.View.Animation
     {
         private sealed partial class Heart_with_particles_AnimatedVisual_UAPv12 : IAnimatedVisual, IDisposable
         {
-            private readonly Compositor _c;
-            private BooleanKeyFrameAnimation _isVisibleBooleanAnimation_0;
-            private BooleanKeyFrameAnimation _isVisibleBooleanAnimation_1;
-            private BooleanKeyFrameAnimation _isVisibleBooleanAnimation_2;
-            private ContainerVisual _root;
-            private CubicBezierEasingFunction _cubicBezierEasingFunction_0;
-            private CubicBezierEasingFunction _cubicBezierEasingFunction_1;
-            private CubicBezierEasingFunction _cubicBezierEasingFunction_2;
-            private ExpressionAnimation _rootProgress;
-            private InsetClip _insetClip_0;
-            private ScalarKeyFrameAnimation _opacityScalarAnimation_1_to_0_0;
-            private ScalarKeyFrameAnimation _scalarAnimation_0_to_2p82;
-            private StepEasingFunction _holdThenStepEasingFunction;
-            private StepEasingFunction _stepThenHoldEasingFunction;
-
-            public Vector2 Size { get; }
 
             /// <summary>
             /// Wraps one particle shape in a 50x50 clipped container, so anything drawn outside the

@@ -407,7 +407,6 @@ namespace syviTia.UI.View.Animation {
             }
         }
 
-        [global::WinRT.WinRTExposedType(typeof(syviTiaVtableClasses.syviTia_UI_View_Animation_LoveIconAnimation_Love_icon_animation_AnimatedVisual_UAPv15WinRTTypeDetails))]
         [global::WinRT.WinRTRuntimeClassName("Microsoft.UI.Xaml.Controls.IAnimatedVisual")]
         sealed partial class Heart_with_particles_AnimatedVisual_UAPv8 : global::Microsoft.UI.Xaml.Controls.IAnimatedVisual, IDisposable {
             /// <summary>

@@ -400,7 +400,6 @@ namespace syviTia.UI.View.Animation
             }
         }
 
-        [global::WinRT.WinRTExposedType(typeof(global::WinRT.syviTiaVtableClasses.syviTia_UI_View_Animation_LoveIconAnimation_Love_icon_animation_AnimatedVisual_UAPv15WinRTTypeDetails))]
         [global::WinRT.WinRTRuntimeClassName("Microsoft.UI.Xaml.Controls.IAnimatedVisual")]
         sealed partial class Heart_with_particles_AnimatedVisual_UAPv7 : global::Microsoft.UI.Xaml.Controls.IAnimatedVisual, global::System.IDisposable
         {
@@ -409,26 +408,7 @@ namespace syviTia.UI.View.Animation
             /// moments in both builds.
             /// </summary>
             const long c_durationTicks = 20353687;
-            readonly global::Microsoft.UI.Composition.Compositor _c;
             readonly global::Microsoft.UI.Composition.ExpressionAnimation _reusableExpressionAnimation;
-            global::Microsoft.UI.Composition.BooleanKeyFrameAnimation? _isVisibleBooleanAnimation_0;
-            global::Microsoft.UI.Composition.BooleanKeyFrameAnimation? _isVisibleBooleanAnimation_1;
-            global::Microsoft.UI.Composition.CompositionColorBrush? _colorBrush_White;
-            global::Microsoft.UI.Composition.CompositionEllipseGeometry? _ellipse_10;
-            global::Microsoft.UI.Composition.CompositionRoundedRectangleGeometry? _roundedRectangle_5x50;
-            global::Microsoft.UI.Composition.ContainerVisual? _root;
-            global::Microsoft.UI.Composition.CubicBezierEasingFunction? _cubicBezierEasingFunction_0;
-            global::Microsoft.UI.Composition.CubicBezierEasingFunction? _cubicBezierEasingFunction_1;
-            global::Microsoft.UI.Composition.CubicBezierEasingFunction? _cubicBezierEasingFunction_2;
-            global::Microsoft.UI.Composition.ExpressionAnimation? _rootProgress;
-            global::Microsoft.UI.Composition.InsetClip? _insetClip_0;
-            global::Microsoft.UI.Composition.ScalarKeyFrameAnimation? _opacityScalarAnimation_1_to_0_0;
-            global::Microsoft.UI.Composition.ScalarKeyFrameAnimation? _scalarAnimation_0_to_2p82;
-            global::Microsoft.UI.Composition.StepEasingFunction? _holdThenStepEasingFunction;
-            global::Microsoft.UI.Composition.StepEasingFunction? _stepThenHoldEasingFunction;
-            global::Microsoft.UI.Composition.Vector2KeyFrameAnimation? _shapeVisibilityAnimation_0;
-            global::Microsoft.UI.Composition.Vector2KeyFrameAnimation? _shapeVisibilityAnimation_1;
-            global::Microsoft.UI.Composition.Vector2KeyFrameAnimation? _shapeVisibilityAnimation_2;
 
             // Creates an animation that runs until the visual is stopped.
             static void StartProgressBoundAnimation(global::Microsoft.UI.Composition.CompositionObject target, string animatedPropertyName, global::Microsoft.UI.Composition.CompositionAnimation animation, global::Microsoft.UI.Composition.ExpressionAnimation controllerProgressExpression)

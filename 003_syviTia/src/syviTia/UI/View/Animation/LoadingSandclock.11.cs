@@ -15,23 +15,6 @@ internal sealed partial class LoadingSandclock : IAnimatedVisualSource, IAnimate
         IDisposable,
         IAnimatedVisual2
     {
-        /// <summary>
-        /// All objects here come from this one compositor; composition objects from different
-        /// compositors cannot be mixed in one tree, so every factory below must use _c.
-        /// </summary>
-        readonly Compositor _c;
-        CompositionSpriteShape _spriteShape_58;
-        CompositionSpriteShape _spriteShape_59;
-        CompositionSpriteShape _spriteShape_60;
-        ContainerVisual _root;
-        CubicBezierEasingFunction _cubicBezierEasingFunction_0;
-        CubicBezierEasingFunction _cubicBezierEasingFunction_1;
-        CubicBezierEasingFunction _cubicBezierEasingFunction_2;
-        CubicBezierEasingFunction _cubicBezierEasingFunction_3;
-        CubicBezierEasingFunction _cubicBezierEasingFunction_4;
-
-        public System.Numerics.Vector2 Size { get; }
-
         CompositionSpriteShape SpriteShape_56()
         {
             CompositionPathGeometry geometry = PathGeometry_27();

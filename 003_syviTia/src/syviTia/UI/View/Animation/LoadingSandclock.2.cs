@@ -2,11 +2,9 @@
 namespace syviTia.UI.View.Animation
 {
     [global::WinRT.WinRTRuntimeClassNameAttribute("Microsoft.UI.Xaml.Controls.IAnimatedVisualSource2")]
-    [global::WinRT.WinRTExposedTypeAttribute(typeof(global::WinRT.syviTiaVtableClasses.syviTia_UI_View_Animation_A3WinRTTypeDetails))]
     internal sealed partial class LoadingSandclock : global::Microsoft.UI.Xaml.Controls.IAnimatedVisualSource, global::Microsoft.UI.Xaml.Controls.IAnimatedVisualSource2
     {
         [global::WinRT.WinRTRuntimeClassNameAttribute("Microsoft.UI.Xaml.Controls.IAnimatedVisual2")]
-        [global::WinRT.WinRTExposedTypeAttribute(typeof(global::WinRT.syviTiaVtableClasses.syviTia_UI_View_Animation_A3_A3_AnimatedVisualWinRTTypeDetails))]
         private sealed partial class Loading_sandclock_AnimatedVisual : global::Microsoft.UI.Xaml.Controls.IAnimatedVisual, global::System.IDisposable, global::Microsoft.UI.Xaml.Controls.IAnimatedVisual2
         {
             // Creates the Geometry_05 geometry.

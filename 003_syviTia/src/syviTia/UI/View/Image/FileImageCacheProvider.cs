@@ -18,7 +18,7 @@ namespace syviTia.UI.View.Image
         const string Base64Preamble = "data:";
         const string Base64EncodingHeader = "base64,";
 
-        async Task<T?> ImageCacheProvider.Get<T>(string key)
+        async Task<T?> ImageCacheProvider.Get<T>(string key) where T : class
         {
             T? result = default;
             if (typeof(T) == typeof(IRandomAccessStream))

@@ -28,7 +28,7 @@ namespace syviTia.UI.View.Image
                 provider = FileImageCacheProvider.Shared;
             }
         }
-        async Task<T?> ImageCacheProvider.Get<T>(string key)
+        async Task<T?> ImageCacheProvider.Get<T>(string key) where T : class
         {
             return await provider.Get<T>(key);
         }

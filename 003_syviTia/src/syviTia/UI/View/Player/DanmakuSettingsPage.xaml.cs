@@ -1,9 +1,5 @@
-using Desktop.Common;
 using syviTia.Api.bean;
-using syviTia.Api.helper;
 using syviTia.Api.ui;
-using syviTia.UI.View.MainDesktop;
-using syviTia.UI.XLogWindow;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Navigation;

@@ -1,8 +1,5 @@
 using syviTia.Api;
 using syviTia.Api.bean;
-using syviTia.Api.config;
-using syviTia.UI.main;
-using syviTia.Utils;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Serilog;

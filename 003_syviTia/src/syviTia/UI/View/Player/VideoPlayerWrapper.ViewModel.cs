@@ -2,7 +2,6 @@ using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
 using syviTia.Api.bean;
 using syviTia.Api.model;
-using syviTia.UI.BaseView;
 using Microsoft.UI.Xaml;
 using System.Linq;
 using System.Text.Json;

@@ -1,0 +1,3 @@
+namespace ImageEx;
+
+public delegate void ImageExFailedEventHandler(object sender, ImageExFailedEventArgs e);

@@ -1,0 +1,113 @@
+using System.Diagnostics;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Runtime.Loader;
+using Desktop.Util.DLNA;
+using syviTia.Player;
+using syviTia.UI.Page;
+
+namespace Desktop.Tests;
+
+// mpv's client API through MPVUtil, on Debian's libmpv2 (libmpv.so.2, where the program loads libmpv-2.dll) with
+// no video or audio output; a one-second clip is made with ffmpeg. The player page's DLNA renderer drives an engine
+// that records what it is asked (the X_Player engine itself is a native Windows component).
+public class PlayerTests
+{
+    public class Engine : DispatchProxy
+    {
+        public List<string> Calls { get; } = [];
+
+        protected override object? Invoke(MethodInfo? method, object?[]? args)
+        {
+            if (!method!.Name.StartsWith("get_")) Calls.Add(method.Name);
+            return method.ReturnType.IsValueType && method.ReturnType != typeof(void) ? Activator.CreateInstance(method.ReturnType) : null;
+        }
+    }
+
+    static PlayerTests() =>
+        AssemblyLoadContext.Default.ResolvingUnmanagedDll += (_, name) => name == "libmpv-2.dll" ? NativeLibrary.Load("libmpv.so.2") : IntPtr.Zero;
+
+    [Fact]
+    public void MpvLoadsAFileAndReportsItsDurationAndTracks()
+    {
+        var clip = Path.Combine(Path.GetTempPath(), $"player-{Guid.NewGuid():N}.mkv");
+        using (var ffmpeg = Process.Start("ffmpeg", $"-v error -f lavfi -i testsrc=duration=1:size=64x48:rate=10 -f lavfi -i sine=duration=1 -shortest \"{clip}\"")) ffmpeg.WaitForExit();
+        var mpv = MPVUtil.createMPV();
+        try
+        {
+            Assert.NotEqual(IntPtr.Zero, mpv);
+            Assert.Equal(0, MPVUtil.mpv_set_property_string(mpv, "vo", "null"));
+            Assert.Equal(0, MPVUtil.mpv_set_property_string(mpv, "ao", "null"));
+            string[] command = ["loadfile", clip];
+            var args = Marshal.AllocHGlobal(IntPtr.Size * 3);
+            for (var i = 0; i < 3; i++) Marshal.WriteIntPtr(args, i * IntPtr.Size, i < 2 ? Marshal.StringToCoTaskMemUTF8(command[i]) : IntPtr.Zero);
+            MPVUtil.mpv_command(mpv, args);
+            // MPV_EVENT_FILE_LOADED is 8; mpv_event begins with its id.
+            var deadline = DateTime.UtcNow.AddSeconds(10);
+            while (Marshal.ReadInt32(MPVUtil.mpv_wait_event(mpv, 1)) != 8) Assert.True(DateTime.UtcNow < deadline, "file not loaded");
+
+            var duration = Marshal.AllocHGlobal(8);
+            Assert.Equal(0, MPVUtil.mpv_get_property(mpv, "duration", (int)MPV_FORMAT.MPV_FORMAT_DOUBLE, duration));
+            Assert.Equal(1.0, BitConverter.Int64BitsToDouble(Marshal.ReadInt64(duration)), 1);
+            Assert.Equal(["audio", "video"], MPVUtil.tracks(mpv)!.Select(t => t.Type).Order());
+        }
+        finally
+        {
+            MPVUtil.mpv_destroy(mpv);
+            File.Delete(clip);
+        }
+    }
+
+    [Fact]
+    public async Task CastingToThePlayerLoadsTheUrlAndPlaysIt()
+    {
+        var probe = new TcpListener(IPAddress.Loopback, 0);
+        probe.Start();
+        var port = ((IPEndPoint)probe.LocalEndpoint).Port;
+        probe.Stop();
+        var engine = DispatchProxy.Create<X_Player.IPlayer, Engine>();
+        var loaded = new List<(Uri, string)>();
+        var player = new PlayerViewModel { Player = engine, LoadMedia = (url, title) => loaded.Add((url, title)) };
+        using var service = new DlnaRendererService("player", player, port) { Advertise = false };
+        service.Start();
+
+        await DlnaClientService.Shared.PlayAsync(new DlnaDevice { AvTransportControlUrl = new Uri($"http://127.0.0.1:{port}/AVTransport/action") }, "http://media.test/movie.mp4", "Movie");
+
+        Assert.Equal((new Uri("http://media.test/movie.mp4"), "Movie"), Assert.Single(loaded));
+        Assert.Equal(["UseSpeed", "Resume"], ((Engine)(object)engine).Calls);
+        Assert.Equal("http://media.test/movie.mp4", player.State.Url);
+    }
+
+    [Fact]
+    public async Task AnExternalSubtitleIsFetchedOnceForThePlayer()
+    {
+        var probe = new TcpListener(IPAddress.Loopback, 0);
+        probe.Start();
+        var port = ((IPEndPoint)probe.LocalEndpoint).Port;
+        probe.Stop();
+        using var server = new HttpListener { Prefixes = { $"http://127.0.0.1:{port}/" } };
+        server.Start();
+        var requests = 0;
+        _ = Task.Run(async () =>
+        {
+            while (server.IsListening)
+            {
+                var context = await server.GetContextAsync();
+                requests++;
+                await context.Response.OutputStream.WriteAsync("1\n00:00:01,000 --> 00:00:02,000\nHi\n"u8.ToArray());
+                context.Response.Close();
+            }
+        });
+        var url = $"http://127.0.0.1:{port}/Videos/{Guid.NewGuid():N}/Subtitles/2/Stream.srt?api_key=k";
+
+        var path = await Desktop.Api.http.HTTPApi.Download(url);
+
+        Assert.Equal(path, await Desktop.Api.http.HTTPApi.Download(url));
+        Assert.EndsWith(".srt", path);
+        Assert.Contains("Hi", await File.ReadAllTextAsync(path));
+        Assert.Equal(1, requests);
+        File.Delete(path);
+    }
+}
