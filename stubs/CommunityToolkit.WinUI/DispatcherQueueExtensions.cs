@@ -6,10 +6,10 @@ namespace CommunityToolkit.WinUI;
 
 public static class DispatcherQueueExtensions
 {
-    public static Task EnqueueAsync(this DispatcherQueue dispatcher, Action function, DispatcherQueuePriority priority = DispatcherQueuePriority.Normal)
+    public static Task EnqueueAsync(this DispatcherQueue dispatcher, Action function)
     {
         var done = new TaskCompletionSource(TaskCreationOptions.RunContinuationsAsynchronously);
-        if (!dispatcher.TryEnqueue(priority, () =>
+        if (!dispatcher.TryEnqueue(() =>
             {
                 try
                 {

@@ -43,19 +43,16 @@ public class EmbyServer : LoopbackHttpServer
         [JsonIgnore] public bool HiddenFromResume { get; set; }
     }
 
-    readonly string user, password;
+    readonly string user, password, serverName;
     readonly string userId = Guid.NewGuid().ToString("N"), serverId = Guid.NewGuid().ToString("N");
     readonly HashSet<string> tokens = [];
     readonly List<Item> items = [];
-
-    /// <summary>The server's name: the folder's name.</summary>
-    public string ServerName { get; }
 
     public EmbyServer(string folder, string user, string password)
     {
         this.user = user;
         this.password = password;
-        ServerName = Path.GetFileName(Path.TrimEndingDirectorySeparator(folder));
+        serverName = Path.GetFileName(Path.TrimEndingDirectorySeparator(folder));
         foreach (var dir in Directory.GetDirectories(folder).Order())
         {
             var view = Add(dir, null, "CollectionFolder");
@@ -133,9 +130,9 @@ public class EmbyServer : LoopbackHttpServer
                 return new { User = new { Name = user, Id = userId }, AccessToken = token, ServerId = serverId };
             case ("GET", []):
                 response.ContentType = "text/html";
-                return $"<html><head><title>{ServerName}</title></head><body></body></html>";
+                return $"<html><head><title>{serverName}</title></head><body></body></html>";
             case ("GET", ["System", "Info", "Public"]):
-                return new { ServerName, Version = "4.8.0.0", Id = serverId };
+                return new { ServerName = serverName };
         }
         lock (tokens)
         {

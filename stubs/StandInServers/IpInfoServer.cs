@@ -1,6 +1,6 @@
 // Stand-in for ipinfo.io (it can't be had here). It answers GET /{ip}/json, the call syviTia.Api's
-// util.NetworkUtil makes, with the country that the table given at its start holds for that address,
-// and marks any other address a bogon, as ipinfo.io does for private ones.
+// util.NetworkUtil makes, with the country that the table given at its start holds for that address
+// (none for any other address).
 using System.Net;
 
 namespace StandInServers;
@@ -10,6 +10,6 @@ public class IpInfoServer(IReadOnlyDictionary<string, string> countries) : Loopb
     protected override object? Handle(HttpListenerRequest request, string body, HttpListenerResponse response)
     {
         var ip = request.Url!.AbsolutePath.Split('/', StringSplitOptions.RemoveEmptyEntries)[0];
-        return countries.TryGetValue(ip, out var country) ? new { ip, country } : new { ip, bogon = true };
+        return new { ip, country = countries.GetValueOrDefault(ip) };
     }
 }

@@ -21,7 +21,7 @@ public class TmdbServer(string folder, string apiKey) : LoopbackHttpServer
             return new { status_code = 34, status_message = "The resource you requested could not be found.", success = false };
         }
         object Images(string kind) => (Directory.Exists(Path.Combine(dir, kind)) ? Directory.GetFiles(Path.Combine(dir, kind)) : [])
-            .Order().Select(f => new { file_path = "/" + Path.GetFileName(f), iso_639_1 = (string?)null }).ToList();
+            .Order().Select(f => new { file_path = "/" + Path.GetFileName(f) }).ToList();
         return new { id = int.Parse(id), backdrops = Images("backdrops"), logos = Images("logos"), posters = Images("posters") };
     }
 }

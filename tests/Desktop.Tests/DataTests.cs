@@ -1,10 +1,6 @@
 using System.Net;
-using System.Net.Sockets;
-using System.Text;
 using Desktop.Api;
-using Desktop.Data;
 using syviTia.Api.bean;
-using syviTia.Api.http;
 
 namespace Desktop.Tests;
 
@@ -27,52 +23,20 @@ public class DataTests
             """,
     };
 
-    static readonly string Host = Serve();
+    static Task Playlist(HttpListenerContext context) => Loopback.Write(context, "audio/x-mpegurl", Playlists[context.Request.Url!.AbsolutePath]);
 
-    static string Serve()
-    {
-        var probe = new TcpListener(IPAddress.Loopback, 0);
-        probe.Start();
-        var prefix = $"http://127.0.0.1:{((IPEndPoint)probe.LocalEndpoint).Port}/";
-        probe.Stop();
-        var listener = new HttpListener();
-        listener.Prefixes.Add(prefix);
-        listener.Start();
-        _ = Task.Run(async () =>
-        {
-            while (true)
-            {
-                var context = await listener.GetContextAsync();
-                context.Response.OutputStream.Write(Encoding.UTF8.GetBytes(Playlists[context.Request.Url!.AbsolutePath]));
-                context.Response.Close();
-            }
-        });
-        return prefix;
-    }
-
-    // Until 001's HTTPApi implements IHTTPClient, a plain HttpClient stands in for the program's client.
-    class Http : IHTTPClient
-    {
-        public async Task<object?> Get(HTTPModel model) => await new HttpClient().GetStringAsync(model.Url);
-        public Task<object?> Post(HTTPModel model) => throw new NotSupportedException();
-        public Task<object?> Request(HTTPModel model) => throw new NotSupportedException();
-    }
-
-    // The database as the program opens it, on a temp file, registered as the program does.
-    static void OpenDatabase() => BeanManager.XSET(new SQLiteDatabase(Path.Combine(Path.GetTempPath(), $"syviTia-{Guid.NewGuid():N}.db")));
-
+    // The database and the HTTP client as App registers them, on a new database file.
     static syviTia.UI.Model.IIptvService Iptv()
     {
-        OpenDatabase();
-        BeanManager.XSET<IHTTPClient>(new Http());
+        StoreTests.Start(StoreTests.NewDatabase());
         return new IptvService();
     }
 
     [Fact]
     public void KVCacheKeepsTheLatestValueAndMissesAnUnknownKey()
     {
-        OpenDatabase();
-        IKVCache cache = new Desktop.Store.KVCache();
+        StoreTests.Start(StoreTests.NewDatabase());
+        var cache = BeanManager.XGET<IKVCache>()!;
         cache.Set("O'Brien", new List<int> { 1, 2 });
         cache.Set("O'Brien", new List<int> { 3 });
         Assert.Equal([3], cache.Get<List<int>>("O'Brien"));
@@ -82,8 +46,9 @@ public class DataTests
     [Fact]
     public async Task AnAddedM3uSourceIsStoredAsChannelsByCategory()
     {
+        using var server = Loopback.Serve(Playlist, out var host);
         var iptv = Iptv();
-        var source = await iptv.AddDataSourceAsync("Local", Host + "list.m3u");
+        var source = await iptv.AddDataSourceAsync("Local", host + "/list.m3u");
 
         Assert.Equal("Local", Assert.Single(await iptv.GetDataSourcesAsync()).Name);
         var channels = await iptv.GetChannelsAsync(source.Id);
@@ -95,8 +60,9 @@ public class DataTests
     [Fact]
     public async Task ABrokenPlaylistKeepsOnlyEntriesWithAStream()
     {
+        using var server = Loopback.Serve(Playlist, out var host);
         var iptv = Iptv();
-        var source = await iptv.AddDataSourceAsync("Broken", Host + "broken.m3u");
+        var source = await iptv.AddDataSourceAsync("Broken", host + "/broken.m3u");
 
         var channel = Assert.Single(await iptv.GetChannelsAsync(source.Id));
         Assert.Equal(("No Group", "http://127.0.0.1/nogroup.m3u8", "未分类"), (channel.Name, channel.StreamUrl, channel.Category));

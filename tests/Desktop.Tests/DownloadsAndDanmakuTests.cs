@@ -1,7 +1,4 @@
 using System.Diagnostics;
-using System.Net;
-using System.Net.Sockets;
-using System.Text;
 using Desktop.Api;
 using Desktop.Bean;
 using Desktop.Config;
@@ -19,47 +16,11 @@ namespace Desktop.Tests;
 /// </summary>
 public class DownloadsAndDanmakuTests
 {
-    private static int FreePort()
-    {
-        var probe = new TcpListener(IPAddress.Loopback, 0);
-        probe.Start();
-        var port = ((IPEndPoint)probe.LocalEndpoint).Port;
-        probe.Stop();
-        return port;
-    }
-
-    /// <summary>Serves each request with handle on a free 127.0.0.1 port.</summary>
-    private static HttpListener Serve(Func<HttpListenerContext, Task> handle, out string baseUrl)
-    {
-        baseUrl = $"http://127.0.0.1:{FreePort()}";
-        var listener = new HttpListener();
-        listener.Prefixes.Add(baseUrl + "/");
-        listener.Start();
-        _ = Task.Run(async () =>
-        {
-            while (listener.IsListening)
-            {
-                var context = await listener.GetContextAsync();
-                _ = Task.Run(() => handle(context));
-            }
-        });
-        return listener;
-    }
-
-    private static async Task Write(HttpListenerContext context, string type, string text)
-    {
-        var body = Encoding.UTF8.GetBytes(text);
-        context.Response.ContentType = type;
-        context.Response.ContentLength64 = body.Length;
-        await context.Response.OutputStream.WriteAsync(body);
-        context.Response.Close();
-    }
-
     [Fact]
     public async Task TheDownloadPageConnectsToAria2AndAddsPausesResumesListsAndRemovesADownload()
     {
         // The file sends its first kilobyte and then stalls, so the download stays in progress.
-        using var files = Serve(async context =>
+        using var files = Loopback.Serve(async context =>
         {
             context.Response.ContentLength64 = 1_000_000;
             await context.Response.OutputStream.WriteAsync(new byte[1000]);
@@ -67,14 +28,14 @@ public class DownloadsAndDanmakuTests
             await Task.Delay(TimeSpan.FromMinutes(1));
         }, out var filesUrl);
         var dir = Directory.CreateTempSubdirectory().FullName;
-        var port = FreePort();
+        var port = Loopback.FreePort();
         using var aria2 = Process.Start("aria2c", $"--enable-rpc --rpc-listen-port={port} --rpc-secret=s3cret --no-conf -q --dir={dir} --stop-with-process={Environment.ProcessId}");
         try
         {
             // As App registers them, but for IUiDispatcher (a WinUI queue): without it the page updates in place.
             BeanManager.XSET<IDownloadSettings>(new AppSetting());
             BeanManager.XSET<IDownloadServiceFactory>(new DownloadServiceFactory());
-            for (var i = 0; i < 50 && !await Reachable(port); i++) await Task.Delay(100);
+            Loopback.WaitForListener(port);
 
             using var page = new DownloadPageViewModel { Aria2Url = $"http://127.0.0.1:{port}/jsonrpc", Aria2Secret = "wrong", DownloadDirectory = dir };
             await page.ConnectAsync();
@@ -103,12 +64,6 @@ public class DownloadsAndDanmakuTests
         }
     }
 
-    private static async Task<bool> Reachable(int port)
-    {
-        try { using var client = new TcpClient(); await client.ConnectAsync(IPAddress.Loopback, port); return true; }
-        catch (SocketException) { return false; }
-    }
-
     private static async Task<DownloadItemViewModel> WaitFor(DownloadPageViewModel page, Func<DownloadItem, bool> state)
     {
         for (var i = 0; i < 100; i++)
@@ -124,13 +79,13 @@ public class DownloadsAndDanmakuTests
     [Fact]
     public async Task VideoUrlFetcherTakesTheClipFromYtdlpOnPathAndFromTheApiService()
     {
-        using var site = Serve(context => Write(context, "text/html",
+        using var site = Loopback.Serve(context => Loopback.Write(context, "text/html",
             "<html><head><title>Local clip</title></head><body><video src=\"clip.mp4\"></video></body></html>"), out var siteUrl);
         using var service = new YtdlpApiServer();
         var shared = AppSetting.shared;
         try
         {
-            foreach (var apiUrl in new[] { "", service.BaseUrl })
+            foreach (var apiUrl in new[] { "", service.Url })
             {
                 AppSetting.shared = new AppSetting { EnableYtdlp = true, YtdlpUrlPatterns = [@"^http://127\.0\.0\.1:\d+/page"], YtdlpApiUrl = apiUrl };
                 var option = await VideoUrlFetcher.FetchVideoUrlsAsync(siteUrl + "/page.html");
@@ -156,15 +111,14 @@ public class DownloadsAndDanmakuTests
         var shared = AppSetting.shared;
         AppSetting.shared = new AppSetting
         {
-            DanDanApiProviders = [new("down", $"http://127.0.0.1:{FreePort()}"), new("up", up.BaseUrl), new("off", up.BaseUrl) { IsEnabled = false }]
+            DanDanApiProviders = [new("down", $"http://127.0.0.1:{Loopback.FreePort()}"), new("up", up.Url), new("off", up.Url) { IsEnabled = false }]
         };
         try
         {
             var result = Assert.Single(await DanDanPlayApi.SearchAllProvidersAsync("local"));
             Assert.Equal("up", result.providerName);
             var comments = await DanDanPlayApi.GetCommentsAsync(result.animes![0].episodes![0].episodeId.ToString(), result.providerId);
-            var comment = DanmakuComment.FromDanDanComment(Assert.Single(comments!.comments!))!;
-            Assert.Equal((CommentPosition.Top, 16711680), (comment.type, comment.color));
+            Assert.Equal("top", Assert.Single(comments!.comments!).m);
         }
         finally
         {
@@ -184,7 +138,7 @@ public class DownloadsAndDanmakuTests
         Assert.Null(dandan[3]);
         Assert.Equal(expected, dandan.Take(3).Select(c => (c!.time, c.type, c.color, c.content)));
 
-        using var site = Serve(context => Write(context, "text/xml", """
+        using var site = Loopback.Serve(context => Loopback.Write(context, "text/xml", """
             <?xml version="1.0" encoding="UTF-8"?><i><chatserver>chat.example</chatserver>
             <d p="12.5,5,25,16711680,1700000000,0,u1,1">top</d><d p="3,1,25,16777215,1700000000,0,u2,2">scroll</d>
             <d p="7,4,25,255,1700000000,0,u3,3">bottom</d></i>

@@ -1,35 +1,11 @@
-using System.Net;
-using System.Net.Sockets;
 using System.Text.RegularExpressions;
 using Desktop.Bean;
 using Desktop.Util;
-using Desktop.Util.DLNA;
 
 namespace Desktop.Tests;
 
 public class NetworkServicesTests
 {
-    private sealed class Renderer : IDlnaRenderer
-    {
-        public DlnaRendererState State { get; private set; } = new();
-        public string? Title { get; private set; }
-
-        public Task SetMediaAsync(Uri url, string metadata, string title, CancellationToken cancellationToken)
-        {
-            State = State with { TransportState = "STOPPED", Url = url.AbsoluteUri, Metadata = metadata };
-            Title = title;
-            return Task.CompletedTask;
-        }
-
-        public Task PlayAsync(CancellationToken cancellationToken) { State = State with { TransportState = "PLAYING" }; return Task.CompletedTask; }
-        public Task PauseAsync(CancellationToken cancellationToken) => throw new NotSupportedException();
-        public Task StopAsync(CancellationToken cancellationToken) => throw new NotSupportedException();
-        public Task SeekAsync(TimeSpan position, CancellationToken cancellationToken) => throw new NotSupportedException();
-        public Task SetVolumeAsync(int volume, CancellationToken cancellationToken) => throw new NotSupportedException();
-        public Task SetMutedAsync(bool muted, CancellationToken cancellationToken) => throw new NotSupportedException();
-        public Task SetSpeedAsync(double speed, CancellationToken cancellationToken) { State = State with { Speed = speed }; return Task.CompletedTask; }
-    }
-
     [Fact]
     public async Task MergedPlaylistAndBinaryMediaAreServedWhole()
     {
@@ -49,32 +25,6 @@ public class NetworkServicesTests
             Assert.Equal(bytes, await http.GetByteArrayAsync($"{LocalHttpServer.Shared.BaseUrl}/{Path.GetFileName(media)}"));
         }
         finally { File.Delete(media); }
-    }
-
-    [Fact]
-    public async Task ClientCastsAUrlToTheRendererOverLoopback()
-    {
-        var probe = new TcpListener(IPAddress.Loopback, 0);
-        probe.Start();
-        var port = ((IPEndPoint)probe.LocalEndpoint).Port;
-        probe.Stop();
-        var renderer = new Renderer();
-        using var service = new DlnaRendererService("renderer-1", renderer, port) { Advertise = false };
-        service.Start();
-        var client = DlnaClientService.Shared;
-
-        var device = await client.AddDeviceAsync($"http://127.0.0.1:{port}/description.xml");
-        Assert.Equal("renderer-1", device!.Id);
-        Assert.Contains(device, client.Devices);
-        await client.PlayAsync(device, "http://media.test/movie.m3u8?a=1&b=2", "Tom & Jerry");
-
-        Assert.Equal("PLAYING", renderer.State.TransportState);
-        Assert.Equal("http://media.test/movie.m3u8?a=1&b=2", renderer.State.Url);
-        Assert.Equal("Tom & Jerry", renderer.Title);
-        // An action the renderer lacks comes back as a SOAP fault.
-        await Assert.ThrowsAsync<HttpRequestException>(() => client.PlayAsync(new DlnaDevice { AvTransportControlUrl = new Uri($"http://127.0.0.1:{port}/RenderingControl/action") }, "http://media.test/x.mp4", ""));
-        client.StopBrowsing(true);
-        Assert.Empty(client.Devices);
     }
 
     [Fact]

@@ -1,6 +1,4 @@
 using System.Net;
-using System.Net.Sockets;
-using System.Text;
 using System.Text.Json;
 using Desktop.Api.PageSource;
 using syviTia.Api.pagesource;
@@ -51,59 +49,36 @@ public class PageSourceTests
     /// Serves /login (answers the posted body with a new session cookie) and, to the latest session,
     /// its shelves, the films matching q, and the film of an id, on 127.0.0.1.
     /// </summary>
-    private sealed class Site : IDisposable
+    private static HttpListener Site(out string baseUrl)
     {
-        private readonly HttpListener listener = new();
-        private string session = "";
-        public string BaseUrl { get; }
-
-        public Site()
+        var session = "";
+        return Loopback.Serve(context =>
         {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            var port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            BaseUrl = $"http://127.0.0.1:{port}";
-            listener.Prefixes.Add(BaseUrl + "/");
-            listener.Start();
-            _ = Task.Run(Serve);
-        }
-
-        private async Task Serve()
-        {
-            while (listener.IsListening)
+            var body = "";
+            var query = context.Request.QueryString;
+            if (context.Request.Url!.AbsolutePath == "/login" && new StreamReader(context.Request.InputStream).ReadToEnd() == "user=me")
             {
-                var context = await listener.GetContextAsync();
-                var body = "";
-                var query = context.Request.QueryString;
-                if (context.Request.Url!.AbsolutePath == "/login" && new StreamReader(context.Request.InputStream).ReadToEnd() == "user=me")
-                {
-                    session = Guid.NewGuid().ToString("N");
-                    context.Response.AppendHeader("Set-Cookie", $"sid={session}; Path=/; HttpOnly");
-                }
-                else if ((context.Request.Headers["Cookie"] ?? "").Contains("sid=" + session))
-                {
-                    body = JsonSerializer.Serialize<object>(context.Request.Url.AbsolutePath switch
-                    {
-                        "/shelves" => new { shelves = new[] { "Films" } },
-                        "/films" => Films.Where(f => f.name.Contains(query["q"]!, StringComparison.OrdinalIgnoreCase)),
-                        _ => Films.Single(f => f.id.ToString() == query["id"])
-                    });
-                }
-                else context.Response.StatusCode = 401;
-                var bytes = Encoding.UTF8.GetBytes(body);
-                context.Response.OutputStream.Write(bytes);
-                context.Response.Close();
+                session = Guid.NewGuid().ToString("N");
+                context.Response.AppendHeader("Set-Cookie", $"sid={session}; Path=/; HttpOnly");
             }
-        }
-
-        public void Dispose() => listener.Close();
+            else if ((context.Request.Headers["Cookie"] ?? "").Contains("sid=" + session))
+            {
+                body = JsonSerializer.Serialize<object>(context.Request.Url.AbsolutePath switch
+                {
+                    "/shelves" => new { shelves = new[] { "Films" } },
+                    "/films" => Films.Where(f => f.name.Contains(query["q"]!, StringComparison.OrdinalIgnoreCase)),
+                    _ => Films.Single(f => f.id.ToString() == query["id"])
+                });
+            }
+            else context.Response.StatusCode = 401;
+            return Loopback.Write(context, "application/json", body);
+        }, out baseUrl);
     }
 
-    private static IPageSourceScriptRuntime Load(Site site, PageSourceJavaScriptEngine engine)
+    private static IPageSourceScriptRuntime Load(string baseUrl, PageSourceJavaScriptEngine engine)
     {
         var factory = new PageSourceRuntimeFactory();
-        var bundle = new PageSourceScriptBundle.Source(Plugin.Replace("BASE", site.BaseUrl), "plugin.js");
+        var bundle = new PageSourceScriptBundle.Source(Plugin.Replace("BASE", baseUrl), "plugin.js");
         return factory.Create(factory.ExtractDescriptor(bundle), bundle, new DefaultPageSourceNativeHost(), engine);
     }
 
@@ -112,9 +87,9 @@ public class PageSourceTests
     [InlineData(PageSourceJavaScriptEngine.QuickJS, "QuickJS")]
     public async Task AnImportedPluginBrowsesItsSiteAsAMediaLibraryOnThePickedEngine(PageSourceJavaScriptEngine engine, string ran)
     {
-        using var site = new Site();
+        using var site = Site(out var baseUrl);
         var file = Path.Combine(Directory.CreateTempSubdirectory().FullName, "plugin.js");
-        File.WriteAllText(file, Plugin.Replace("BASE", site.BaseUrl));
+        File.WriteAllText(file, Plugin.Replace("BASE", baseUrl));
         // As AddSiteDialog adds a page source: imported, logged in, stored and switched to.
         var source = await PageSourceApi.ImportSourceFileAsync(file, engine);
         using (var login = new PageSourceApi(source)) Assert.True(await login.Login());
@@ -128,7 +103,7 @@ public class PageSourceTests
         var film = Assert.Single((await store.Search("matrix"))!);
         Assert.Equal(("7", "Matrix", 1999), (film.Id, film.Name, film.ProductionYear));
         Assert.Equal(ran, (await store.GetMedia(film.Id))!.Overview);
-        Assert.Equal(site.BaseUrl + "/7.mp4", (await store.GetPlaybackInfo(film.Id))!.MediaSources[0].DirectStreamUrl);
+        Assert.Equal(baseUrl + "/7.mp4", (await store.GetPlaybackInfo(film.Id))!.MediaSources[0].DirectStreamUrl);
         File.Delete(source.SourcePath);
         Directory.Delete(Path.GetDirectoryName(file)!, true);
     }
@@ -138,8 +113,8 @@ public class PageSourceTests
     [InlineData(PageSourceJavaScriptEngine.QuickJS)]
     public async Task HandlerErrorComesBackAsError(PageSourceJavaScriptEngine engine)
     {
-        using var site = new Site();
-        using var runtime = Load(site, engine);
+        using var site = Site(out var baseUrl);
+        using var runtime = Load(baseUrl, engine);
 
         var error = await Assert.ThrowsAsync<JavaScriptException>(() => runtime.Invoke("broken", null!, new PageSourcePage()));
         Assert.Contains("site layout changed", error.Message);

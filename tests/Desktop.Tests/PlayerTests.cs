@@ -1,6 +1,4 @@
 using System.Diagnostics;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Runtime.Loader;
@@ -63,44 +61,38 @@ public class PlayerTests
     [Fact]
     public async Task CastingToThePlayerLoadsTheUrlAndPlaysIt()
     {
-        var probe = new TcpListener(IPAddress.Loopback, 0);
-        probe.Start();
-        var port = ((IPEndPoint)probe.LocalEndpoint).Port;
-        probe.Stop();
+        var port = Loopback.FreePort();
         var engine = DispatchProxy.Create<X_Player.IPlayer, Engine>();
         var loaded = new List<(Uri, string)>();
         var player = new PlayerViewModel { Player = engine, LoadMedia = (url, title) => loaded.Add((url, title)) };
         using var service = new DlnaRendererService("player", player, port) { Advertise = false };
         service.Start();
+        var client = DlnaClientService.Shared;
 
-        await DlnaClientService.Shared.PlayAsync(new DlnaDevice { AvTransportControlUrl = new Uri($"http://127.0.0.1:{port}/AVTransport/action") }, "http://media.test/movie.mp4", "Movie");
+        var device = await client.AddDeviceAsync($"http://127.0.0.1:{port}/description.xml");
+        Assert.Equal("player", device!.Id);
+        Assert.Contains(device, client.Devices);
+        await client.PlayAsync(device, "http://media.test/movie.m3u8?a=1&b=2", "Tom & Jerry");
 
-        Assert.Equal((new Uri("http://media.test/movie.mp4"), "Movie"), Assert.Single(loaded));
+        Assert.Equal((new Uri("http://media.test/movie.m3u8?a=1&b=2"), "Tom & Jerry"), Assert.Single(loaded));
         Assert.Equal(["UseSpeed", "Resume"], ((Engine)(object)engine).Calls);
-        Assert.Equal("http://media.test/movie.mp4", player.State.Url);
+        Assert.Equal("http://media.test/movie.m3u8?a=1&b=2", player.State.Url);
+        // An action the renderer lacks comes back as a SOAP fault.
+        await Assert.ThrowsAsync<HttpRequestException>(() => client.PlayAsync(new DlnaDevice { AvTransportControlUrl = new Uri($"http://127.0.0.1:{port}/RenderingControl/action") }, "http://media.test/x.mp4", ""));
+        client.StopBrowsing(true);
+        Assert.Empty(client.Devices);
     }
 
     [Fact]
     public async Task AnExternalSubtitleIsFetchedOnceForThePlayer()
     {
-        var probe = new TcpListener(IPAddress.Loopback, 0);
-        probe.Start();
-        var port = ((IPEndPoint)probe.LocalEndpoint).Port;
-        probe.Stop();
-        using var server = new HttpListener { Prefixes = { $"http://127.0.0.1:{port}/" } };
-        server.Start();
         var requests = 0;
-        _ = Task.Run(async () =>
+        using var server = Loopback.Serve(context =>
         {
-            while (server.IsListening)
-            {
-                var context = await server.GetContextAsync();
-                requests++;
-                await context.Response.OutputStream.WriteAsync("1\n00:00:01,000 --> 00:00:02,000\nHi\n"u8.ToArray());
-                context.Response.Close();
-            }
-        });
-        var url = $"http://127.0.0.1:{port}/Videos/{Guid.NewGuid():N}/Subtitles/2/Stream.srt?api_key=k";
+            requests++;
+            return Loopback.Write(context, "text/plain", "1\n00:00:01,000 --> 00:00:02,000\nHi\n");
+        }, out var host);
+        var url = $"{host}/Videos/{Guid.NewGuid():N}/Subtitles/2/Stream.srt?api_key=k";
 
         var path = await Desktop.Api.http.HTTPApi.Download(url);
 

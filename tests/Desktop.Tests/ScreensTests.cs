@@ -1,11 +1,7 @@
-using Desktop.Config;
-using Desktop.Data;
-using Desktop.Util;
 using StandInServers;
 using syviTia.Api.bean;
 using syviTia.Api.Emby;
 using syviTia.Api.emby;
-using syviTia.Api.http;
 using syviTia.UI.Model;
 using syviTia.UI.Page;
 
@@ -29,14 +25,12 @@ public sealed class ScreensFixture : IAsyncLifetime
             File.WriteAllText(path, name);
         }
         server = new EmbyServer(Path.Combine(root, "Server"), "alice", "secret");
-        BeanManager.XSET<IHTTPClient>(new HTTPApi());
+        var db = Path.Combine(root, "syviTia.db");
+        var store = StoreTests.Start(db);
         var site = new EmbySite { Type = "emby", Url = server.Url, Username = "alice", Password = "secret" };
         Assert.True(await new EmbyApi(site).Login());
-        BeanManager.XSET(new SQLiteDatabase(Path.Combine(root, "syviTia.db")));
-        BeanManager.XSET(AppSetting.shared = new AppSetting());
-        new Store.Store().addSite(site);
-        BeanManager.XSET(new Store.Store());
-        BeanManager.XSET<IMediaRepository>(new MediaRepository());
+        store.addSite(site);
+        StoreTests.Start(db);
     }
 
     public Task DisposeAsync()

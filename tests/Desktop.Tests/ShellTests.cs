@@ -1,11 +1,8 @@
 using Desktop.Config;
-using Desktop.Data;
 using Desktop.Util;
 using syviTia.Api;
 using syviTia.Api.bean;
-using syviTia.Api.emby;
 using syviTia.Api.file;
-using syviTia.Api.model;
 using syviTia.UI.Page;
 
 // The program's services find each other through BeanManager's global beans, which tests set as App
@@ -61,38 +58,6 @@ public class ShellTests
         }
     }
 
-    /// <summary>
-    /// The beans App registers before the Store, on a database of its own.
-    /// </summary>
-    private static Store.Store NewStore()
-    {
-        AppSetting.shared ??= new AppSetting();
-        BeanManager.XSET(AppSetting.shared);
-        BeanManager.XSET(new SQLiteDatabase(Path.Combine(Path.GetTempPath(), $"syviTia-{Guid.NewGuid():N}.db")));
-        var store = new Store.Store();
-        BeanManager.XSET(store);
-        return store;
-    }
-
-    [Fact]
-    public void ABackupOfTheServersRestoresThemIntoAnotherStore()
-    {
-        var service = new BackupSyncService();
-        NewStore().addSite(new EmbySite
-        {
-            Type = "emby", Remark = "home", Url = "http://127.0.0.1:8096", ServerId = "s1", Username = "ann", Password = "pw",
-            AccessToken = "token", User = new EmbyUserProfile { Id = "u1", Name = "ann" }
-        });
-
-        // As CloudPage writes it to sites.json and reads it back.
-        var backup = JSON.Shared.Parse<EmbyBackupModel>(JSON.Shared.Stringify(service.Backup()!))!;
-        var other = NewStore();
-        service.Restore(backup);
-
-        var site = Assert.IsType<EmbySite>(Assert.Single(other.Sites));
-        Assert.Equal(("http://127.0.0.1:8096", "s1", "ann", "pw", "token"), (site.Url, site.ServerId, site.Username, site.Password, site.AccessToken));
-    }
-
     [Fact]
     public async Task TheDriveServiceListsTheCurrentLocalDriveAndKeepsIt()
     {
@@ -100,10 +65,10 @@ public class ShellTests
         System.IO.File.WriteAllText(Path.Combine(folder, "a.mkv"), "");
         try
         {
-            var store = NewStore();
+            var store = StoreTests.Start(StoreTests.NewDatabase());
             var drive = new FileDrive { Type = syviTia.Api.DriveType.File, Remark = "local", Path = folder };
             store.addDrive(drive);
-            var service = new DriveService();
+            var service = BeanManager.XGET<syviTia.UI.Model.IDriveService>()!;
             service.SwitchDrive(drive);
 
             var file = Assert.Single(await service.ListFiles("/"));

@@ -1,6 +1,4 @@
 using System.Diagnostics;
-using System.Net;
-using System.Net.Sockets;
 using Desktop.Bean.Impl;
 using Desktop.Config;
 using Desktop.Data;
@@ -33,17 +31,10 @@ public sealed class WebDavServer : IDisposable
     public WebDavServer()
     {
         Directory.CreateDirectory(Path.Combine(Folder, "movies"));
-        var probe = new TcpListener(IPAddress.Loopback, 0);
-        probe.Start();
-        var port = ((IPEndPoint)probe.LocalEndpoint).Port;
-        probe.Stop();
+        var port = Loopback.FreePort();
         Url = $"http://127.0.0.1:{port}/";
         rclone = Process.Start("rclone", ["serve", "webdav", Folder, "--addr", $"127.0.0.1:{port}", "--user", "dav", "--pass", "secret"])!;
-        for (var i = 0; i < 100; i++, Thread.Sleep(100))
-        {
-            try { using var client = new TcpClient("127.0.0.1", port); return; } catch (SocketException) { }
-        }
-        throw new TimeoutException("rclone serve webdav did not start");
+        Loopback.WaitForListener(port);
     }
 
     public void Dispose()

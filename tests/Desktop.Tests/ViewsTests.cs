@@ -1,9 +1,5 @@
 using System.Collections.Concurrent;
-using System.Net;
-using System.Net.Sockets;
-using Desktop.Bean.Impl;
 using Desktop.Config;
-using Desktop.Data;
 using Desktop.Web;
 using Desktop.Web.WebBridge;
 using Desktop.Web.WebBridge.Navigation;
@@ -62,30 +58,6 @@ public class ViewsTests
         Assert.Equal("Unknown native method: formatDisk", answer.Error);
     }
 
-    static readonly ConcurrentDictionary<string, int> Hits = new();
-
-    static string Serve()
-    {
-        var probe = new TcpListener(IPAddress.Loopback, 0);
-        probe.Start();
-        var prefix = $"http://127.0.0.1:{((IPEndPoint)probe.LocalEndpoint).Port}/";
-        probe.Stop();
-        var listener = new HttpListener();
-        listener.Prefixes.Add(prefix);
-        listener.Start();
-        _ = Task.Run(async () =>
-        {
-            while (true)
-            {
-                var context = await listener.GetContextAsync();
-                Hits.AddOrUpdate(context.Request.Url!.AbsolutePath, 1, (_, n) => n + 1);
-                context.Response.OutputStream.Write(Png);
-                context.Response.Close();
-            }
-        });
-        return prefix;
-    }
-
     static readonly byte[] Png = [0x89, 0x50, 0x4E, 0x47, 0x0D, 0x0A, 0x1A, 0x0A, 1, 2, 3];
 
     // ImageView.LoadImage's order (the view itself can't be made off Windows): the cache first,
@@ -101,7 +73,7 @@ public class ViewsTests
             return copy.ToArray();
         }
         var model = new HTTPModel { Url = url, Method = "GET", Headers = new(), SerializableType = typeof(byte[]) };
-        var bytes = (byte[])(await new SystemHTTPClient().Request(model))!;
+        var bytes = (byte[])(await BeanManager.XGET<IHTTPClient>()!.Request(model))!;
         await cache.Set(key, bytes);
         return bytes;
     }
@@ -109,18 +81,24 @@ public class ViewsTests
     [Fact]
     public async Task AnImageIsFetchedOnceThenServedFromTheCache()
     {
-        var host = Serve();
-        BeanManager.XSET(new SQLiteDatabase(Path.Combine(Path.GetTempPath(), $"syviTia-{Guid.NewGuid():N}.db")));
-        BeanManager.XSET((IKVCache)Activator.CreateInstance(Type.GetType("Desktop.Store.KVCache, Desktop")!, true)!);
-        BeanManager.XSET(AppSetting.shared = new AppSetting { ImageCacheType = ImageCacheType.database });
+        var hits = new ConcurrentDictionary<string, int>();
+        using var server = Loopback.Serve(context =>
+        {
+            hits.AddOrUpdate(context.Request.Url!.AbsolutePath, 1, (_, n) => n + 1);
+            context.Response.OutputStream.Write(Png);
+            context.Response.Close();
+            return Task.CompletedTask;
+        }, out var host);
+        AppSetting.shared = new AppSetting { ImageCacheType = ImageCacheType.database };
+        StoreTests.Start(StoreTests.NewDatabase());
 
         // FileImageCacheProvider keeps its files in ApplicationData's temporary folder, which is WinRT.
         foreach (var (name, cache) in new[] { ("database", DatabaseImageCacheProvider.Shared), ("simple", new SimpleImageCacheProvider()) })
         {
-            var url = host + name + ".png";
+            var url = $"{host}/{name}.png";
             Assert.Equal(Png, await Load(cache, url));
             Assert.Equal(Png, await Load(cache, url));
-            Assert.Equal(1, Hits["/" + name + ".png"]);
+            Assert.Equal(1, hits["/" + name + ".png"]);
         }
     }
 }
