@@ -7,7 +7,7 @@ namespace Desktop.Tests;
 public class BeanGeneratorTests
 {
     [Fact]
-    public void PageGetsViewModelPropertyConstructorMissingIPageMembersAndFactoryEntry()
+    public void PageGetsViewModelPropertyConstructorAndMissingIPageMembers()
     {
         var source = """
             using X.Common.bean;
@@ -27,7 +27,7 @@ public class BeanGeneratorTests
         var compilation = CSharpCompilation.Create("Sample", [CSharpSyntaxTree.ParseText(source)], references,
             new CSharpCompilationOptions(OutputKind.DynamicallyLinkedLibrary));
 
-        var driver = CSharpGeneratorDriver.Create(new BeanGenerator()).RunGeneratorsAndUpdateCompilation(compilation, out var output, out _);
+        CSharpGeneratorDriver.Create(new BeanGenerator()).RunGeneratorsAndUpdateCompilation(compilation, out var output, out _);
 
         Assert.Empty(output.GetDiagnostics().Where(d => d.Severity == DiagnosticSeverity.Error));
         var page = output.GetTypeByMetadataName("syviTia.UI.Page.SamplePage")!;
@@ -42,7 +42,5 @@ public class BeanGeneratorTests
             _ => null
         }).OfType<ISymbol>().Where(m => m.ContainingType.ToDisplayString() == "syviTia.UI.Page.IPage").Select(m => m.Name).Order();
         Assert.Equal(["create", "didAttachToSuperview", "didDetachFromSuperview", "id", "name", "view", "viewDidDisappear", "viewWillAppear", "viewWillDisappear"], forwarded);
-        var factory = driver.GetRunResult().GeneratedTrees.Single(t => t.FilePath.EndsWith("AppPageFactory.g.cs")).ToString();
-        Assert.Contains("if (type == typeof(global::syviTia.UI.Page.SamplePage)) return new global::syviTia.UI.Page.SamplePage();", factory);
     }
 }

@@ -3,6 +3,7 @@ using System.Net.Sockets;
 using System.Text;
 using System.Text.Json;
 using Desktop.Api.PageSource;
+using Desktop.Config;
 using syviTia.Api.pagesource;
 using X.Script;
 
@@ -117,6 +118,8 @@ public class PageSourceTests
         File.WriteAllText(file, Plugin.Replace("BASE", site.BaseUrl));
         // As AddSiteDialog adds a page source: imported, logged in, stored and switched to.
         var source = await PageSourceApi.ImportSourceFileAsync(file, engine);
+        // The engine picked in the settings runs it: 1 QuickJS, else V8.
+        (AppSetting.shared ??= new AppSetting()).PageSourceJavaScriptEngineIndex = engine == PageSourceJavaScriptEngine.QuickJS ? 1 : 0;
         using (var login = new PageSourceApi(source)) Assert.True(await login.Login());
         var db = StoreTests.NewDatabase();
         StoreTests.Start(db).addSite(source);

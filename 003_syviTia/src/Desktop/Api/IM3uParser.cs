@@ -5,6 +5,5 @@ namespace Desktop.Api
     public interface IM3uParser
     {
         Task<List<IptvChannel>> ParseM3uFromUrlAsync(string url);
-        Task<List<IptvChannel>> ParseM3uAsync(string content);
     }
 }

@@ -40,42 +40,6 @@ public class ObjectToVisibilityConverter : IValueConverter
 }
 
 /// <summary>
-/// A byte count as text: 1536 gives "1.5 KB".
-/// </summary>
-public class BytesToStringConverter : IValueConverter
-{
-    static readonly string[] Units = ["B", "KB", "MB", "GB", "TB"];
-
-    public object Convert(object value, Type targetType, object parameter, string language)
-    {
-        double size = System.Convert.ToDouble(value ?? 0);
-        int unit = 0;
-        while (size >= 1024 && unit < Units.Length - 1)
-        {
-            size /= 1024;
-            unit++;
-        }
-        return $"{size:0.#} {Units[unit]}";
-    }
-
-    public object ConvertBack(object value, Type targetType, object parameter, string language) => throw new NotSupportedException();
-}
-
-public class EnumToIntConverter : IValueConverter
-{
-    public object Convert(object value, Type targetType, object parameter, string language) => System.Convert.ToInt32(value);
-
-    public object ConvertBack(object value, Type targetType, object parameter, string language) => Enum.ToObject(targetType, value);
-}
-
-public class IntToUintConverter : IValueConverter
-{
-    public object Convert(object value, Type targetType, object parameter, string language) => System.Convert.ToUInt32(value);
-
-    public object ConvertBack(object value, Type targetType, object parameter, string language) => System.Convert.ToInt32(value);
-}
-
-/// <summary>
 /// Language codes ("zh-CN") to their names in their own language.
 /// </summary>
 public class LangCodeToNameConverter : IValueConverter
@@ -97,20 +61,6 @@ public class LangCodeToNameConverter : IValueConverter
         {
             return code;
         }
-    }
-
-    public object ConvertBack(object value, Type targetType, object parameter, string language) => throw new NotSupportedException();
-}
-
-/// <summary>
-/// Seconds as a clock time, "1:02:03" or "02:03".
-/// </summary>
-public class TimeFormatConverter : IValueConverter
-{
-    public object Convert(object value, Type targetType, object parameter, string language)
-    {
-        var time = value is TimeSpan span ? span : TimeSpan.FromSeconds(System.Convert.ToDouble(value ?? 0));
-        return time.ToString(time.TotalHours >= 1 ? @"h\:mm\:ss" : @"mm\:ss");
     }
 
     public object ConvertBack(object value, Type targetType, object parameter, string language) => throw new NotSupportedException();

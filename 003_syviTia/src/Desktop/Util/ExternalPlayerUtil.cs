@@ -1,5 +1,4 @@
 using System.Diagnostics;
-using syviTia.Api.bean;
 using syviTia.Api.emby;
 
 namespace Desktop.Util
@@ -24,13 +23,11 @@ namespace Desktop.Util
         }
 
         /// <summary>
-        /// An Emby item plays from the stream address of its first media source.
+        /// An Emby item plays from the stream address a cast would send (DlnaPlaybackNavigationUtil).
         /// </summary>
         public static async void Play(int kernelIndex, EmbyMedia media)
         {
-            var info = await (BeanManager.XGET<Store.Store>()?.GetPlaybackInfo(media.Id) ?? Task.FromResult<EmbyPlaybackInfo?>(null));
-            var source = info?.MediaSources?.FirstOrDefault();
-            var url = source?.DirectStreamUrl ?? source?.TranscodingUrl;
+            var url = await DLNA.DlnaPlaybackNavigationUtil.ResolvePlaybackUrlAsync(media, CancellationToken.None);
             if (!string.IsNullOrEmpty(url))
             {
                 Play(kernelIndex, url);

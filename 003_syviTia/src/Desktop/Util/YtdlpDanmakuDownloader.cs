@@ -1,4 +1,3 @@
-using System.Globalization;
 using System.Net;
 using System.Xml.Linq;
 using Desktop.Api;
@@ -18,17 +17,12 @@ public static class YtdlpDanmakuDownloader
         var comments = new List<DanmakuComment>();
         foreach (var d in xml.Descendants("d"))
         {
+            // bilibili's p is time,mode,size,color,date,pool,sender,id; DanDan's is time,mode,color,sender.
             var p = ((string?)d.Attribute("p") ?? "").Split(',');
-            if (p.Length < 4) continue;
-            comments.Add(new DanmakuComment
+            if (p.Length > 6 && DanmakuComment.FromDanDanComment(new DanDanComment { p = string.Join(",", p[0], p[1], p[3], p[6]), m = d.Value }) is { } comment)
             {
-                time = float.TryParse(p[0], NumberStyles.Float, CultureInfo.InvariantCulture, out var t) ? t : 0,
-                // Mode 4 is bottom, 5 top, the rest scroll.
-                type = p[1] == "4" ? CommentPosition.Bottom : p[1] == "5" ? CommentPosition.Top : CommentPosition.Normal,
-                color = int.TryParse(p[3], out var c) ? c : 0,
-                sender = p.Length > 6 ? p[6] : "",
-                content = d.Value
-            });
+                comments.Add(comment);
+            }
         }
         return comments;
     }

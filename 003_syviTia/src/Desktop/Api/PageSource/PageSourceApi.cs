@@ -7,6 +7,7 @@ using syviTia.Api.bean;
 using syviTia.Api.emby;
 using syviTia.Api.model;
 using syviTia.Api.pagesource;
+using Desktop.Config;
 using Desktop.Util;
 using Windows.Storage;
 
@@ -550,7 +551,7 @@ internal sealed class PageSourceApi : syviTia.Api.emby.MediaSourceApi, syviTia.A
     private PageSourceJavaScriptEngine SelectedEngine()
     {
         if (script is PageSourceScriptBundle.Bytecode) return PageSourceJavaScriptEngine.QuickJS;
-        return pageSourceSite.Engine;
+        return AppSetting.shared?.PageSourceJavaScriptEngineIndex == 1 ? PageSourceJavaScriptEngine.QuickJS : PageSourceJavaScriptEngine.Jurassic;
     }
 
     public void Dispose()

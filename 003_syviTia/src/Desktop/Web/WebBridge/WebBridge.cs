@@ -55,8 +55,6 @@ namespace Desktop.Web.WebBridge
 
     public interface IWebBridgeTransport
     {
-        Task<T> CallWebAsync<T>(string method, object[] args);
-        Task PostWebEventAsync(string method, object[] args);
         Task SendResponseToWebAsync(WebBridgeResponse response);
         void ReceiveWebResponse(WebBridgeResponse response);
     }

@@ -7,6 +7,7 @@ using syviTia.Api.emby;
 using syviTia.Api.ui;
 using syviTia.UI.Model;
 using syviTia.UI.View;
+using syviTia.UI.View.Helper;
 using Microsoft.UI;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;

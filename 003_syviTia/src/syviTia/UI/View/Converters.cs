@@ -19,17 +19,3 @@ public class BoolToYesNoConverter : IValueConverter
 
     public object ConvertBack(object value, Type targetType, object parameter, string language) => value is "Yes";
 }
-
-/// <summary>
-/// A time (DateTime, DateTimeOffset or its text) as local date and time.
-/// </summary>
-public class DateTimeToLocalStringConverter : IValueConverter
-{
-    public object Convert(object value, Type targetType, object parameter, string language)
-    {
-        if (value is not DateTimeOffset time && !DateTimeOffset.TryParse(value?.ToString(), out time)) return "";
-        return time.ToLocalTime().ToString("g");
-    }
-
-    public object ConvertBack(object value, Type targetType, object parameter, string language) => throw new NotSupportedException();
-}

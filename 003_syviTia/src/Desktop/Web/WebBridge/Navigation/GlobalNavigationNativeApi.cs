@@ -549,3 +549,41 @@ public class GlobalNavigationNativeApi : IWebBridgeDispatcher
         }
     }
 }
+
+/// <summary>
+/// Reply type for getSettingOptions. Every list starts empty, so a property that is not set
+/// serializes as an empty list rather than null.
+/// </summary>
+public sealed class HybridSettingOptionsDto
+{
+    /// <summary>
+    /// Every name here matches a property handled in UpdateAppSettings. When a setting is added to
+    /// or removed from one place, update the other so the web side does not offer a key that is
+    /// never applied.
+    /// </summary>
+    public static readonly List<string> WindowsSupportedSettingKeys =
+    [
+        "PreferedLang", "SelectedThemeIndex", "SelectedStyleIndex", "DefaultFontFamily",
+        "ShowNetworkSpeed", "UseSystemWindowMenu", "EnableCustomWindowOffset",
+        "WindowOffsetTop", "WindowOffsetLeft", "WindowOffsetRight", "WindowOffsetBottom",
+        "DisplayScale", "EnableHomeHorizontalScroll", "DisableSwitchHomeScroll",
+        "UsePrimaryPostInMovie", "EnableWebPage", "WebHomePage", "SelectedPlayerKernelIndex",
+        "PlayVideoInNewWindow", "ResizeWindowToMatchVideoAspect", "PlayerConfigPath",
+        "YtdlPath", "EnableYtdlp", "YtdlpApiUrl", "YtdlpExecutablePath", "YtdlpUrlPatterns",
+        "TmdbApiKey", "TmdbApiHost", "TmdbImageHost", "DisableExImageCache", "ImageCacheType",
+        "DefaultRenderMode", "PageSourceJavaScriptEngineIndex", "SelectedPowerOffIndex",
+        "ShowUnhandledException", "EnableDownloadPage", "DefaultUserAgent", "Aria2Url",
+        "Aria2Secret", "Aria2DownloadDirectory", "Aria2AutoConnect"
+    ];
+
+    public List<string> SupportedSettingKeys { get; set; } = [];
+    public List<string> SupportedLangs { get; set; } = [];
+    public List<string> SystemFontFamilies { get; set; } = [];
+    public List<string> PlayerKernels { get; set; } = [];
+    public List<int> ThemeIndices { get; set; } = [];
+    public List<int> StyleIndices { get; set; } = [];
+    public List<int> ImageCacheTypeIndices { get; set; } = [];
+    public List<int> RenderModeIndices { get; set; } = [];
+    public List<int> PageSourceJavaScriptEngineIndices { get; set; } = [];
+    public List<int> PowerOffIndices { get; set; } = [];
+}

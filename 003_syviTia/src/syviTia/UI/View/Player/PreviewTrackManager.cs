@@ -27,17 +27,12 @@ public class PreviewTrackManager
 
     public WebVTTCue? FindCueAtTime(TimeSpan time) => track?.Cues.FirstOrDefault(cue => time >= cue.StartTime && time < cue.EndTime);
 
-    /// <summary>A cue's image path is relative to the track's base: a folder for a local file, an address for a download.</summary>
-    public string SheetPath(WebVTTCue cue)
-    {
-        var baseUri = track?.BaseUri ?? "";
-        if (Uri.TryCreate(cue.ImagePath, UriKind.Absolute, out _)) return cue.ImagePath;
-        return baseUri.StartsWith("http", StringComparison.OrdinalIgnoreCase) ? new Uri(new Uri(baseUri), cue.ImagePath).ToString() : Path.Combine(baseUri, cue.ImagePath);
-    }
-
     public async Task<BitmapImage?> GetThumbnailAsync(WebVTTCue cue)
     {
-        var path = SheetPath(cue);
+        // A cue's image path is relative to the track's base: a folder for a local file, an address for a download.
+        var baseUri = track?.BaseUri ?? "";
+        var path = Uri.TryCreate(cue.ImagePath, UriKind.Absolute, out _) ? cue.ImagePath
+            : baseUri.StartsWith("http", StringComparison.OrdinalIgnoreCase) ? new Uri(new Uri(baseUri), cue.ImagePath).ToString() : Path.Combine(baseUri, cue.ImagePath);
         if (!sheets.TryGetValue(path, out var sheet))
         {
             sheet = path.StartsWith("http", StringComparison.OrdinalIgnoreCase) ? await http.GetByteArrayAsync(path) : await File.ReadAllBytesAsync(path);
