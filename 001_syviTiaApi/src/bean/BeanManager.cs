@@ -92,6 +92,15 @@ namespace syviTia.Api.bean
             else Console.WriteLine(message);
         }
 
+        /// <summary>
+        /// Logs format with each "{}" replaced by the next of args.
+        /// </summary>
+        public static void xlog(string format, params object?[] args)
+        {
+            var i = 0;
+            xlog(System.Text.RegularExpressions.Regex.Replace(format, @"\{\}", _ => i < args.Length ? $"{args[i++]}" : "{}"));
+        }
+
         public static void xdebug(string message)
         {
             if (Log != null) Log.xdebug(message);

@@ -864,7 +864,7 @@ namespace Desktop.Store
             };
 
             var has = Drives.Remove(drive);
-            BeanManager.xlog($"remove drive result {has}");
+            BeanManager.xlog("remove drive result {}", has);
 
             var database = BeanManager.XGET<SQLiteDatabase>();
             database?.DB.Table<global::Desktop.Data.Entity.Site>()?.ToList().ForEach(s =>

@@ -343,12 +343,12 @@ public sealed partial class WindowTopBar : UserControl, IAppTitleBar, NetworkSta
     private void MinimalButton_Click(object sender, RoutedEventArgs e)
     {
         var w = BeanManager.XGET<AppWindow>(this.Context());
-        BeanManager.xlog($"{this}: minimal button clicked");
-        BeanManager.xlog($"{this}: present is {w.Presenter}");
+        BeanManager.xlog("{}: minimal button clicked", this.ToString());
+        BeanManager.xlog("{}: present is {}", this.ToString(), w.Presenter);
         // The presenter is cast rather than pattern-matched, and minimizing only happens when that
         // cast yields a presenter.
         var p = w.Presenter.As<OverlappedPresenter>();
-        BeanManager.xlog($"{this}: present as OverlappedPresenter is {p}");
+        BeanManager.xlog("{}: present as OverlappedPresenter is {}", this.ToString(), p);
         p?.Minimize();
     }
 
