@@ -3,7 +3,8 @@
 // syviTia.Api's EmbyApi and JellyfinApi call: each subfolder is a library (view); in a library a file
 // is a Movie and a folder a Series, whose folders are Seasons holding Episodes. Login checks the one
 // user and password given at its start; favourites, resume positions and hidden resume items are kept
-// while it runs.
+// while it runs. PlaybackInfo gives a stream link to a file whose container the posted device profile
+// plays directly, or, with no profile posted, to any file; it transcodes nothing.
 using System.Collections.Specialized;
 using System.Net;
 using System.Text.Json;
@@ -165,9 +166,13 @@ public class EmbyServer : LoopbackHttpServer
             case ("POST", ["Items", var id, "PlaybackInfo"]) when Find(id) is { IsFolder: false } item:
                 var container = Path.GetExtension(item.Path).TrimStart('.');
                 var stream = $"/Videos/{id}/stream.{container}?Static=true&MediaSourceId={id}&api_key={request.Headers["X-Emby-Token"] ?? q["X-Emby-Token"]}";
+                // A posted device profile plays directly only the containers its video DirectPlayProfiles list.
+                var profile = body.Length > 0 ? JsonNode.Parse(body)?["DeviceProfile"] : null;
+                var direct = profile == null || profile["DirectPlayProfiles"]?.AsArray()
+                    .Any(p => (string?)p?["Type"] == "Video" && ((string?)p["Container"] ?? "").Split(',').Contains(container)) == true;
                 return new
                 {
-                    MediaSources = new[] { new { Id = id, item.Name, item.Path, Container = container, Protocol = "File", DirectStreamUrl = stream, MediaStreams = Array.Empty<object>() } },
+                    MediaSources = new[] { new { Id = id, item.Name, item.Path, Container = container, Protocol = "File", DirectStreamUrl = direct ? stream : null, MediaStreams = Array.Empty<object>() } },
                     PlaySessionId = Guid.NewGuid().ToString("N"),
                 };
             case ("GET", ["Videos", var id, var file]) when file.StartsWith("stream") && Find(id) is { IsFolder: false } item:

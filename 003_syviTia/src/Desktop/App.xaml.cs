@@ -113,6 +113,7 @@ public partial class App : Application, IApp {
         BeanManager.XSET<Microsoft.UI.Dispatching.DispatcherQueue>(Microsoft.UI.Dispatching.DispatcherQueue.GetForCurrentThread());
         BeanManager.XSET<Desktop.Data.SQLiteDatabase>(new Desktop.Data.SQLiteDatabase());
         BeanManager.XSET<IKVCache>(new KVCache());
+        BeanManager.XSET<IResourceLoader>(new ResourceLoader());
 
         // Initialize app settings
         AppSetting.Load();
@@ -127,6 +128,7 @@ public partial class App : Application, IApp {
         BeanManager.XSET<SyviTiaUIImageCacheProvider>(SimpleImageCacheProvider.Shared);
         BeanManager.XSET<syviTia.Player.Bean.IPlayerSetting>(appSetting);
         BeanManager.XSET<syviTia.UI.Model.IImageConfig>(appSetting);
+        BeanManager.XSET<syviTia.UI.Model.IHomeSettings>(appSetting);
         BeanManager.XSET<syviTia.UI.Model.IUiModeSettings>(appSetting);
 
         // Initialize UI Navigation and Services

@@ -59,6 +59,7 @@ public partial class WindowBase : Window, IAppWindow, IWindow
         BeanManager.XSET<AppWindow>(window?.AppWindow, ctx);
         BeanManager.XSET<DispatcherQueue>(window?.DispatcherQueue, ctx);
         BeanManager.XSET<IAppTitleBar>(window?.titleBar, ctx);
+        BeanManager.XSET<Desktop.Bean.Action.NetworkStatusAction>(window?.titleBar, ctx);
         BeanManager.XSET<INavigator>(window?.router, ctx);
     }
 
