@@ -40,11 +40,21 @@ namespace syviTia.Api.bean
             return Options;
         }
 
+        /// <summary>
+        /// Null for null, empty or unparsable text.
+        /// </summary>
         public object? Parse(Type type, string? text)
         {
             if (text == null) return null;
             if (type == typeof(string)) return text;
-            return JsonSerializer.Deserialize(text, type, Ready());
+            try
+            {
+                return JsonSerializer.Deserialize(text, type, Ready());
+            }
+            catch (JsonException)
+            {
+                return null;
+            }
         }
 
         public T? Parse<T>(string? text) => (T?)Parse(typeof(T), text);

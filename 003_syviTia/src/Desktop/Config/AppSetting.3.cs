@@ -46,7 +46,7 @@ public sealed partial class AppSetting : ObservableObject, IPlayerSetting, IImag
     /// </summary>
     [ObservableProperty, NotifyPropertyChangedFor(nameof(IsNativeMode),nameof(IsWebMode))] public partial int DefaultRenderMode { get; set; }
     public bool IsNativeMode => DefaultRenderMode == 0;
-    public bool IsWebMode => DefaultRenderMode == 0;
+    public bool IsWebMode => DefaultRenderMode == 1;
     [ObservableProperty] public partial bool ShowHybridModeIndicator { get; set; }
     [ObservableProperty, NotifyPropertyChangedFor(nameof(XPageThemeBrush)),NotifyPropertyChangedFor(nameof(XWindowContentBrush))] public partial int SelectedThemeIndex { get; set; }
 
@@ -250,7 +250,8 @@ public sealed partial class AppSetting : ObservableObject, IPlayerSetting, IImag
     public void Save()
     {
         var data = ApplicationData.Current.LocalSettings;
-        var json = JSON.Shared.Stringify(this);
+        // Unindented: one LocalSettings value holds 8 KB, which the indented text passes.
+        var json = System.Text.Json.Nodes.JsonNode.Parse(JSON.Shared.Stringify(this)!)!.ToJsonString();
         data.Values["AppSetting"] = json;
     }
 

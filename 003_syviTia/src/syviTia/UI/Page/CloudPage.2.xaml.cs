@@ -152,8 +152,7 @@ public sealed partial class CloudPage : Microsoft.UI.Xaml.Controls.Page, IPage
             }
 
             var backupContent = await File.ReadAllTextAsync(selectedFilePath);
-            // A parse that yields null is reported as an invalid file; a parse that throws goes to
-            // the general import-failed notice.
+            // An empty or unparsable file parses to null and is reported as an invalid file.
             var backupModel = JSON.Shared.Parse<EmbyBackupModel>(backupContent);
             if (backupModel == null)
             {
