@@ -1,8 +1,15 @@
+using System.Runtime.CompilerServices;
 using Desktop.Config;
+using Desktop.Page;
 using Desktop.Util;
+using Desktop.Web;
+using Desktop.Web.WebBridge;
+using Desktop.Web.WebBridge.Navigation;
 using syviTia.Api;
 using syviTia.Api.bean;
+using syviTia.Api.emby;
 using syviTia.Api.file;
+using syviTia.UI.Model;
 using syviTia.UI.Page;
 
 // The program's services find each other through BeanManager's global beans, which tests set as App
@@ -78,6 +85,85 @@ public class ShellTests
         finally
         {
             Directory.Delete(folder, true);
+        }
+    }
+
+    // A navigator that records what is pushed on it, as the window's Router would show it.
+    class Navigator : INavigator
+    {
+        public readonly List<(Type Page, IDictionary<string, object>? Args)> Pushed = [];
+        public event EventHandler<EventArgs>? navigated;
+        public bool canGoBack => Pushed.Count > 1;
+        public void pushPage(Type pageType, IDictionary<string, object>? args) => Pushed.Add((pageType, args));
+        public void popPage() { }
+    }
+
+    // The hybrid page: what native code calls on it, and its answers to its own calls.
+    class WebPage : IWebBridgeTransport
+    {
+        public readonly List<(string Method, object[] Args)> Called = [];
+        public WebBridgeResponse? Answer;
+
+        public Task<T> CallWebAsync<T>(string method, object[] args)
+        {
+            Called.Add((method, args));
+            return Task.FromResult(default(T)!);
+        }
+
+        public Task SendResponseToWebAsync(WebBridgeResponse response)
+        {
+            Answer = response;
+            return Task.CompletedTask;
+        }
+
+        public void ReceiveWebResponse(WebBridgeResponse response) { }
+    }
+
+    [Fact]
+    public async Task TheWebPagesNavigateToPushesTheNativePageAndTheNativePageReachesTheWebAsItsRoute()
+    {
+        // As HybridRootView joins them in web mode.
+        var (navigator, web) = (new Navigator(), new WebPage());
+        var bridge = new GlobalNavigationBridge(web, navigator);
+        await new WebBridgeMessageHandler(web, new GlobalNavigationNativeApi(navigator, null!, bridge))
+            .HandleMessageAsync("""{"Id":"1","Method":"navigateTo","Args":["/album/a%20b",{}]}""");
+
+        Assert.True(web.Answer!.Ok);
+        Assert.Empty(web.Called);
+        var (page, args) = Assert.Single(navigator.Pushed);
+        Assert.Equal(typeof(AlbumPage), page);
+        Assert.Equal("a b", ((MediaViewModel)args!["data"]).Media.Id);
+
+        // WinUI can't make a page here: the router holds one that no constructor ran for.
+        var router = new Router { container = new object() };
+        router.pushPage((IPage)RuntimeHelpers.GetUninitializedObject(typeof(SearchPage)), null);
+        await new GlobalNavigationBridge(web, router).SyncCurrentNavigationToWeb();
+
+        var (method, sent) = Assert.Single(web.Called);
+        Assert.Equal(("navigateTo", "/search"), (method, sent[0]));
+    }
+
+    [Fact]
+    public void TheKernelChosenInThePlayerSettingsPlaysWithThatKernel()
+    {
+        var (shared, navigator) = (AppSetting.shared, new Navigator());
+        BeanManager.XSET<INavigator>(navigator);
+        try
+        {
+            // The settings' kernel list: mpv, VLC, MediaPlayerElement, then the external players.
+            foreach (var index in new[] { 1, 2 })
+            {
+                AppSetting.shared = new AppSetting { SelectedPlayerKernelIndex = index };
+                PlaybackNavigationUtil.Play(new EmbyMedia { Id = "1", Name = "Alpha" });
+            }
+
+            Assert.Equal(["VLC", "WMP"], navigator.Pushed.Select(p => p.Args!["kernel"]));
+            Assert.All(navigator.Pushed, p => Assert.Equal(typeof(PlayerPage), p.Page));
+        }
+        finally
+        {
+            BeanManager.XSET<INavigator>(null);
+            AppSetting.shared = shared;
         }
     }
 }

@@ -29,12 +29,12 @@ public sealed class WebBridgeMessageHandler
             var message = JsonDocument.Parse(json).RootElement;
             if (message.TryGetProperty(nameof(WebBridgeRequest.Method), out _))
             {
-                var response = await dispatcher.InvokeAsync(message.Deserialize<WebBridgeRequest>(JSON.Shared.Options)!);
+                var response = await dispatcher.InvokeAsync(JSON.Shared.Parse<WebBridgeRequest>(message)!);
                 await transport.SendResponseToWebAsync(response);
             }
             else
             {
-                transport.ReceiveWebResponse(message.Deserialize<WebBridgeResponse>(JSON.Shared.Options)!);
+                transport.ReceiveWebResponse(JSON.Shared.Parse<WebBridgeResponse>(message)!);
             }
         }
         catch (Exception ex)

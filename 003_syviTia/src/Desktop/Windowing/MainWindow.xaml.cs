@@ -1,4 +1,5 @@
 using Desktop.Page;
+using Microsoft.UI.Xaml.Controls;
 using syviTia.Api.bean;
 using syviTia.UI.Page;
 using syviTia.UI.View;
@@ -7,14 +8,17 @@ namespace Desktop.Windowing;
 
 /// <summary>
 /// The program's window: the shell (RouterPage) at the bottom of its page stack, under its title
-/// bar, with the loading ring pages turn on through IAppChromeService and the tray icon.
+/// bar, with the loading ring pages turn on through IAppChromeService and the tray icon. The page
+/// stack is the native content of the hybrid view, which shows the web client instead in web mode.
 /// </summary>
 public sealed partial class MainWindow : WindowBase
 {
     public MainWindow()
     {
         InitializeComponent();
-        var router = new Router { container = PageView };
+        var pageView = new Grid();
+        Hybrid.SetNativeContent(pageView);
+        var router = new Router { container = pageView };
         Setup(TitleBar, router);
         BeanManager.XSET<SystemLoading>(Loading);
         TitleBar.WatchRouterEvent(router);

@@ -18,7 +18,7 @@ namespace Desktop.Web.WebBridge
         public T GetRequiredArgument<T>(int index)
         {
             if (index >= Args.Length) throw new ArgumentException($"Missing argument {index} of {Method}");
-            return Args[index].Deserialize<T>(JSON.Shared.Options)!;
+            return JSON.Shared.Parse<T>(Args[index])!;
         }
     }
 
@@ -55,6 +55,7 @@ namespace Desktop.Web.WebBridge
 
     public interface IWebBridgeTransport
     {
+        Task<T> CallWebAsync<T>(string method, object[] args);
         Task SendResponseToWebAsync(WebBridgeResponse response);
         void ReceiveWebResponse(WebBridgeResponse response);
     }

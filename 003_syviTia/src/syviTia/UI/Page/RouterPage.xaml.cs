@@ -358,6 +358,8 @@ namespace syviTia.UI.Page
                 if (targetPage != null)
                 {
                     pages[pageType] = targetPage;
+                    // As Router gives every page it pushes, with empty arguments.
+                    (targetPage as IPage)?.create(new Dictionary<string, object>());
                 }
                 else
                 {

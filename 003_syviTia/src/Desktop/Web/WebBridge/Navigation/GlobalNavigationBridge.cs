@@ -14,7 +14,7 @@ namespace Desktop.Web.WebBridge.Navigation;
 /// </summary>
 public sealed class GlobalNavigationBridge : IDisposable
 {
-    private readonly Desktop.Web.WebBridge.Transport.WebView2BridgeTransport transport;
+    private readonly IWebBridgeTransport transport;
     private readonly syviTia.UI.Page.INavigator nativeRouter;
     /// <summary>
     /// True while a web route is being applied, so native navigations caused by it are not echoed
@@ -23,7 +23,7 @@ public sealed class GlobalNavigationBridge : IDisposable
     private bool syncingFromWeb;
 
     public GlobalNavigationBridge(
-        Desktop.Web.WebBridge.Transport.WebView2BridgeTransport transport,
+        IWebBridgeTransport transport,
         syviTia.UI.Page.INavigator router)
     {
         this.transport = transport ?? throw new ArgumentNullException(nameof(transport));
@@ -49,8 +49,16 @@ public sealed class GlobalNavigationBridge : IDisposable
         }
     }
 
+    /// <summary>
+    /// Sends the page the navigator shows to the web page as its route; in the shell that is the
+    /// page of the chosen menu item.
+    /// </summary>
     public async Task SyncCurrentNavigationToWeb()
     {
+        object? page = (nativeRouter as Desktop.Page.Router)?.CurrentPage;
+        page = (page as RouterPage)?.ContentPage ?? page;
+        var route = ConvertPageToRoute(page, out var parameters);
+        await CallWebNavigateAsync(route, parameters ?? new Dictionary<string, object?>());
     }
 
     public async Task NavigateFromWeb(string route, Dictionary<string, object?>? parameters)
@@ -97,7 +105,7 @@ public sealed class GlobalNavigationBridge : IDisposable
     /// Any page not listed maps to "/home". Ids are percent-escaped, so the id "a b" becomes
     /// "/album/a%20b".
     /// </summary>
-    private static string ConvertPageToRoute(object page, out Dictionary<string, object?>? parameters)
+    private static string ConvertPageToRoute(object? page, out Dictionary<string, object?>? parameters)
     {
         parameters = new Dictionary<string, object?>();
 

@@ -40,7 +40,7 @@ public class GlobalNavigationNativeApi : IWebBridgeDispatcher
     [WebFunction]
     public async Task NavigateTo(string route, Dictionary<string, object>? parameters = null)
     {
-        await bridge.NavigateWebAsync(route, parameters);
+        await bridge.NavigateFromWeb(route, parameters);
     }
 
     [WebFunction]
