@@ -167,8 +167,8 @@ public sealed partial class SettingPage : IPage
     {
         var mpvInputConfFilePath = await PathUtil.OpenFilePicker();
         var appSetting = BeanManager.XGET<AppSetting>();
-        // Whatever the picker returns, including a cancelled result, overwrites the stored path.
-        appSetting.PlayerConfigPath = mpvInputConfFilePath;
+        // A cancelled pick keeps the stored path.
+        if (!string.IsNullOrEmpty(mpvInputConfFilePath)) appSetting.PlayerConfigPath = mpvInputConfFilePath;
     }
 
     private void SelectVideoConfigButton_Click(object sender, RoutedEventArgs e)
@@ -180,7 +180,7 @@ public sealed partial class SettingPage : IPage
     {
         var mpvInputConfFilePath = await PathUtil.OpenFilePicker();
         var appSetting = BeanManager.XGET<AppSetting>();
-        appSetting.YtdlPath = mpvInputConfFilePath;
+        if (!string.IsNullOrEmpty(mpvInputConfFilePath)) appSetting.YtdlPath = mpvInputConfFilePath;
     }
 
     private void SelectYtdlButton_Click(object sender, RoutedEventArgs e)

@@ -85,9 +85,8 @@ public sealed partial class AppearanceSettingPage : Microsoft.UI.Xaml.Controls.P
 
     private async Task selectPlayerConfig() {
         var file = await PathUtil.OpenFilePicker();
-        // The picked path is stored without a null check, so a cancelled picker writes whatever
-        // OpenFilePicker returns.
-        BeanManager.XGET<AppSetting>().PlayerConfigPath = file;
+        // A cancelled pick keeps the stored path.
+        if(!string.IsNullOrEmpty(file)) BeanManager.XGET<AppSetting>().PlayerConfigPath = file;
     }
 
     private void SelectVideoConfigButton_Click(object sender, RoutedEventArgs e) {
@@ -95,7 +94,7 @@ public sealed partial class AppearanceSettingPage : Microsoft.UI.Xaml.Controls.P
     }
     private async Task selectYtdl() {
         var file = await PathUtil.OpenFilePicker();
-        BeanManager.XGET<AppSetting>().YtdlPath = file;
+        if(!string.IsNullOrEmpty(file)) BeanManager.XGET<AppSetting>().YtdlPath = file;
     }
     private void SelectYtdlButton_Click(object sender, RoutedEventArgs e) {
         selectYtdl();
@@ -233,7 +232,7 @@ public sealed partial class AppearanceSettingPage : Microsoft.UI.Xaml.Controls.P
 
     private async Task selectSiteAvatarPlaceholderImage() {
         var file = await PathUtil.OpenFilePicker(new List<string> { ".png", ".jpg", ".ico" });
-        BeanManager.XGET<AppSetting>().SiteAvatarPlaceholder = file;
+        if(!string.IsNullOrEmpty(file)) BeanManager.XGET<AppSetting>().SiteAvatarPlaceholder = file;
     }
 
     private void SelectSiteAvatarPlaceholderButton_Click(object sender, RoutedEventArgs e) {

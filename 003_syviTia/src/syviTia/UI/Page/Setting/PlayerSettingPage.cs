@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Desktop.Config;
+using Desktop.Model;
+using syviTia.UI.View;
 using syviTia.Api.bean;
 using syviTia.UI.Page;
 using syviTia.UI.Page.Setting;
@@ -98,9 +100,11 @@ public sealed partial class PlayerSettingPage : Microsoft.UI.Xaml.Controls.Page,
     private async Task selectPlayerConfig()
     {
         var path = await PathUtil.OpenFilePicker();
-        // Unlike the executable picker, this stores the result even when empty and does not save
-        // until the page is left.
-        BeanManager.XGET<AppSetting>().PlayerConfigPath = path;
+        // A cancelled pick keeps the stored path; the setting is saved when the page is left.
+        if (!string.IsNullOrEmpty(path))
+        {
+            BeanManager.XGET<AppSetting>().PlayerConfigPath = path;
+        }
     }
 
     private void SelectVideoConfigButton_Click(object sender, RoutedEventArgs e)
@@ -112,7 +116,10 @@ public sealed partial class PlayerSettingPage : Microsoft.UI.Xaml.Controls.Page,
     private async Task selectYtdl()
     {
         var path = await PathUtil.OpenFilePicker();
-        BeanManager.XGET<AppSetting>().YtdlPath = path;
+        if (!string.IsNullOrEmpty(path))
+        {
+            BeanManager.XGET<AppSetting>().YtdlPath = path;
+        }
     }
 
     private void SelectYtdlButton_Click(object sender, RoutedEventArgs e)
@@ -147,6 +154,49 @@ public sealed partial class PlayerSettingPage : Microsoft.UI.Xaml.Controls.Page,
             setting.YtdlpExecutablePath = path;
             setting.Save();
         }
+    }
+
+    private void AddDanDanApiProviderButton_Click(object sender, RoutedEventArgs e)
+    {
+        _ = EditDanDanApiProvider(null);
+    }
+
+    private void EditDanDanApiProviderButton_Click(object sender, RoutedEventArgs e)
+    {
+        if (sender is Button { DataContext: DanDanApiProvider provider })
+        {
+            _ = EditDanDanApiProvider(provider);
+        }
+    }
+
+    /// <summary>
+    /// The dialog edits a copy, which replaces the provider (or is added when there is none) only
+    /// when the dialog is confirmed.
+    /// </summary>
+    private async Task EditDanDanApiProvider(DanDanApiProvider? provider)
+    {
+        var edited = provider == null ? new DanDanApiProvider()
+            : new DanDanApiProvider(provider.Name, provider.BaseUrl, provider.IsDefault) { Id = provider.Id, IsEnabled = provider.IsEnabled };
+        var dialog = new DanDanApiProviderDialog(edited)
+        {
+            XamlRoot = XamlRoot,
+            PrimaryButtonText = I18nUtil.i18n("common/ok"),
+            CloseButtonText = I18nUtil.i18n("common/cancel")
+        };
+        if (await dialog.ShowAsync() != ContentDialogResult.Primary) return;
+        var setting = BeanManager.XGET<AppSetting>();
+        var index = provider == null ? -1 : setting.DanDanApiProviders.IndexOf(provider);
+        if (index >= 0)
+        {
+            setting.DanDanApiProviders[index] = edited;
+        }
+        else
+        {
+            setting.DanDanApiProviders.Add(edited);
+        }
+        setting.Save();
+        DanDanApiProvidersListView.ItemsSource = null;
+        DanDanApiProvidersListView.ItemsSource = setting.DanDanApiProviders;
     }
 
     // Regex Pattern Management Methods
