@@ -344,26 +344,8 @@ public sealed partial class PlayerPage : Microsoft.UI.Xaml.Controls.Page, IPage,
             return;
         }
 
-        // Prefer external HTTP URL from Path, fallback to DirectStreamUrl
-        string? mediaUrl = null;
-        // A source whose Path starts with "http" always takes over, even if an earlier source
-        // already set the URL, so the last such Path wins. DirectStreamUrl and TranscodingUrl only
-        // fill the URL while nothing has been chosen yet.
         foreach (var ms in playbackInfo.MediaSources)
         {
-            if (!string.IsNullOrWhiteSpace(ms.Path) && ms.Path.StartsWith("http"))
-            {
-                mediaUrl = ms.Path;
-            }
-            else if (mediaUrl == null && ms.DirectStreamUrl != null)
-            {
-                mediaUrl = ms.DirectStreamUrl;
-            }
-            else if (mediaUrl == null && ms.TranscodingUrl != null)
-            {
-                mediaUrl = ms.TranscodingUrl;
-            }
-
             // External subtitles are gathered from every media source, not only from the one that
             // supplied the URL.
             var streams = ms.MediaStreams ?? [];
@@ -392,6 +374,9 @@ public sealed partial class PlayerPage : Microsoft.UI.Xaml.Controls.Page, IPage,
             }
         }
 
+        // The first source with a URL plays, preferring an http Path, and the session is reported
+        // against it.
+        var mediaUrl = ViewModel.makePlaybackData(Media!.Media, playbackInfo);
         if (mediaUrl == null)
         {
             BeanManager.xerror($"Could not resolve playback url. mediaId={Media?.Media?.Id}, sources={playbackInfo.MediaSources.Count}");
@@ -405,11 +390,6 @@ public sealed partial class PlayerPage : Microsoft.UI.Xaml.Controls.Page, IPage,
         // Converts the stored resume position from ticks to seconds. A missing position resumes at
         // 0.
         var position = (Media!.Media?.UserData?.PlaybackPositionTicks ?? 0) / kIPLXSecond2TickScale;
-        ViewModel.makePlaybackData(Media!.Media);
-        // The session is reported against the first media source, whichever source supplied the
-        // URL.
-        ViewModel.PlaybackData.MediaSourceId = playbackInfo.MediaSources[0].Id;
-        ViewModel.PlaybackData.PlaySessionId = playbackInfo.PlaySessionId;
 
         var playerHttpOptions = BuildPlayerHttpOptions(playbackOptions.Headers);
 
@@ -505,13 +485,11 @@ public sealed partial class PlayerPage : Microsoft.UI.Xaml.Controls.Page, IPage,
                 return;
             }
 
-            // 从媒体信息中提取信息
-            string animeTitle = media.SeriesName;
-            // A non-positive index is passed as episode 0.
-            int episodeNumber = media.IndexNumber > 0 ? media.IndexNumber : 0;
-
             // 使用 DanmakuView 加载弹幕
-            await DanmakuView.LoadDanmakuAsync(animeTitle, episodeNumber);
+            if (await PlayerViewModel.FindDanmakuEpisodeAsync(media) is (var anime, var episode))
+            {
+                await DanmakuView.LoadDanmakuAsync(anime, episode);
+            }
         }
         catch (Exception ex)
         {

@@ -1,3 +1,4 @@
+using Desktop.Api;
 using syviTia.Api.bean;
 using syviTia.Api.emby;
 using syviTia.UI.Model;
@@ -63,6 +64,38 @@ namespace syviTia.UI.Page
 			};
 		}
 		
+		/// <summary>
+		/// Makes the playback data for the media source that plays and returns its URL: the first source that has
+		/// one, taking its Path when that is an http URL, else its DirectStreamUrl, else its TranscodingUrl. The
+		/// session is reported against that source. Null, with no playback data, when no source has a URL.
+		/// </summary>
+		public string makePlaybackData(EmbyMedia media, EmbyPlaybackInfo info)
+		{
+			foreach (var source in info.MediaSources)
+			{
+				var url = !string.IsNullOrWhiteSpace(source.Path) && source.Path.StartsWith("http") ? source.Path : source.DirectStreamUrl ?? source.TranscodingUrl;
+				if (url == null)
+					continue;
+				makePlaybackData(media);
+				PlaybackData.MediaSourceId = source.Id;
+				PlaybackData.PlaySessionId = info.PlaySessionId;
+				return url;
+			}
+			return null;
+		}
+
+		/// <summary>
+		/// The DanDanPlay episode of an Emby episode: in the first TV series found under its series name, the
+		/// episode at its place in the list. IndexNumber counts from 1 and the list from 0; a missing index takes
+		/// the first. Null when no such series or episode is found.
+		/// </summary>
+		public static async Task<(DanDanAnime anime, DanDanEpisode episode)?> FindDanmakuEpisodeAsync(EmbyMedia media)
+		{
+			var anime = (await DanDanPlayApi.SearchAsync(media.SeriesName))?.animes?.FirstOrDefault(a => a.type == "tvseries");
+			var index = media.IndexNumber > 0 ? media.IndexNumber - 1 : 0;
+			return anime?.episodes != null && index < anime.episodes.Count ? (anime, anime.episodes[index]) : null;
+		}
+
 		public void traceStart()
 		{
 			// Nothing is reported until makePlaybackData has been called.

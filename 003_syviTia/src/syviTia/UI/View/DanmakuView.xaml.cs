@@ -108,32 +108,6 @@ public sealed partial class DanmakuView : UserControl
         DanmakuCanvas.Invalidate();
     }
 
-    public async Task LoadDanmakuAsync(string keyword, int episodeIndex)
-    {
-        try
-        {
-            var search = await DanDanPlayApi.SearchAsync(keyword);
-            // Only the first tvseries match is used. episodeIndex is a zero-based position in its
-            // episode list.
-            var anime = search?.animes?
-                .Where(a => a.type == "tvseries")
-                .ToList();
-            if (anime != null && anime.Any())
-            {
-                var first = anime.First();
-                if (first.episodes != null && episodeIndex < first.episodes.Count)
-                {
-                    var episode = first.episodes[episodeIndex];
-                    await LoadDanmakuAsync(first, episode);
-                }
-            }
-        }
-        catch (Exception ex)
-        {
-            BeanManager.xlog($"Load danmaku error: {ex.Message}");
-        }
-    }
-
     public async Task LoadDanmakuAsync(DanDanAnime anime, DanDanEpisode episode, string providerId = null)
     {
         try
