@@ -153,6 +153,8 @@ namespace Desktop.Api
         public string length { get; set; } = "0";
         public string completedLength { get; set; } = "0";
         public string selected { get; set; } = "";
+        /// <summary>The file's sources: aria2 gives the uris of a download here, not beside files.</summary>
+        public List<Aria2Uri> uris { get; set; } = new();
 
         /// <summary>
         /// 计算属性
@@ -162,6 +164,14 @@ namespace Desktop.Api
         public long Length => long.TryParse(length, out var val) ? val : 0;
         public long CompletedLength => long.TryParse(completedLength, out var val) ? val : 0;
         public string Selected => selected;
+    }
+
+    /// <summary>
+    /// A source of an aria2 file.
+    /// </summary>
+    public class Aria2Uri
+    {
+        public string uri { get; set; } = "";
     }
 
     /// <summary>

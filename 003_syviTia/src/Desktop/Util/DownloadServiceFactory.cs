@@ -41,7 +41,7 @@ public sealed class Aria2DownloadService : IDownloadService
             ErrorCode = d.ErrorCode,
             ErrorMessage = d.ErrorMessage,
             Files = d.Files.Select(f => new DownloadFile { Path = f.Path, Length = f.Length }).ToList(),
-            Uris = d.uris ?? []
+            Uris = d.Files.SelectMany(f => f.uris).Select(u => u.uri).ToList()
         }).ToList();
 
     public void Dispose() => api.Dispose();

@@ -37,7 +37,7 @@ namespace Desktop.Util
         {
             try
             {
-                // Only the first instance is read, and any other monitors are ignored. Returns 0
+                // Only the first instance is read, and any other monitors are ignored. Returns -1
                 // when there are no instances or the read fails.
                 foreach (ManagementBaseObject item in MonitorClass.GetInstances())
                 {
@@ -47,7 +47,7 @@ namespace Desktop.Util
             catch
             {
             }
-            return 0;
+            return -1;
         }
 
         public bool SetMasterBrightness(int brightness)

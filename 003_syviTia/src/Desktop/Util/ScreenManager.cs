@@ -45,8 +45,7 @@ namespace Desktop.Util
 
         public int GetMasterBrightness()
         {
-            // -1 means no manager gave a value. The internal manager reports failure as 0, which
-            // counts as a value and ends the search.
+            // -1 means no manager gave a value, so the next one is asked.
             int level = -1;
             if (screens == null)
             {

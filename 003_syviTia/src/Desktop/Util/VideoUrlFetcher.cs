@@ -148,9 +148,9 @@ namespace Desktop.Util
                 {
                     YtdlpNotificationUtil.LogYtdlpOperation("Using YTDLP API service", url);
                     // ExecuteYtdlpApiAsync catches its own exceptions and returns a failed result,
-                    // so this catch is reached only for exceptions thrown outside that method; an
-                    // API failure otherwise returns directly without the command-line attempt.
-                    return await ExecuteYtdlpApiAsync(url);
+                    // which is thrown here so that the command line is tried below.
+                    var apiResult = await ExecuteYtdlpApiAsync(url);
+                    return apiResult.Success ? apiResult : throw new InvalidOperationException(apiResult.ErrorMessage);
                 }
                 catch (Exception ex)
                 {

@@ -18,6 +18,7 @@ namespace syviTia.Player
     public struct mpv_node_u
     {
         [FieldOffset(0)] public IntPtr stringValue;
+        [FieldOffset(0)] public int flag;
         [FieldOffset(0)] public long int64Value;
         [FieldOffset(0)] public double doubleValue;
         [FieldOffset(0)] public IntPtr list;

@@ -374,9 +374,8 @@ namespace syviTia.Player
                     }
                     else if (key == "external" && value.format == MPV_FORMAT.MPV_FORMAT_FLAG)
                     {
-                        // A flag node stores its value in the low bits of the union, so any
-                        // nonzero value means true.
-                        external= value.u.int64Value != 0;
+                        // A flag node stores a C int in the union; any nonzero value means true.
+                        external= value.u.flag != 0;
                     }
                 }
 

@@ -203,9 +203,9 @@ public sealed class DlnaRendererService(string uuid, IDlnaRenderer renderer, int
                     case "GetVolume":
                         return new Dictionary<string, string> { ["CurrentVolume"] = state.Volume.ToString() };
                     case "SetMute":
-                        // Any DesiredMute value other than "0" mutes, so "true" and "1" both mute;
-                        // a missing value unmutes.
-                        await renderer.SetMutedAsync(arguments.GetValueOrDefault("DesiredMute", "0") != "0", cancellationToken);
+                        // UPnP's true values "1", "true" and "yes" mute; any other value, or none,
+                        // unmutes.
+                        await renderer.SetMutedAsync(arguments.GetValueOrDefault("DesiredMute", "0").ToLowerInvariant() is "1" or "true" or "yes", cancellationToken);
                         return new Dictionary<string, string>();
                     case "GetMute":
                         return new Dictionary<string, string> { ["CurrentMute"] = state.Muted ? "1" : "0" };

@@ -800,14 +800,14 @@ namespace syviTia.UI.View.Player
 
         private void Forward1s_Invoked(KeyboardAccelerator sender, KeyboardAcceleratorInvokedEventArgs args)
         {
-            // The Shift+arrow shortcuts step by 0.3 s, despite the handler names.
-            Player?.Forward(0.3);
+            // The Shift+arrow shortcuts step by 1 s.
+            Player?.Forward(1);
             args.Handled = true;
         }
 
         private void Backward1s_Invoked(KeyboardAccelerator sender, KeyboardAcceleratorInvokedEventArgs args)
         {
-            Player?.Backward(0.3);
+            Player?.Backward(1);
             args.Handled = true;
         }
 
