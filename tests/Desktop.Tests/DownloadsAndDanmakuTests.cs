@@ -5,6 +5,7 @@ using Desktop.Config;
 using Desktop.Util;
 using StandInServers;
 using syviTia.Api.bean;
+using syviTia.Api.emby;
 using syviTia.UI.Model;
 using syviTia.UI.Page;
 using syviTia.UI.View;
@@ -17,11 +18,17 @@ namespace Desktop.Tests;
 public class DownloadsAndDanmakuTests
 {
     [Fact]
-    public async Task TheDownloadPageConnectsToAria2AndAddsPausesResumesListsAndRemovesADownload()
+    public async Task TheDownloadPageConnectsToAria2AndAddsPausesResumesListsAndRemovesADownloadAndNamesAFailedOne()
     {
-        // The file sends its first kilobyte and then stalls, so the download stays in progress.
+        // The file sends its first kilobyte and then stalls, so the download stays in progress; the missing one fails.
         using var files = Loopback.Serve(async context =>
         {
+            if (context.Request.Url!.AbsolutePath == "/missing.mkv")
+            {
+                context.Response.StatusCode = 404;
+                context.Response.Close();
+                return;
+            }
             context.Response.ContentLength64 = 1_000_000;
             await context.Response.OutputStream.WriteAsync(new byte[1000]);
             await context.Response.OutputStream.FlushAsync();
@@ -56,6 +63,10 @@ public class DownloadsAndDanmakuTests
             await WaitFor(page, d => d.DownloadStatus == DownloadStatus.Active);
             await page.RemoveDownloadAsync(item.Download.Gid);
             await WaitFor(page, d => d.DownloadStatus == DownloadStatus.Removed);
+
+            page.NewDownloadUrl = filesUrl + "/missing.mkv";
+            await page.AddDownloadAsync();
+            Assert.Equal("missing.mkv", (await WaitFor(page, d => d.DownloadStatus == DownloadStatus.Error)).Download.FileName);
         }
         finally
         {
@@ -69,15 +80,15 @@ public class DownloadsAndDanmakuTests
         for (var i = 0; i < 100; i++)
         {
             await page.RefreshDownloads();
-            var item = page.Downloads.FirstOrDefault();
-            if (item != null && state(item.Download)) return item;
+            var item = page.Downloads.FirstOrDefault(d => state(d.Download));
+            if (item != null) return item;
             await Task.Delay(100);
         }
         throw new TimeoutException("the download never reached the state");
     }
 
     [Fact]
-    public async Task VideoUrlFetcherTakesTheClipFromYtdlpOnPathAndFromTheApiService()
+    public async Task VideoUrlFetcherTakesTheClipFromYtdlpOnPathAndFromTheApiServiceOrPathWhenTheServiceIsDown()
     {
         using var site = Loopback.Serve(context => Loopback.Write(context, "text/html",
             "<html><head><title>Local clip</title></head><body><video src=\"clip.mp4\"></video></body></html>"), out var siteUrl);
@@ -85,7 +96,7 @@ public class DownloadsAndDanmakuTests
         var shared = AppSetting.shared;
         try
         {
-            foreach (var apiUrl in new[] { "", service.Url })
+            foreach (var apiUrl in new[] { "", service.Url, $"http://127.0.0.1:{Loopback.FreePort()}" })
             {
                 AppSetting.shared = new AppSetting { EnableYtdlp = true, YtdlpUrlPatterns = [@"^http://127\.0\.0\.1:\d+/page"], YtdlpApiUrl = apiUrl };
                 var option = await VideoUrlFetcher.FetchVideoUrlsAsync(siteUrl + "/page.html");
@@ -119,6 +130,31 @@ public class DownloadsAndDanmakuTests
             Assert.Equal("up", result.providerName);
             var comments = await DanDanPlayApi.GetCommentsAsync(result.animes![0].episodes![0].episodeId.ToString(), result.providerId);
             Assert.Equal("top", Assert.Single(comments!.comments!).m);
+        }
+        finally
+        {
+            AppSetting.shared = shared;
+            File.Delete(data);
+        }
+    }
+
+    [Fact]
+    public async Task AnEmbyEpisodeGetsTheCommentsOfItsEpisodeInTheSeries()
+    {
+        var data = Path.GetTempFileName();
+        File.WriteAllText(data, """
+            {"animes":[{"animeId":1,"animeTitle":"Local Show","type":"tvseries","episodes":[{"episodeId":101},{"episodeId":102}]}],
+             "comments":{"101":[{"cid":1,"p":"1,1,255,u1","m":"first"}],"102":[{"cid":2,"p":"1,1,255,u1","m":"second"}]}}
+            """);
+        using var server = new DanDanPlayServer(data);
+        var shared = AppSetting.shared;
+        AppSetting.shared = new AppSetting { DanDanApiProviders = [new("local", server.Url)] };
+        try
+        {
+            // As the player page looks up an Emby episode's comments, then loads them into its danmaku view.
+            var (_, episode) = (await PlayerViewModel.FindDanmakuEpisodeAsync(new EmbyMedia { SeriesName = "Local Show", IndexNumber = 1 }))!.Value;
+            Assert.Equal("first", Assert.Single((await DanDanPlayApi.GetCommentsAsync(episode.episodeId.ToString()))!.comments!).m);
+            Assert.Null(await PlayerViewModel.FindDanmakuEpisodeAsync(new EmbyMedia { SeriesName = "Local Show", IndexNumber = 3 }));
         }
         finally
         {

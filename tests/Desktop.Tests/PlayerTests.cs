@@ -2,7 +2,9 @@ using System.Diagnostics;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Runtime.Loader;
+using System.Text;
 using Desktop.Util.DLNA;
+using syviTia.Api.emby;
 using syviTia.Player;
 using syviTia.UI.Page;
 
@@ -32,6 +34,8 @@ public class PlayerTests
     {
         var clip = Path.Combine(Path.GetTempPath(), $"player-{Guid.NewGuid():N}.mkv");
         using (var ffmpeg = Process.Start("ffmpeg", $"-v error -f lavfi -i testsrc=duration=1:size=64x48:rate=10 -f lavfi -i sine=duration=1 -shortest \"{clip}\"")) ffmpeg.WaitForExit();
+        // A sidecar subtitle of the same name, which mpv loads as an external track.
+        File.WriteAllText(Path.ChangeExtension(clip, ".srt"), "1\n00:00:00,000 --> 00:00:01,000\nHi\n");
         var mpv = MPVUtil.createMPV();
         try
         {
@@ -49,12 +53,13 @@ public class PlayerTests
             var duration = Marshal.AllocHGlobal(8);
             Assert.Equal(0, MPVUtil.mpv_get_property(mpv, "duration", (int)MPV_FORMAT.MPV_FORMAT_DOUBLE, duration));
             Assert.Equal(1.0, BitConverter.Int64BitsToDouble(Marshal.ReadInt64(duration)), 1);
-            Assert.Equal(["audio", "video"], MPVUtil.tracks(mpv)!.Select(t => t.Type).Order());
+            Assert.Equal([("audio", false), ("sub", true), ("video", false)], MPVUtil.tracks(mpv)!.Select(t => (t.Type, t.External)).Order());
         }
         finally
         {
             MPVUtil.mpv_destroy(mpv);
             File.Delete(clip);
+            File.Delete(Path.ChangeExtension(clip, ".srt"));
         }
     }
 
@@ -81,6 +86,41 @@ public class PlayerTests
         await Assert.ThrowsAsync<HttpRequestException>(() => client.PlayAsync(new DlnaDevice { AvTransportControlUrl = new Uri($"http://127.0.0.1:{port}/RenderingControl/action") }, "http://media.test/x.mp4", ""));
         client.StopBrowsing(true);
         Assert.Empty(client.Devices);
+    }
+
+    [Fact]
+    public async Task AControlPointMutesWithTrueAndUnmutesWithFalse()
+    {
+        var port = Loopback.FreePort();
+        var player = new PlayerViewModel { Player = DispatchProxy.Create<X_Player.IPlayer, Engine>() };
+        using var service = new DlnaRendererService("player", player, port) { Advertise = false };
+        service.Start();
+        using var http = new HttpClient();
+        foreach (var (value, muted) in new[] { ("true", true), ("false", false) })
+        {
+            using var request = new HttpRequestMessage(HttpMethod.Post, $"http://127.0.0.1:{port}/RenderingControl/action")
+            {
+                Content = new StringContent($"""<?xml version="1.0"?><s:Envelope xmlns:s="http://schemas.xmlsoap.org/soap/envelope/"><s:Body><u:SetMute xmlns:u="{DlnaXml.RenderingControlServiceType}"><InstanceID>0</InstanceID><Channel>Master</Channel><DesiredMute>{value}</DesiredMute></u:SetMute></s:Body></s:Envelope>""", Encoding.UTF8, "text/xml")
+            };
+            request.Headers.Add("SOAPAction", $"\"{DlnaXml.RenderingControlServiceType}#SetMute\"");
+            (await http.SendAsync(request)).EnsureSuccessStatusCode();
+            Assert.Equal(muted, player.State.Muted);
+        }
+    }
+
+    [Fact]
+    public void AMultiVersionItemPlaysAndReportsItsFirstSourceWithAUrl()
+    {
+        var player = new PlayerViewModel();
+        var info = new EmbyPlaybackInfo
+        {
+            PlaySessionId = "session",
+            MediaSources = [new() { Id = "local", Path = "/media/a.mkv" }, new() { Id = "1080p", Path = "http://media.test/1080.mkv" }, new() { Id = "720p", Path = "http://media.test/720.mkv" }]
+        };
+
+        Assert.Equal("http://media.test/1080.mkv", player.makePlaybackData(new EmbyMedia { Id = "m" }, info));
+        Assert.Equal(("m", "1080p", "session"), (player.PlaybackData.ItemId, player.PlaybackData.MediaSourceId, player.PlaybackData.PlaySessionId));
+        Assert.Null(new PlayerViewModel().makePlaybackData(new EmbyMedia { Id = "m" }, new EmbyPlaybackInfo { MediaSources = [new() { Id = "local", Path = "/media/a.mkv" }] }));
     }
 
     [Fact]
