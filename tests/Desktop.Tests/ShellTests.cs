@@ -66,7 +66,7 @@ public class ShellTests
         try
         {
             var store = StoreTests.Start(StoreTests.NewDatabase());
-            var drive = new FileDrive { Type = syviTia.Api.DriveType.File, Remark = "local", Path = folder };
+            var drive = new FileDrive { Name = "local", Type = syviTia.Api.DriveType.File, Remark = "local", Path = folder };
             store.addDrive(drive);
             var service = BeanManager.XGET<syviTia.UI.Model.IDriveService>()!;
             service.SwitchDrive(drive);

@@ -11,7 +11,7 @@ public class LocalFileTests
         var root = Directory.CreateTempSubdirectory("local").FullName;
         var song = Path.Combine(root, "Music", "Song.mp3");
         MediaServerFixture.Write(song, "song");
-        var drive = JSON.Shared.Parse<FileDrive>(JSON.Shared.Stringify(new FileDrive { Path = root, Type = DriveType.File }));
+        var drive = JSON.Shared.Parse<FileDrive>(JSON.Shared.Stringify(new FileDrive { Name = "local", Path = root, Type = DriveType.File }));
         var provider = Assert.IsType<LocalFileProvider>(FileProviderFactory.Create(drive!));
 
         var music = Assert.Single(await provider.ListFiles("/"));

@@ -20,7 +20,7 @@ namespace syviTia.Api.file
         Link = 3,
     }
 
-    public class FileDrive:Drive
+    public partial class FileDrive:Drive
     {
         public string Path {  get; set; }
     }

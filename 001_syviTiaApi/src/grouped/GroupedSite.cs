@@ -8,7 +8,7 @@ namespace syviTia.Api.grouped
     /// <summary>
     /// Holds the member server entries that GroupedApi builds its inner sources from.
     /// </summary>
-    public class GroupedSite : ISite, Identifiable
+    public partial class GroupedSite : ISite, Identifiable
     {
         public string Id { get; set; }
         public string Type { get; set; } = "grouped";

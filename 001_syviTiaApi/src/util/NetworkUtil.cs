@@ -4,7 +4,7 @@ using System.Net.Sockets;
 
 namespace syviTia.Api.util
 {
-    public class IPInfo
+    public partial class IPInfo
     {
         public string? country { get; set; }
     }

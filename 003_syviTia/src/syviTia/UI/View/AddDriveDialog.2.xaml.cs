@@ -67,7 +67,7 @@ public sealed partial class AddDriveDialog : ContentDialog
         {
             0 => await AlistApi.login(ViewModel.Server, ViewModel.Username, ViewModel.Password),
             1 => await TestWebDavConnection(),
-            2 => new FileDrive { Path = ViewModel.SelectedPath },
+            2 => new FileDrive { Name = System.IO.Path.GetFileName(ViewModel.SelectedPath), Path = ViewModel.SelectedPath },
             _ => drive
         };
 
