@@ -1,28 +1,8 @@
 using System.Text.Json.Serialization;
 namespace syviTia.Api.emby;
 
-public partial class EmbyPlaybackInfo  
-{
-    /// <summary>
-    /// Null if the server omits the key. Check before indexing.
-    /// </summary>
-    [JsonPropertyName("MediaSources")]
-    public EmbyMediaSource[] MediaSources { get; set; }
-
-}
-
 public partial class EmbyMediaSource 
 {
-    [JsonPropertyName("Id")]
-    public string Id { get; set; }
-
-
-
-    
-    [JsonPropertyName("Container")]
-    public string Container { get; set; }
-
-
     /// <summary>
     /// Non-nullable, so it is false when the key is absent.
     /// </summary>
@@ -37,15 +17,6 @@ public partial class EmbyMediaSource
 /// </summary>
 public partial class EmbyMedia 
 {
-    [JsonPropertyName("Id")]
-    public string Id { get; set; }
-
-    /// <summary>
-    /// In ticks of 100 ns. For example, 10,000,000 is 1 second.
-    /// </summary>
-    [JsonPropertyName("RunTimeTicks")]
-    public long? RunTimeTicks { get; set; }
-
     [JsonPropertyName("Width")]
     public int? Width { get; set; }
 
@@ -64,25 +35,11 @@ public partial class EmbyMedia
     [JsonPropertyName("MediaStreams")]
     public EmbyMediaStream[] MediaStreams { get; set; }
 
-    [JsonPropertyName("MediaSources")]
-    public EmbyMediaSource[] MediaSources { get; set; }
-
-
-
-    [JsonPropertyName("Name")]
-    public string Name { get; set; }
-
     /// <summary>
     /// 电影原始标题
     /// </summary>
     [JsonPropertyName("OriginalTitle")]
     public string OriginalTitle { get; set; }
-
-    [JsonPropertyName("ProductionYear")]
-    public int? ProductionYear { get; set; }
-
-    [JsonPropertyName("People")]
-    public EmbyPeople[] People { get; set; }  
 
     /// <summary>
     /// Expects a JSON array of strings here, not a single string.
@@ -90,47 +47,14 @@ public partial class EmbyMedia
     [JsonPropertyName("Tagline")]
     public string[] Tagline { get; set; }
 
-    [JsonPropertyName("Overview")]
-    public string Overview { get; set; }   
-
-    [JsonPropertyName("UserData")]
-    public EmbyPlaybackData UserData { get; set; }      
-
-    [JsonPropertyName("ImageTags")]
-    public EmbyImageTags ImageTags { get; set; }
-
-    /// <summary>
-    /// Null or empty when the item has no backdrops.
-    /// </summary>
-    [JsonPropertyName("BackdropImageTags")]
-    public string[] BackdropImageTags { get; set; }
-
     [JsonPropertyName("RemoteTrailers")]
     public ExternalUrl[] RemoteTrailers { get; set; }
-
-    [JsonPropertyName("ExternalUrls")]
-    public ExternalUrl[] ExternalUrls { get; set; }
 }
 
 public partial class EmbyAlbum 
 {
-    [JsonPropertyName("Id")]
-    public string Id { get; set; }
-
-    
     [JsonPropertyName("ImageTags")]
     public EmbyImageTags ImageTags { get; set; }
-
-
-    [JsonPropertyName("Name")]
-    public string Name { get; set; }
-    /// <summary>
-    /// MusicAlbum
-    ///  CollectionFolder
-    /// </summary>
-    [JsonPropertyName("Type")]
-    public string Type { get; set; }
-    
 }
 
 /// <summary>
@@ -262,57 +186,8 @@ public partial class EmbyPlaybackData
 
 }
 
-
-public partial class EmbyPlayingQueueItem  
-{
-
-}
-
-
-
-
-public partial class EmbySeekableRange 
-{
-    /// <summary>
-    /// Both ends are non-nullable, so a missing key reads as 0.
-    /// </summary>
-    [JsonPropertyName("Start")]
-    public long Start { get; set; }
-
-
-    [JsonPropertyName("End")]
-    public long End { get; set; }
-
-}
 public partial class EmbyImageTags
 {
-    /// <summary>
-    /// Each tag is null when the item has no image of that kind.
-    /// </summary>
-    [JsonPropertyName("Primary")]
-    public string Primary { get; set; }
-  
     [JsonPropertyName("Banner")]
     public string Banner { get; set; }
-  
-    [JsonPropertyName("Thumb")]
-    public string Thumb { get; set; }
-
-     [JsonPropertyName("Logo")]
-    public string Logo { get; set; }
-
-}
-
-public partial class EmbyResponse<T>{
-    /// <summary>
-    /// Items is null if the key is missing. Check before iterating.
-    /// </summary>
-    [JsonPropertyName("Items")]
-    public T[] Items { get; set; }
-    
-    /// <summary>
-    /// Read separately from Items, so it need not equal Items.Length.
-    /// </summary>
-    [JsonPropertyName("TotalRecordCount")]
-    public int TotalRecordCount { get; set; }
 }

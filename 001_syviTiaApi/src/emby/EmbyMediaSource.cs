@@ -3,7 +3,7 @@ using syviTia.Api.model;
 
 namespace syviTia.Api.emby
 {
-    public class EmbyMediaSource : ISiteResource, Identifiable
+    public partial class EmbyMediaSource : ISiteResource, Identifiable
     {
         public string SiteId { get; set; }
         public string Id { get; set; }

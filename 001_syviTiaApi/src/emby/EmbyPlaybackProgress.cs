@@ -21,7 +21,7 @@ namespace syviTia.Api.emby
         public string PlaylistItemId { get; set; }
     }
 
-    public class EmbyPlaybackData
+    public partial class EmbyPlaybackData
     {
         public int AudioStreamIndex { get; set; }
         /// <summary>

@@ -56,7 +56,7 @@ namespace syviTia.Api.emby
         public int UnplayedItemCount { get; set; }
         public double PlayedPercentage { get; set; }
     }
-    public class EmbyImageTags
+    public partial class EmbyImageTags
     {
         public String Primary { get;set; }
         public String Thumb { get;set; }
@@ -67,7 +67,7 @@ namespace syviTia.Api.emby
         public String Name { get;set; }
         public String Url { get;set; }
     }
-    public class EmbyMedia:ISiteResource, Identifiable
+    public partial class EmbyMedia:ISiteResource, Identifiable
     {
         public string SiteId {  get; set; }
         public string Id { get; set; }
@@ -120,7 +120,7 @@ namespace syviTia.Api.emby
             People?.ForEach(p => p.BuildAvatar(endpoint));
         }
     }
-    public class EmbyAlbum : ISiteResource,Identifiable
+    public partial class EmbyAlbum : ISiteResource,Identifiable
     {
         public string SiteId { get; set; }
         public string Id { get; set; }
