@@ -182,7 +182,7 @@ public class StoreTests(WebDavServer dav) : IClassFixture<WebDavServer>
         Assert.IsType<bool>(await webDav.WriteToFile("/syviTia/sites.json", BeanManager.XGET<IBackupSyncService>()!.Backup()));
         var empty = NewDatabase();
         Start(empty);
-        BeanManager.XGET<IBackupSyncService>()!.Restore(JSON.Shared.Parse<EmbyBackupModel>((string)(await webDav.ReadFromFile("/syviTia/sites.json"))!)!);
+        BeanManager.XGET<IBackupSyncService>()!.Restore(JSON.Shared.Parse<syviTia.Api.model.EmbyBackupModel>((string)(await webDav.ReadFromFile("/syviTia/sites.json"))!)!);
 
         var site = Assert.IsType<EmbySite>(Assert.Single(Start(empty).Sites));
         Assert.Equal(("http://127.0.0.1:8096", "s1", "ann", "pw", "token"), (site.Url, site.ServerId, site.Username, site.Password, site.AccessToken));

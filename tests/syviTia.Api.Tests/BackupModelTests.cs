@@ -1,7 +1,8 @@
 using syviTia.Api.bean;
-using syviTia.Api.model;
 
 namespace syviTia.Api.Tests;
+
+using syviTia.Api.model;
 
 public class BackupModelTests
 {

@@ -3,10 +3,11 @@ using System.Net;
 using System.Net.Sockets;
 using syviTia.Api.bean;
 using syviTia.Api.file;
-using syviTia.Api.model;
 using syviTia.Api.webdav;
 
 namespace syviTia.Api.Tests;
+
+using syviTia.Api.model;
 
 /// <summary>
 /// A real WebDAV server, rclone's (Debian package rclone), serving a temporary folder on 127.0.0.1.

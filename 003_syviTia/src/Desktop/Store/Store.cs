@@ -22,6 +22,9 @@ using System.Linq;
 using System.Text.Json;
 using System.Threading.Tasks;
 using DriveType = syviTia.Api.DriveType;
+using EmbyBackupModel = syviTia.Api.model.EmbyBackupModel;
+using EmbyBackupSite = syviTia.Api.model.EmbyBackupSite;
+using SiteUser = syviTia.Api.model.SiteUser;
 
 namespace Desktop.Store
 {
