@@ -9,11 +9,9 @@ using Microsoft.UI.Xaml.Controls;
 namespace syviTia.UI.View.Animation
 {
     [global::WinRT.WinRTRuntimeClassNameAttribute("Microsoft.UI.Xaml.Controls.IAnimatedVisualSource")]
-    [global::WinRT.WinRTExposedTypeAttribute(typeof(global::WinRT.syviTiaVtableClasses.syviTia_UI_View_Animation_LoveIconAnimationWinRTTypeDetails))]
     sealed partial class LoveIconAnimation : global::Microsoft.UI.Xaml.Controls.IAnimatedVisualSource
     {
         [global::WinRT.WinRTRuntimeClassNameAttribute("Microsoft.UI.Xaml.Controls.IAnimatedVisual")]
-        [global::WinRT.WinRTExposedTypeAttribute(typeof(global::WinRT.syviTiaVtableClasses.syviTia_UI_View_Animation_LoveIconAnimation_Love_icon_animation_AnimatedVisual_UAPv15WinRTTypeDetails))]
         sealed partial class Love_icon_animation_AnimatedVisual_UAPv15 : global::Microsoft.UI.Xaml.Controls.IAnimatedVisual, global::System.IDisposable
         {
             ContainerVisual ContainerVisual_27()

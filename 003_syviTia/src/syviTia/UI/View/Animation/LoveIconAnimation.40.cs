@@ -87,7 +87,6 @@ namespace syviTia.UI.View.Animation
             Microsoft.UI.Composition.CubicBezierEasingFunction _cubicBezierEasingFunction_2;
             Microsoft.UI.Composition.CubicBezierEasingFunction _cubicBezierEasingFunction_3;
             Microsoft.UI.Composition.CubicBezierEasingFunction _cubicBezierEasingFunction_4;
-            Microsoft.UI.Composition.CubicBezierEasingFunction _cubicBezierEasingFunction_5;
             Microsoft.UI.Composition.CubicBezierEasingFunction _cubicBezierEasingFunction_6;
             Microsoft.UI.Composition.ExpressionAnimation _rootProgress;
             Microsoft.UI.Composition.InsetClip _insetClip_0;
@@ -151,8 +150,6 @@ namespace syviTia.UI.View.Animation
             Microsoft.UI.Composition.ScalarKeyFrameAnimation _tStartScalarAnimation_0_to_1_08;
             Microsoft.UI.Composition.ScalarKeyFrameAnimation _tStartScalarAnimation_0_to_1_09;
             Microsoft.UI.Composition.ScalarKeyFrameAnimation _tStartScalarAnimation_0_to_1_10;
-            Microsoft.UI.Composition.StepEasingFunction _holdThenStepEasingFunction;
-            Microsoft.UI.Composition.StepEasingFunction _stepThenHoldEasingFunction;
             Microsoft.UI.Composition.Vector2KeyFrameAnimation _offsetVector2Animation_00;
             Microsoft.UI.Composition.Vector2KeyFrameAnimation _offsetVector2Animation_01;
             Microsoft.UI.Composition.Vector2KeyFrameAnimation _offsetVector2Animation_02;

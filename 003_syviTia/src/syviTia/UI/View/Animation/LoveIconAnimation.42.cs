@@ -12,13 +12,10 @@ using Windows.UI;
 namespace syviTia.UI.View.Animation
 {
     // Represents a customized animation icon.
-    [global::WinRT.WinRTExposedType(typeof(global::WinRT.syviTiaVtableClasses.syviTia_UI_View_Animation_LoveIconAnimationWinRTTypeDetails))]
-    [global::WinRT.WinRTRuntimeClassName("Microsoft.UI.Xaml.Controls.IAnimatedVisualSource")]
 
     internal sealed partial class LoveIconAnimation : IAnimatedVisualSource
     {
         // Represents the animated visual.
-        [global::WinRT.WinRTExposedType(typeof(global::WinRT.syviTiaVtableClasses.syviTia_UI_View_Animation_LoveIconAnimation_Love_icon_animation_AnimatedVisual_UAPv15WinRTTypeDetails))]
         [global::WinRT.WinRTRuntimeClassName("Microsoft.UI.Xaml.Controls.IAnimatedVisual")]
         private sealed partial class Love_icon_animation_AnimatedVisual_UAPv7 : IAnimatedVisual, IDisposable
         {

@@ -3,13 +3,9 @@
 namespace syviTia.UI.View.Animation
 {
    
-    [global::WinRT.WinRTRuntimeClassNameAttribute("Microsoft.UI.Xaml.Controls.IAnimatedVisualSource")]
-    [global::WinRT.WinRTExposedTypeAttribute(typeof(global::WinRT.syviTiaVtableClasses.syviTia_UI_View_Animation_LoveIconAnimationWinRTTypeDetails))]
     internal sealed partial class LoveIconAnimation : global::Microsoft.UI.Xaml.Controls.IAnimatedVisualSource
     {
 
-        [global::WinRT.WinRTRuntimeClassNameAttribute("Microsoft.UI.Xaml.Controls.IAnimatedVisual")]
-        [global::WinRT.WinRTExposedTypeAttribute(typeof(global::WinRT.syviTiaVtableClasses.syviTia_UI_View_Animation_LoveIconAnimation_Love_icon_animation_AnimatedVisual_UAPv15WinRTTypeDetails))]
         private sealed partial class Love_icon_animation_AnimatedVisual_UAPv7 : global::Microsoft.UI.Xaml.Controls.IAnimatedVisual, global::System.IDisposable
         {
 

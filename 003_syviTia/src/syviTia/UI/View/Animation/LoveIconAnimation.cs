@@ -319,8 +319,6 @@ internal sealed partial class LoveIconAnimation : global::Microsoft.UI.Xaml.Cont
         Vector2KeyFrameAnimation _shapeVisibilityAnimation_28;
         Vector2KeyFrameAnimation _shapeVisibilityAnimation_29;
 
-        // Duration is 31031031 ticks (3.1031031 seconds) at 29.970001 frames per second.
-        public TimeSpan Duration { get; }
 
         /// <summary>
         /// StartAnimation always overwrites the controller's Progress property, so the order here
