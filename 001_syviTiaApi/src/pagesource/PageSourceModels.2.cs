@@ -348,19 +348,3 @@ public partial class PageSourcePlaybackResult
     [JsonPropertyName("selected")]
     public PageSourceMedia? Selected { get; set; }
 }
-
-public partial class PageSourceMobileLoginAttribute : Attribute
-{
-    /// <summary>
-    /// prompt may be left out and is then null.
-    /// </summary>
-    public PageSourceMobileLoginAttribute(string name, string? prompt = null)
-    {
-        Name = name;
-        Prompt = prompt;
-    }
-
-    public string Name { get; }
-
-    public string? Prompt { get; }
-}
