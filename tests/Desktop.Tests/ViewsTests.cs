@@ -58,6 +58,15 @@ public class ViewsTests
         Assert.Equal("Unknown native method: formatDisk", answer.Error);
     }
 
+    [Fact]
+    public async Task TheHybridPageGetsItsFallbackForAnUnknownString()
+    {
+        var answer = await Post("""{"Id":"9","Method":"getI18n","Args":["no/such_key","Fallback"]}""");
+
+        Assert.True(answer.Ok);
+        Assert.Equal("Fallback", answer.Result!.Value.GetString());
+    }
+
     static readonly byte[] Png = [0x89, 0x50, 0x4E, 0x47, 0x0D, 0x0A, 0x1A, 0x0A, 1, 2, 3];
 
     // ImageView.LoadImage's order (the view itself can't be made off Windows): the cache first,

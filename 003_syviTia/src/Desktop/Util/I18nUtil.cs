@@ -13,11 +13,11 @@ namespace Desktop.Util
         private static readonly Dictionary<string, Dictionary<string, string>> tables = new();
 
         /// <summary>
-        /// The string for key in the current language, or key itself when it has none.
+        /// The string for key in the current language, or "" when it has none.
         /// </summary>
         public static string i18n(string key)
         {
-            return Table(Language()).TryGetValue(key, out var value) ? value : key;
+            return Table(Language()).TryGetValue(key, out var value) ? value : "";
         }
 
         public static bool is_empty_string(this string? s) => string.IsNullOrEmpty(s);

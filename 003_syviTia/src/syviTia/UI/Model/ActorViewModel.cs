@@ -13,6 +13,12 @@ namespace syviTia.UI.Model
         /// person is assigned; null is allowed.
         /// </summary>
         [ObservableProperty]
+        [NotifyPropertyChangedFor(nameof(ImageUrl))]
         public partial EmbyPeople? Actor { get; set; }
+
+        /// <summary>
+        /// The person's picture, as EmbyPeople.BuildAvatar makes it.
+        /// </summary>
+        public string? ImageUrl => Actor?.AvatarUrl;
     }
 }

@@ -15,6 +15,7 @@ namespace syviTia.UI.Model
             nameof(Poster),
             nameof(Backdrop),
             nameof(SeriesPoster),
+            nameof(ImageUrl),
             nameof(ReleaseDateVisible),
             nameof(UnPlayedVisible),
             nameof(Tags),
@@ -136,6 +137,11 @@ namespace syviTia.UI.Model
                 return url;
             }
         }
+
+        /// <summary>
+        /// The item's portrait image, as SeriesPoster picks it.
+        /// </summary>
+        public string? ImageUrl => SeriesPoster;
 
         public List<syviTia.UI.View.TagViewModel> Tags
         {

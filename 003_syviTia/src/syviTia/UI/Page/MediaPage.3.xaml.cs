@@ -1,10 +1,6 @@
 using Desktop.Bean.Action;
 using syviTia.Api.emby;
-using syviTia.Api.emby.api;
-using syviTia.UI.tvview;
 using syviTia.UI.View;
-using syviTia.UI.Window;
-using syviTia.Utils;
 using Microsoft.UI;
 using Microsoft.UI.Text;
 using Microsoft.UI.Windowing;
@@ -30,11 +26,6 @@ public sealed partial class MediaPage : Microsoft.UI.Xaml.Controls.Page, IPage, 
         "xmlns=\"http://schemas.microsoft.com/winfx/2006/xaml/presentation\" " +
         "xmlns:x=\"http://schemas.microsoft.com/winfx/2006/xaml\" " +
         "xmlns:view=\"using:syviTia.UI.View\"";
-
-    public MediaPage()
-    {
-        this.InitializeComponent();
-    }
 
     // Item of an audio or subtitle stream list: shows the stream's display title.
     private static DataTemplate MediaStreamTemplate => LoadTemplate(

@@ -1,4 +1,5 @@
 using CommunityToolkit.Mvvm.ComponentModel;
+using Desktop.Util;
 
 using syviTia.Api.emby;
 using syviTia.Api.tmdb;
@@ -7,6 +8,7 @@ using syviTia.UI.View;
 
 using System.Collections.Generic;
 using System.Linq;
+using WinRT;
 
 namespace syviTia.UI.Page
 {
@@ -71,7 +73,7 @@ namespace syviTia.UI.Page
 		[ObservableProperty]
 		private List<MediaViewModel> _similarMedias;
 
-		[ObservableProperty, NotifyPropertyChangedFor(nameof(Poster), nameof(Backdrops))]
+		[ObservableProperty, NotifyPropertyChangedFor(nameof(Poster), nameof(Backdrops), nameof(Ratings), nameof(Valuation), nameof(ReleaseYear), nameof(RunTime), nameof(Metadatas))]
 		private MediaViewModel _media;
 		public string Poster
 		{
@@ -91,6 +93,47 @@ namespace syviTia.UI.Page
 				}
 			}
 		}
+
+		/// <summary>
+		/// The community rating out of 10, as "7.5"; "" when the item has none.
+		/// </summary>
+		public string Ratings => Media?.Media?.CommunityRating is { } rating ? rating.ToString("0.0") : "";
+
+		/// <summary>
+		/// The community rating in five stars: 7.5 gives "★★★★☆"; "" when the item has none.
+		/// </summary>
+		public string Valuation
+		{
+			get {
+				if (Media?.Media?.CommunityRating is not { } rating)
+					return "";
+				var stars = (int)Math.Clamp(Math.Round(rating / 2, MidpointRounding.AwayFromZero), 0, 5);
+				return new string('★', stars) + new string('☆', 5 - stars);
+			}
+		}
+
+		public string ReleaseYear => Media?.Media?.ProductionYear > 0 ? Media.Media.ProductionYear.ToString() : "";
+
+		public string RunTime => Media?.Media?.RunTimeTicks > 0 ? TimeSpan.FromTicks(Media.Media.RunTimeTicks).ToString(@"hh\:mm\:ss") : "";
+
+		/// <summary>
+		/// The item's details for the "About" list: its genres, when it has any.
+		/// </summary>
+		public List<MediaMetadata> Metadatas
+		{
+			get {
+				List<MediaMetadata> metadatas = [];
+				if (Media?.Media?.Genres?.Count > 0)
+					metadatas.Add(new MediaMetadata { key = I18nUtil.i18n("genres/Text"), value = string.Join(" / ", Media.Media.Genres) });
+				return metadatas;
+			}
+		}
+
+		/// <summary>
+		/// The tab picked among SeasonNames; 0 is the "all" tab ahead of the season names.
+		/// </summary>
+		[ObservableProperty]
+		private int _selectedSeasonNameIndex;
 
 		[ObservableProperty]
 		private int _selectedBackdropIndex;
@@ -118,5 +161,16 @@ namespace syviTia.UI.Page
 				];
 			}
 		}
+	}
+
+	/// <summary>
+	/// A row of MediaPage's "About" list, shown as {Binding key} and {Binding value}.
+	/// </summary>
+	[GeneratedBindableCustomProperty]
+	public sealed partial class MediaMetadata
+	{
+		public string key { get; set; }
+
+		public string value { get; set; }
 	}
 }
