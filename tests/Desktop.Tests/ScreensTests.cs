@@ -8,8 +8,8 @@ using syviTia.UI.Page;
 namespace Desktop.Tests;
 
 /// <summary>
-/// A Movies library on the Emby stand-in, kept as the program keeps a site: added to the database by the Store,
-/// then restored by the Store made at the next start, which the media repository reaches.
+/// A Movies library on the Emby stand-in, kept as the program keeps a site: added to the database by the Store and
+/// switched to, then restored by the Store made at the next start, which the media repository reaches.
 /// </summary>
 public sealed class ScreensFixture : IAsyncLifetime
 {
@@ -25,12 +25,12 @@ public sealed class ScreensFixture : IAsyncLifetime
             File.WriteAllText(path, name);
         }
         server = new EmbyServer(Path.Combine(root, "Server"), "alice", "secret");
-        var db = Path.Combine(root, "syviTia.db");
-        var store = StoreTests.Start(db);
+        var store = StoreTests.Start(root);
         var site = new EmbySite { Type = "emby", Url = server.Url, Username = "alice", Password = "secret" };
         Assert.True(await new EmbyApi(site).Login());
         store.addSite(site);
-        StoreTests.Start(db);
+        StoreTests.Switch(site);
+        StoreTests.Start(root);
     }
 
     public Task DisposeAsync()
@@ -44,23 +44,16 @@ public sealed class ScreensFixture : IAsyncLifetime
 public class ScreensTests : IClassFixture<ScreensFixture>
 {
     [Fact]
-    public async Task AlbumViewModelPagesTheLibraryFromTheStore()
+    public async Task AnAlbumIsPagedFromTheStore()
     {
         var store = BeanManager.XGET<Store.Store>()!;
         var movies = (await store.AllAlbums())!.Single(a => a.Name == "Movies");
-        var vm = new AlbumPageViewModel { Media = new MediaViewModel { Media = new EmbyMedia { Id = movies.Id, Name = movies.Name } } };
-        // As AlbumPage pages an album (WinUI can't make the page here), two items at a time.
-        vm.Medias = new IncrementalMediaCollection(async (start, limit) =>
-        {
-            var page = await store.GetAlbumMediasPage(vm.Media.Media.Id, start, limit);
-            return new IncrementalMediaPage { Items = page!.Items.Select(m => new MediaViewModel { Media = m }).ToList(), TotalRecordCount = page.TotalRecordCount };
-        }, 2, loading => vm.IsLoading = loading);
 
-        Assert.Equal(2u, (await vm.Medias.LoadMoreItemsAsync(2).AsTask()).Count);
-        Assert.True(vm.Medias.HasMoreItems);
-        await vm.Medias.LoadMoreItemsAsync(2).AsTask();
-        Assert.Equal(["Alpha", "Beta", "Gamma Ray"], vm.Medias.Select(m => m.Media.Name).Order());
-        Assert.False(vm.Medias.HasMoreItems || vm.IsLoading);
+        // What AlbumPage's loader asks for a page (the page itself, a WinUI control, can't be made here).
+        var page = (await store.GetAlbumMediasPage(movies.Id, 2, 2))!;
+
+        Assert.Equal("Gamma Ray", Assert.Single(page.Items).Name);
+        Assert.Equal(3, page.TotalRecordCount);
     }
 
     [Fact]
@@ -70,5 +63,6 @@ public class ScreensTests : IClassFixture<ScreensFixture>
         await vm.ResetSearch();
 
         Assert.Equal(["Gamma Ray"], vm.Medias.Select(m => m.Media.Name));
+        Assert.False(vm.Medias.HasMoreItems || vm.IsLoading);
     }
 }

@@ -1,4 +1,5 @@
 using System.Diagnostics;
+using System.Runtime.CompilerServices;
 using Desktop.Bean.Impl;
 using Desktop.Config;
 using Desktop.Data;
@@ -48,13 +49,15 @@ public sealed class WebDavServer : IDisposable
 public class StoreTests(WebDavServer dav) : IClassFixture<WebDavServer>
 {
     /// <summary>
-    /// What App registers at its start for the Store and the services over it, in its order, on the
-    /// database file db: each call is a start of the program.
+    /// What App registers at its start for the Store and the services over it, in its order, with the
+    /// program's data folder at dataFolder: each call is a start of the program.
     /// </summary>
-    internal static Store.Store Start(string db)
+    internal static Store.Store Start(string dataFolder)
     {
+        // SQLiteDatabase keeps syviTia.db in LocalApplicationData, which is XDG_DATA_HOME off Windows.
+        Environment.SetEnvironmentVariable("XDG_DATA_HOME", dataFolder);
         BeanManager.BeanProvider ??= new Bean.Proxy.BeanProvider();
-        BeanManager.XSET(new SQLiteDatabase(db));
+        BeanManager.XSET(new SQLiteDatabase());
         BeanManager.XSET<IKVCache>(new KVCache());
         AppSetting.shared ??= new AppSetting();
         BeanManager.XSET(AppSetting.shared);
@@ -68,7 +71,12 @@ public class StoreTests(WebDavServer dav) : IClassFixture<WebDavServer>
         return store;
     }
 
-    internal static string NewDatabase() => Path.Combine(Path.GetTempPath(), $"syviTia-{Guid.NewGuid():N}.db");
+    /// <summary>A fresh data folder: a start in it begins on an empty database.</summary>
+    internal static string NewDatabase() => Directory.CreateTempSubdirectory("syviTia").FullName;
+
+    /// <summary>What the program keeps before a start (page sources, the log) goes to a fresh folder too, never the user's.</summary>
+    [ModuleInitializer]
+    internal static void FreshDataFolder() => Environment.SetEnvironmentVariable("XDG_DATA_HOME", NewDatabase());
 
     /// <summary>
     /// Switches as the account page does; the switch ends by saving the settings to WinRT's
@@ -156,6 +164,7 @@ public class StoreTests(WebDavServer dav) : IClassFixture<WebDavServer>
         var drive = new WebDavDrive { Url = dav.Url, Username = "dav", Password = "secret", Remark = "dav", Type = syviTia.Api.DriveType.WebDav };
         store.addDrive(drive);
         store.switchDrive(drive);
+        Assert.False(BeanManager.XGET<IDriveService>()!.CanRemoveDrive(drive));
         var page = new DrivePageViewModel();
         await page.Reload();
         Assert.Contains("movies", page.Files.Select(f => f.Name));
@@ -170,6 +179,8 @@ public class StoreTests(WebDavServer dav) : IClassFixture<WebDavServer>
     [Fact]
     public async Task ServersBackedUpToWebDavAreRestoredIntoAnEmptyDatabase()
     {
+        // A first install: no site picked before.
+        AppSetting.shared = new AppSetting();
         Start(NewDatabase()).addSite(new EmbySite
         {
             Type = "emby", Remark = "home", Url = "http://127.0.0.1:8096", ServerId = "s1", Username = "ann", Password = "pw",

@@ -9,10 +9,10 @@ namespace Desktop.Data
     {
         public DB DB { get; }
 
-        public SQLiteDatabase(string? databasePath = null)
+        public SQLiteDatabase()
         {
             // 配置数据源
-            databasePath ??= Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "syviTia.db");
+            string databasePath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "syviTia.db");
 
             // 确保数据库目录存在
             string? databaseDirectory = Path.GetDirectoryName(databasePath);
