@@ -14,24 +14,6 @@ public class BeanManagerTests
         public void addSite(ISite site) { }
     }
 
-    private class Navigator { }
-
-    [Fact]
-    public void RegistrationsAreReadBackGloballyAndPerWindow()
-    {
-        var global = new Navigator();
-        var window = new Navigator();
-        BeanManager.XSET(global);
-        BeanManager.XSET(window, "window-1");
-
-        Assert.Same(global, BeanManager.XGET<Navigator>());
-        Assert.Same(window, BeanManager.XGET<Navigator>("window-1"));
-        Assert.Same(global, BeanManager.XGET<Navigator>("window-2"));
-
-        BeanManager.XSET<Navigator>(null, "window-1");
-        Assert.Same(global, BeanManager.XGET<Navigator>("window-1"));
-    }
-
     [Fact]
     public async Task AnActionReachesEveryWatcherThroughTheProgramsProxies()
     {

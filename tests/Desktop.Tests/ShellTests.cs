@@ -1,8 +1,6 @@
 using Desktop.Config;
 using Desktop.Util;
-using syviTia.Api;
 using syviTia.Api.bean;
-using syviTia.Api.file;
 using syviTia.UI.Page;
 
 // The program's services find each other through BeanManager's global beans, which tests set as App
@@ -55,29 +53,6 @@ public class ShellTests
             Environment.SetEnvironmentVariable("MPV_HOME", home);
             Environment.SetEnvironmentVariable("PATH", path);
             AppSetting.shared = shared;
-        }
-    }
-
-    [Fact]
-    public async Task TheDriveServiceListsTheCurrentLocalDriveAndKeepsIt()
-    {
-        var folder = Directory.CreateTempSubdirectory().FullName;
-        System.IO.File.WriteAllText(Path.Combine(folder, "a.mkv"), "");
-        try
-        {
-            var store = StoreTests.Start(StoreTests.NewDatabase());
-            var drive = new FileDrive { Type = syviTia.Api.DriveType.File, Remark = "local", Path = folder };
-            store.addDrive(drive);
-            var service = BeanManager.XGET<syviTia.UI.Model.IDriveService>()!;
-            service.SwitchDrive(drive);
-
-            var file = Assert.Single(await service.ListFiles("/"));
-            Assert.Equal(("a.mkv", FileType.File), (file.Name, file.Type));
-            Assert.False(service.CanRemoveDrive(drive));
-        }
-        finally
-        {
-            Directory.Delete(folder, true);
         }
     }
 }

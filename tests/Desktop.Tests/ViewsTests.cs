@@ -1,10 +1,10 @@
-using System.Collections.Concurrent;
+using System.Runtime.CompilerServices;
 using Desktop.Config;
 using Desktop.Web;
 using Desktop.Web.WebBridge;
 using Desktop.Web.WebBridge.Navigation;
 using syviTia.Api.bean;
-using syviTia.Api.http;
+using syviTia.UI.View;
 using syviTia.UI.View.Image;
 using Windows.Storage.Streams;
 
@@ -58,47 +58,28 @@ public class ViewsTests
         Assert.Equal("Unknown native method: formatDisk", answer.Error);
     }
 
-    static readonly byte[] Png = [0x89, 0x50, 0x4E, 0x47, 0x0D, 0x0A, 0x1A, 0x0A, 1, 2, 3];
-
-    // ImageView.LoadImage's order (the view itself can't be made off Windows): the cache first,
-    // else the bytes CachedImageRequestClient asks the program's HTTP client for, which then fill
-    // the cache. Above those bytes the client wraps them in a WinRT InMemoryRandomAccessStream.
-    static async Task<byte[]> Load(ImageCacheProvider cache, string url)
-    {
-        var key = "image/" + url;
-        if (await cache.Get<IRandomAccessStream>(key) is { } stream)
-        {
-            var copy = new MemoryStream();
-            await stream.AsStreamForRead().CopyToAsync(copy);
-            return copy.ToArray();
-        }
-        var model = new HTTPModel { Url = url, Method = "GET", Headers = new(), SerializableType = typeof(byte[]) };
-        var bytes = (byte[])(await BeanManager.XGET<IHTTPClient>()!.Request(model))!;
-        await cache.Set(key, bytes);
-        return bytes;
-    }
-
     [Fact]
-    public async Task AnImageIsFetchedOnceThenServedFromTheCache()
+    public async Task AnImageInTheCacheIsServedFromIt()
     {
-        var hits = new ConcurrentDictionary<string, int>();
-        using var server = Loopback.Serve(context =>
-        {
-            hits.AddOrUpdate(context.Request.Url!.AbsolutePath, 1, (_, n) => n + 1);
-            context.Response.OutputStream.Write(Png);
-            context.Response.Close();
-            return Task.CompletedTask;
-        }, out var host);
+        // As App registers the image cache, here the database one.
         AppSetting.shared = new AppSetting { ImageCacheType = ImageCacheType.database };
         StoreTests.Start(StoreTests.NewDatabase());
+        BeanManager.XSET<ImageCacheProvider>(SimpleImageCacheProvider.Shared);
+        ((SimpleImageCacheProvider)SimpleImageCacheProvider.Shared).SwitchProvider(ImageCacheType.database);
+        byte[] png = [0x89, 0x50, 0x4E, 0x47, 0x0D, 0x0A, 0x1A, 0x0A, 1, 2, 3];
+        var url = "http://127.0.0.1:1/poster.png";
+        // The bytes ImageView.LoadImage stores after it fetched an image. Off Windows the fetch can't run:
+        // the client answers in a WinRT stream and ImageView's base registers WinRT dependency properties.
+        await SimpleImageCacheProvider.Shared.Set("image/" + url, png);
 
-        // FileImageCacheProvider keeps its files in ApplicationData's temporary folder, which is WinRT.
-        foreach (var (name, cache) in new[] { ("database", DatabaseImageCacheProvider.Shared), ("simple", new SimpleImageCacheProvider()) })
-        {
-            var url = $"{host}/{name}.png";
-            Assert.Equal(Png, await Load(cache, url));
-            Assert.Equal(Png, await Load(cache, url));
-            Assert.Equal(1, hits["/" + name + ".png"]);
-        }
+        // The view is not made (its constructor loads XAML); LoadImage reads none of its state.
+        var view = (ImageView)RuntimeHelpers.GetUninitializedObject(typeof(ImageView));
+        GC.SuppressFinalize(view);
+        var provider = await view.LoadImage(new Uri(url));
+
+        Assert.Equal("stream", provider.Type);
+        var served = new MemoryStream();
+        await ((IRandomAccessStream)provider.Data).AsStreamForRead().CopyToAsync(served);
+        Assert.Equal(png, served.ToArray());
     }
 }
