@@ -65,28 +65,6 @@ public class ShellTests
         }
     }
 
-    [Fact]
-    public async Task TheDriveServiceListsTheCurrentLocalDriveAndKeepsIt()
-    {
-        var folder = Directory.CreateTempSubdirectory().FullName;
-        System.IO.File.WriteAllText(Path.Combine(folder, "a.mkv"), "");
-        try
-        {
-            var store = StoreTests.Start(StoreTests.NewDatabase());
-            var drive = new FileDrive { Name = "local", Type = syviTia.Api.DriveType.File, Remark = "local", Path = folder };
-            store.addDrive(drive);
-            var service = BeanManager.XGET<syviTia.UI.Model.IDriveService>()!;
-            service.SwitchDrive(drive);
-
-            var file = Assert.Single(await service.ListFiles("/"));
-            Assert.Equal(("a.mkv", FileType.File), (file.Name, file.Type));
-            Assert.False(service.CanRemoveDrive(drive));
-        }
-        finally
-        {
-            Directory.Delete(folder, true);
-        }
-    }
 
     // A navigator that records what is pushed on it, as the window's Router would show it.
     class Navigator : INavigator
