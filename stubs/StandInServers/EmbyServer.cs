@@ -1,9 +1,11 @@
 // Stand-in for an Emby or Jellyfin media server (neither can be had here). It serves the folder named
 // at its start as its library, answering, with or without the "/emby" prefix, the endpoints that
 // syviTia.Api's EmbyApi and JellyfinApi call: each subfolder is a library (view); in a library a file
-// is a Movie and a folder a Series, whose folders are Seasons holding Episodes. Login checks the one
-// user and password given at its start; favourites, resume positions and hidden resume items are kept
-// while it runs.
+// is a Movie and a folder a Series, whose folders are Seasons holding Episodes. A library holding a
+// Series is a "tvshows" collection, any other "movies". Subtitle files beside a video that start with
+// its name ("Alpha.en.srt" for "Alpha.mkv") are its external subtitle streams, not items. Login checks
+// the one user and password given at its start; favourites, resume positions and hidden resume items
+// are kept while it runs.
 using System.Collections.Specialized;
 using System.Net;
 using System.Text.Json;
@@ -56,14 +58,14 @@ public class EmbyServer : LoopbackHttpServer
         foreach (var dir in Directory.GetDirectories(folder).Order())
         {
             var view = Add(dir, null, "CollectionFolder");
-            view.CollectionType = "movies";
             Scan(view);
+            view.CollectionType = items.Any(i => i.Parent == view && i.Type == "Series") ? "tvshows" : "movies";
         }
     }
 
     void Scan(Item parent)
     {
-        foreach (var path in Directory.GetFileSystemEntries(parent.Path).Order())
+        foreach (var path in Directory.GetFileSystemEntries(parent.Path).Where(p => !IsSubtitle(p)).Order())
         {
             var type = Directory.Exists(path) ? (parent.Type == "Series" ? "Season" : "Series") : (parent.Type == "Season" ? "Episode" : "Movie");
             var item = Add(path, parent, type);
@@ -89,6 +91,24 @@ public class EmbyServer : LoopbackHttpServer
         items.Add(item);
         return item;
     }
+
+    static bool IsSubtitle(string path) => Path.GetExtension(path).ToLowerInvariant() is ".srt" or ".ass" or ".ssa" or ".vtt" or ".sub";
+
+    /// <summary>The subtitle files beside a video whose names start with the video's name and a dot.</summary>
+    static string[] Sidecars(Item video) =>
+        Directory.GetFiles(Path.GetDirectoryName(video.Path)!, Path.GetFileNameWithoutExtension(video.Path) + ".*").Where(IsSubtitle).Order().ToArray();
+
+    /// <summary>A video's sidecar subtitles as external subtitle streams; "Alpha.en.srt" is in language "en".</summary>
+    static object[] SubtitleStreams(Item video, string? token) => Sidecars(video).Select((path, index) =>
+    {
+        var codec = Path.GetExtension(path).TrimStart('.').ToLowerInvariant();
+        var language = Path.GetFileNameWithoutExtension(path)[Path.GetFileNameWithoutExtension(video.Path).Length..].TrimStart('.');
+        return (object)new
+        {
+            Index = index, Type = "Subtitle", Codec = codec, IsExternal = true, Language = language.Length > 0 ? language : null,
+            DisplayTitle = Path.GetFileName(path), DeliveryUrl = $"/Videos/{video.Id}/{video.Id}/Subtitles/{index}/Stream.{codec}?api_key={token}",
+        };
+    }).ToArray();
 
     static bool Under(Item item, string id) => item.Parent is { } p && (p.Id == id || Under(p, id));
 
@@ -164,14 +184,18 @@ public class EmbyServer : LoopbackHttpServer
                 return Page(items.Where(i => i.SeriesId == id && i.Type == "Episode" && (q["SeasonId"] is not { Length: > 0 } season || i.SeasonId == season)), q);
             case ("POST", ["Items", var id, "PlaybackInfo"]) when Find(id) is { IsFolder: false } item:
                 var container = Path.GetExtension(item.Path).TrimStart('.');
-                var stream = $"/Videos/{id}/stream.{container}?Static=true&MediaSourceId={id}&api_key={request.Headers["X-Emby-Token"] ?? q["X-Emby-Token"]}";
+                var apiKey = request.Headers["X-Emby-Token"] ?? q["X-Emby-Token"];
+                var stream = $"/Videos/{id}/stream.{container}?Static=true&MediaSourceId={id}&api_key={apiKey}";
                 return new
                 {
-                    MediaSources = new[] { new { Id = id, item.Name, item.Path, Container = container, Protocol = "File", DirectStreamUrl = stream, MediaStreams = Array.Empty<object>() } },
+                    MediaSources = new[] { new { Id = id, item.Name, item.Path, Container = container, Protocol = "File", DirectStreamUrl = stream, MediaStreams = SubtitleStreams(item, apiKey) } },
                     PlaySessionId = Guid.NewGuid().ToString("N"),
                 };
             case ("GET", ["Videos", var id, var file]) when file.StartsWith("stream") && Find(id) is { IsFolder: false } item:
                 return System.IO.File.ReadAllBytes(item.Path);
+            case ("GET", ["Videos", var id, _, "Subtitles", var index, _]) when Find(id) is { IsFolder: false } item
+                && int.TryParse(index, out var subtitle) && Sidecars(item) is var sidecars && subtitle >= 0 && subtitle < sidecars.Length:
+                return System.IO.File.ReadAllBytes(sidecars[subtitle]);
             case ("POST", ["Sessions", "Playing", ..]):
                 using (var report = JsonDocument.Parse(body))
                 {
