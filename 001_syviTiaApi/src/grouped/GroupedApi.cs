@@ -329,12 +329,13 @@ namespace syviTia.Api.grouped
             var siteId = splits.First();
             var mId = splits.Last();
             var apis = idToApi.TryGetValue(siteId, out var api) && api != null ? new List<MediaSourceApi> { api } : Apis;
-            // Always reports true, whatever the inner results.
+            // Reports whether a member server hid the item.
+            var hidden = false;
             foreach (var item in apis)
             {
-                await item.HideFromResume(mId);
+                hidden |= await item.HideFromResume(mId);
             }
-            return true;
+            return hidden;
 
         }
 
@@ -353,12 +354,13 @@ namespace syviTia.Api.grouped
             var mId = splits.Last();
 
             var apis = idToApi.TryGetValue(siteId, out var api) && api != null ? new List<MediaSourceApi> { api } : Apis;
-            // Always reports true.
+            // Reports the favourite state a member server answered, as the members themselves do.
+            var marked = false;
             foreach (var item in apis)
             {
-                await item.MarkFavorite(mId, favorite);
+                marked |= await item.MarkFavorite(mId, favorite);
             }
-            return true;
+            return marked;
         }
 
         async Task<List<EmbyMedia>> MediaSourceApi.Search(string keyword)

@@ -717,6 +717,7 @@ namespace Desktop.Store
 
                 var embySite = new EmbySite
                 {
+                    Id = IdGenerator.RandomUUID(),
                     Type = backupSite.type ?? "emby",
                     AccessToken = backupSite.user.AccessToken,
                     ServerId = serverId,

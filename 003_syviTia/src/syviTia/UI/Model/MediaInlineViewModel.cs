@@ -69,12 +69,12 @@ namespace syviTia.UI.Model
                 //单集页面 总集 稍大 模式下 采用16：9 图片  
                 if (LayoutType == MediaLayoutType.Landscape)
                 {
-                    // In Landscape the item's id inside the URL is swapped for
+                    // In Landscape the item's id segment of the URL's path is swapped for
                     // ParentBackdropItemId, e.g. ".../Items/42/Images/Backdrop" becomes
                     // ".../Items/7/Images/Backdrop" when the parent id is "7".
                     if (Media?.ParentBackdropItemId != null && posterUrl!=null)
                     {
-                        posterUrl= posterUrl.Replace(Media?.Id ?? "", Media?.ParentBackdropItemId);
+                        posterUrl= posterUrl.Replace($"/Items/{Media?.Id}/", $"/Items/{Media?.ParentBackdropItemId}/");
                     }
                   
                 }

@@ -73,14 +73,13 @@ namespace syviTia.UI.Model
                 };
 
 
-                // Swaps the item's own id inside the image URL for the parent's id, so the card
-                // shows the parent item's art. Any other occurrence of the id in the URL is
-                // replaced as well.
+                // Swaps the item's own id segment of the image URL's path for the parent's id, so
+                // the card shows the parent item's art.
                 if (UseFallbackImage || EffectiveLayoutType == MediaLayoutType.Thumb)
                 {
                     if (Media?.ParentBackdropItemId != null)
                     {
-                        poster = poster?.Replace(Media?.Id ?? "", Media?.ParentBackdropItemId);
+                        poster = poster?.Replace($"/Items/{Media?.Id}/", $"/Items/{Media?.ParentBackdropItemId}/");
                     }
                 }
 
@@ -110,7 +109,7 @@ namespace syviTia.UI.Model
                 {
                     if (Media?.ParentBackdropItemId != null)
                     {
-                        backdrop = backdrop?.Replace(Media?.Id ?? "", Media?.ParentBackdropItemId);
+                        backdrop = backdrop?.Replace($"/Items/{Media?.Id}/", $"/Items/{Media?.ParentBackdropItemId}/");
                     }
                 }
 

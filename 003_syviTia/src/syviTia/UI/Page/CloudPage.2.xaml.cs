@@ -263,9 +263,9 @@ public sealed partial class CloudPage : Microsoft.UI.Xaml.Controls.Page, IPage
             // "/syviTia" already existed.
             _ = await webDav.CreateFolder("/syviTia");
             var backup = BeanManager.XGET<IBackupSyncService>()?.Backup();
-            // The upload counts as done when WriteToFile's awaited result is a bool of either
-            // value; a null backup or any other result falls through to the failure notice.
-            if (backup != null && await webDav.WriteToFile("/syviTia/sites.json", backup) is bool)
+            // The upload counts as done only when WriteToFile reports true; a null backup or any
+            // other result falls through to the failure notice.
+            if (backup != null && await webDav.WriteToFile("/syviTia/sites.json", backup) is true)
             {
                 BeanManager.XGET<IKVCache>()?.Set("@webdav/sync", webDavSite);
 

@@ -180,10 +180,9 @@ namespace syviTia.UI.Page
             // All three favourite queries run at the same time; if any one throws, the whole call
             // throws.
             var list = await Task.WhenAll(MediaTypes.Select(GetFavorite));
-            // Null results are dropped rather than kept as empty lists, so the outer list can be
-            // shorter than MediaTypes and its indexes then no longer line up with MediaTypes or
-            // MediaTypesName.
-            return list.Where(x => x != null).Cast<List<EmbyMedia>>().ToList();
+            // A failed query is kept as an empty list, so the indexes still line up with
+            // MediaTypes and MediaTypesName.
+            return list.Select(x => x ?? []).ToList();
 
         }
     }

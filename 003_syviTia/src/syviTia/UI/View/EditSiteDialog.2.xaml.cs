@@ -65,8 +65,11 @@ public sealed partial class EditSiteDialog : ContentDialog
     {
         BeanManager.XGET<Desktop.Store.Store>()?.updateSite(ViewModel.Site);
         // The key joins server id and username with "/", so each user on a server keeps a separate
-        // avatar; an empty string is stored when no avatar was picked.
-        BeanManager.XGET<IKVCache>()?.Set<string>(ViewModel.Site.ServerId + "/" + ViewModel.Site.Username , ViewModel.AvatarUrl ?? "");
+        // avatar; it is stored only when one was picked, so an earlier one stays otherwise.
+        if (ViewModel.AvatarUrl != null)
+        {
+            BeanManager.XGET<IKVCache>()?.Set<string>(ViewModel.Site.ServerId + "/" + ViewModel.Site.Username , ViewModel.AvatarUrl);
+        }
     }
 
     void ContentDialog_SecondaryButtonClick(Microsoft.UI.Xaml.Controls.ContentDialog sender, Microsoft.UI.Xaml.Controls.ContentDialogButtonClickEventArgs args)
