@@ -28,12 +28,14 @@ public sealed class WebDavServer : IDisposable
     public readonly string Url;
     readonly Process rclone;
 
-    public WebDavServer()
+    public WebDavServer() : this("dav", "secret") { }
+
+    internal WebDavServer(string user, string password)
     {
         Directory.CreateDirectory(Path.Combine(Folder, "movies"));
         var port = Loopback.FreePort();
         Url = $"http://127.0.0.1:{port}/";
-        rclone = Process.Start("rclone", ["serve", "webdav", Folder, "--addr", $"127.0.0.1:{port}", "--user", "dav", "--pass", "secret"])!;
+        rclone = Process.Start("rclone", ["serve", "webdav", Folder, "--addr", $"127.0.0.1:{port}", "--user", user, "--pass", password])!;
         Loopback.WaitForListener(port);
     }
 

@@ -67,9 +67,22 @@ public class AlistApi
         if (fresh != null) drive.Token = fresh.Token;
     }
 
+    /// <summary>
+    /// Asks the server with the drive's token; when it refuses the token (code 401, e.g. expired),
+    /// logs in again and asks once more.
+    /// </summary>
+    private async Task<AlistResponse<T>?> Query<T>(string route, string path)
+    {
+        var query = new AlistQueryModel { Path = path, AuthToken = "" };
+        var response = await Post<T>(drive!.Server, route, query, drive.Token);
+        if (response?.Code != 401) return response;
+        await RefreshToken();
+        return await Post<T>(drive.Server, route, query, drive.Token);
+    }
+
     public async Task<List<AlistChildren>> List(string path)
     {
-        var response = await Post<AlistListChildren>(drive!.Server, "/api/fs/list", new AlistQueryModel { Path = path, AuthToken = "" }, drive.Token);
+        var response = await Query<AlistListChildren>("/api/fs/list", path);
         return response?.Data?.Content?.ToList() ?? [];
     }
 
@@ -78,7 +91,7 @@ public class AlistApi
     /// </summary>
     public async Task<string?> Get(string path)
     {
-        var response = await Post<AlistChildren>(drive!.Server, "/api/fs/get", new AlistQueryModel { Path = path, AuthToken = "" }, drive.Token);
+        var response = await Query<AlistChildren>("/api/fs/get", path);
         return response?.Data?.RawUrl;
     }
 }

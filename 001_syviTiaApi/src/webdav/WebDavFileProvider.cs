@@ -79,7 +79,7 @@ namespace syviTia.Api.webdav
                 }
                 else
                 {
-                    var authPart = _drive.Username + ":" + _drive.Password + "@";
+                    var authPart = Uri.EscapeDataString(_drive.Username ?? "") + ":" + Uri.EscapeDataString(_drive.Password ?? "") + "@";
 
                     var new_path = url;
                     var schemes = new[] { "https://", "http://" };
