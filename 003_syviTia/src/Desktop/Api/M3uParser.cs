@@ -28,8 +28,8 @@ namespace Desktop.Api
             try
             {
                 var p = new HTTPModel { Url = url, SerializableType = typeof(string) };
-                // The "as string" cast turns any non-string response into null, which gives an
-                // empty list rather than an exception.
+                // The client answers null when the download fails (an error status, no server);
+                // that is an error, not an empty playlist.
                 var result = await (_httpClient.Get(p)) as string;
                 if (result != null)
                 {
@@ -37,8 +37,7 @@ namespace Desktop.Api
                 }
                 else
                 {
-                    BeanManager.xlog($"Failed to download M3U from {url}: Invalid response type");
-                    return new List<IptvChannel>();
+                    throw new HttpRequestException($"Failed to download M3U from {url}");
                 }
             }
             catch (Exception ex)

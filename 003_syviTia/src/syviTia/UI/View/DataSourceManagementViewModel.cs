@@ -262,8 +262,9 @@ namespace syviTia.UI.View
             {
                 IsLoading = true;
                 LiveTvErrorHandler.LogOperation("Refreshing all data sources");
-                // All sources refresh concurrently. Each failure is caught and only logged inside
+                // All sources refresh concurrently. Each failure is caught, logged and noted inside
                 // its own lambda, so one bad source cannot fault WhenAll or stop the others.
+                var failed = new System.Collections.Concurrent.ConcurrentQueue<string>();
                 await Task.WhenAll(DataSources.Select(async (item) =>
                 {
                     try
@@ -278,6 +279,7 @@ namespace syviTia.UI.View
                     catch (Exception ex)
                     {
                         LiveTvErrorHandler.LogError("Refresh data source", ex, item.Name);
+                        failed.Enqueue(item.Name);
                     }
                     finally
                     {
@@ -285,9 +287,14 @@ namespace syviTia.UI.View
                     }
                 }));
 
-                // The sum includes stale counts from failed sources. For example, counts 10, 0 and
-                // 25 give 35, and the message always reports every source as refreshed.
+                // The sum includes the kept counts of failed sources. For example, counts 10, 0
+                // and 25 give 35; failed sources are named in a warning.
                 var totalChannels = DataSources.Sum(ds => ds.ChannelCount);
+                if (!failed.IsEmpty)
+                {
+                    ShowInfo("Refresh incomplete", $"Refreshed {DataSources.Count - failed.Count} of {DataSources.Count} data sources with {totalChannels} channels. Failed: {string.Join(", ", failed)}.", InfoBarSeverity.Warning);
+                    return;
+                }
                 ShowInfo("Refresh complete", $"Refreshed {DataSources.Count} data sources with {totalChannels} channels.", InfoBarSeverity.Success);
                 LiveTvErrorHandler.LogSuccess("Refresh all data sources", $"{DataSources.Count} sources, {totalChannels} channels");
             }
