@@ -50,8 +50,11 @@ public sealed class LibraryFixture : IAsyncLifetime
     }
 }
 
-public class BackupAndSitesTests(LibraryFixture fx) : IClassFixture<LibraryFixture>
+public class BackupAndSitesTests(LibraryFixture fx) : IClassFixture<LibraryFixture>, IDisposable
 {
+    // A switch keeps the site's line in the shared settings, which the next start applies to its
+    // current site: each test leaves fresh settings behind.
+    public void Dispose() => Desktop.Config.AppSetting.shared = new Desktop.Config.AppSetting();
     [Fact]
     public void RemovingOneOfTwoSameNamedRestoredSitesKeepsTheOther()
     {
