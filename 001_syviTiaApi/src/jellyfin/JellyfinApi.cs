@@ -90,7 +90,7 @@ namespace syviTia.Api.jellyfin
         }
 
         /// <summary>
-        /// Sends the credentials form-encoded from _site. On success it copies the token, server id
+        /// Sends the credentials from _site as JSON. On success it copies the token, server id
         /// and user onto _site, and later calls depend on that User.Id.
         /// </summary>
         public async Task<bool> Login()
@@ -101,13 +101,10 @@ namespace syviTia.Api.jellyfin
                 Method = "POST",
                 Headers = new Dictionary<string, string>()
                 {
-                    { "Content-Type", "application/x-www-form-urlencoded" },
-                    { "X-Emby-Client-Version", "1.0.0" },
-                    { "X-Emby-Client", "syviTia" },
-                    { "X-Emby-Device-Name", "Windows" },
-                    { "X-Emby-Device-Id", "XBox" }
+                    { "Content-Type", "application/json" },
+                    { "X-Emby-Authorization", "MediaBrowser Client=\"syviTia\", Device=\"Windows\", DeviceId=\"XBox\", Version=\"1.0.0\"" }
                 },
-                Body = "Username=" + Uri.EscapeDataString(_site?.Username ?? "") + "&Pw=" + Uri.EscapeDataString(_site?.Password ?? ""),
+                Body = JSON.Shared.Stringify(new JellyfinLoginModel() { Username = _site?.Username ?? "", Pw = _site?.Password ?? "" }),
                 SerializableType = typeof(EmbyAuth)
             };
             var http = BeanManager.XGET<IHTTPClient>();
