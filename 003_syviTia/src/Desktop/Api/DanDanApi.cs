@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using syviTia.Api.bean;
 
 namespace Desktop.Api
@@ -78,7 +79,7 @@ namespace Desktop.Api
 
             return new DanmakuComment
             {
-                time = float.TryParse(properties[0], out var t) ? t : 0,
+                time = float.TryParse(properties[0], NumberStyles.Float, CultureInfo.InvariantCulture, out var t) ? t : 0,
                 type = type,
                 color = int.TryParse(properties[2], out var c) ? c : 0,
                 sender = properties[3],
