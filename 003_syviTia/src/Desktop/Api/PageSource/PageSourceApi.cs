@@ -275,7 +275,7 @@ internal sealed class PageSourceApi : syviTia.Api.emby.MediaSourceApi, syviTia.A
         EnsureDescriptor();
         var page = descriptor?.Pages?.Home ?? new PageSourcePage { Handler = "home" };
         try { lastHome = await Invoke<PageSourceHomeResult>(page.Handler, new Dictionary<string, string>(), page); }
-        catch { lastHome = new PageSourceHomeResult(); }
+        catch { lastHome = null; return new PageSourceHomeResult(); }
         return lastHome;
     }
 
