@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 
 namespace Desktop.Api.PageSource;
@@ -23,12 +24,13 @@ internal static class PageSourceCookieStore
             cookie.TryGetValue("value", out var value);
             cookie.TryGetValue("domain", out var domain);
             cookie.TryGetValue("path", out var path);
+            cookie.TryGetValue("secure", out var secure);
             domain ??= "";
             path = string.IsNullOrWhiteSpace(path) ? "/" : path;
             // The key lower-cases the domain and drops a leading dot, so ".Example.com" and
             // "example.com" with the same path and name overwrite each other, while a different
             // path keeps a separate cookie.
-            Cookies[Key(domain, path, name)] = new CookieItem(name, value ?? "", domain, path);
+            Cookies[Key(domain, path, name)] = new CookieItem(name, value ?? "", domain, path, string.Equals(secure, "true", StringComparison.OrdinalIgnoreCase));
         }
     }
 
@@ -47,11 +49,16 @@ internal static class PageSourceCookieStore
             var domain = uri.Host;
             var path = "/";
             var domainAllowed = true;
+            var secure = false;
+            long? maxAge = null;
+            DateTimeOffset? expires = null;
             foreach (var attribute in parts.Skip(1))
             {
                 var kv = attribute.Split('=', 2);
-                // Attributes without '=', such as Secure or HttpOnly, are skipped, and Expires and
-                // Max-Age are never applied, so stored cookies do not expire.
+                // Secure is kept; other attributes without '=', such as HttpOnly, are skipped.
+                // Expires and Max-Age only remove a cookie they mark as already expired, so stored
+                // cookies do not otherwise expire.
+                if (kv.Length == 1 && kv[0].Equals("Secure", StringComparison.OrdinalIgnoreCase)) secure = true;
                 if (kv.Length != 2) continue;
                 if (kv[0].Equals("Domain", StringComparison.OrdinalIgnoreCase))
                 {
@@ -64,9 +71,16 @@ internal static class PageSourceCookieStore
                     else domainAllowed = false;
                 }
                 else if (kv[0].Equals("Path", StringComparison.OrdinalIgnoreCase)) path = string.IsNullOrWhiteSpace(kv[1]) ? "/" : kv[1];
+                else if (kv[0].Equals("Max-Age", StringComparison.OrdinalIgnoreCase) && long.TryParse(kv[1], NumberStyles.AllowLeadingSign, CultureInfo.InvariantCulture, out var seconds)) maxAge = seconds;
+                else if (kv[0].Equals("Expires", StringComparison.OrdinalIgnoreCase) && DateTimeOffset.TryParse(kv[1], CultureInfo.InvariantCulture, DateTimeStyles.AssumeUniversal, out var expiresAt)) expires = expiresAt;
             }
             if (!domainAllowed) continue;
-            cookies.Add(new Dictionary<string, string> { ["name"] = nameValue[0], ["value"] = nameValue[1], ["domain"] = domain, ["path"] = path });
+            if (maxAge.HasValue ? maxAge.Value <= 0 : expires <= DateTimeOffset.UtcNow)
+            {
+                Cookies.TryRemove(Key(domain, path, nameValue[0]), out _);
+                continue;
+            }
+            cookies.Add(new Dictionary<string, string> { ["name"] = nameValue[0], ["value"] = nameValue[1], ["domain"] = domain, ["path"] = path, ["secure"] = secure ? "true" : "false" });
         }
         Add(cookies);
     }
@@ -98,7 +112,7 @@ internal static class PageSourceCookieStore
         // for "/ab".
         var path = string.IsNullOrWhiteSpace(uri.AbsolutePath) ? "/" : uri.AbsolutePath;
         return Cookies.Values
-            .Where(cookie => DomainMatches(host, cookie.Domain) && path.StartsWith(cookie.Path, StringComparison.Ordinal))
+            .Where(cookie => DomainMatches(host, cookie.Domain) && path.StartsWith(cookie.Path, StringComparison.Ordinal) && (!cookie.Secure || uri.Scheme == Uri.UriSchemeHttps))
             .Select(cookie => new Dictionary<string, string>
             {
                 ["name"] = cookie.Name,
@@ -122,7 +136,7 @@ internal static class PageSourceCookieStore
         return $"{domain.TrimStart('.').ToLowerInvariant()}|{path}|{name}";
     }
 
-    private sealed record CookieItem(string Name, string Value, string Domain, string Path);
+    private sealed record CookieItem(string Name, string Value, string Domain, string Path, bool Secure = false);
 }
 
 internal static class PageSourceNativeCache
@@ -172,7 +186,14 @@ internal static class PageSourceNativeCache
         var monitor = Monitors.GetOrAdd(key, _ => new System.Threading.ManualResetEventSlim(false));
         // Waits at most the timeout, so a lock that is never released costs every waiter its full
         // timeout.
-        monitor.Wait(Math.Max(0, (int)timeoutMs));
+        try
+        {
+            monitor.Wait(Math.Max(0, (int)timeoutMs));
+        }
+        catch (ObjectDisposedException)
+        {
+            // The event is disposed only after it has been set, so the lock is already released.
+        }
     }
 
     public static void EndLock(string key)
