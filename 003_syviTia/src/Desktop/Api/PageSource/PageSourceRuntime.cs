@@ -84,7 +84,7 @@ internal sealed class PageSourceRuntime : IPageSourceScriptRuntime, IDisposable
         return tcs.Task;
     }
 
-    private async void RuntimeLoop()
+    private void RuntimeLoop()
     {
         // Only this thread consumes the queue, so actions run one at a time in the order they were
         // added and the engine is only touched here. The loop ends once CompleteAdding is called
@@ -93,7 +93,7 @@ internal sealed class PageSourceRuntime : IPageSourceScriptRuntime, IDisposable
         {
             try
             {
-                await action();
+                action().GetAwaiter().GetResult();
             }
             catch (Exception ex)
             {
