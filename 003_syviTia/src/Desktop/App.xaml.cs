@@ -31,6 +31,9 @@ public class Version() {
 public partial class App : Application, IApp {
     private Window? MainAppWindow;
 
+    [ThreadStatic]
+    private static bool inFirstChanceHandler;
+
     /// <summary>
     /// Initializes the singleton application object.  This is the first line of authored code
     /// executed, and as such is the logical equivalent of main() or WinMain().
@@ -88,11 +91,18 @@ public partial class App : Application, IApp {
             e.SetObserved();
         };
 
-        // Fires for every thrown exception, including ones caught later, so outside silent mode
-        // even handled errors show a toast.
+        // Fires for every thrown exception, including ones caught later, so it only writes a
+        // debug log entry; the per-thread flag stops exceptions raised while logging from re-entering.
         AppDomain.CurrentDomain.FirstChanceException += (sender, e) => {
-            if (!AppSetting.IsSilentMode) {
-                ToastUtil.Show($"{I18nUtil.i18n("error_tip_prefix")}: {e.Exception.Message}");
+            if (inFirstChanceHandler) {
+                return;
+            }
+            inFirstChanceHandler = true;
+            try {
+                BeanManager.xdebug("First-chance exception: " + e.Exception.Message);
+            }
+            finally {
+                inFirstChanceHandler = false;
             }
         };
     }
