@@ -18,7 +18,7 @@ namespace Desktop.Bean.Action
         {
             // Listeners are awaited one after another, so each switch finishes before the next
             // starts and a thrown exception stops the rest.
-            foreach (WeakReference<SiteUpdateAction> wr in _actions)
+            foreach (WeakReference<SiteUpdateAction> wr in _actions.ToArray())
             {
                 if (wr.TryGetTarget(out SiteUpdateAction? action))
                 {
