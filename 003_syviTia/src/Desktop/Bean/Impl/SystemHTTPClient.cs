@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Net.Http;
+using System.Net.Http.Headers;
 using System.Text;
 using System.Threading.Tasks;
 using Desktop.Bean.Impl;
@@ -86,12 +87,12 @@ namespace Desktop.Bean.Impl {
                 string query = "";
                 foreach (var item in model.Query)
                 {
-                    // Keys and values are appended without escaping; for example a=1 and b=2 give
-                    // "a=1&b=2".
-                    query += item.Key + "=" + item.Value + "&";
+                    // Keys and values are escaped; for example a=1 and b="x&y" give "a=1&b=x%26y",
+                    // joined to a query the URL already has by "&".
+                    query += Uri.EscapeDataString(item.Key?.ToString() ?? "") + "=" + Uri.EscapeDataString(item.Value?.ToString() ?? "") + "&";
                 }
                 query = query.TrimEnd('&');
-                url = new Uri(url + "?" + query);
+                url = new Uri(url.AbsoluteUri + (string.IsNullOrEmpty(url.Query) ? "?" : "&") + query);
             }
 
             #region  封装request对象
@@ -101,7 +102,10 @@ namespace Desktop.Bean.Impl {
             {
                 // The body is sent via ToString, so a non-string object is not serialized to JSON
                 // here.
-                httpRequest.Content = new StringContent(model.Body.ToString() ?? "", Encoding.UTF8, model.Headers?.GetValueOrDefault("Content-Type") ?? "application/json");
+                httpRequest.Content = new StringContent(model.Body.ToString() ?? "", Encoding.UTF8);
+                MediaTypeHeaderValue contentType = MediaTypeHeaderValue.Parse(model.Headers?.GetValueOrDefault("Content-Type") ?? "application/json");
+                if (contentType.CharSet == null) contentType.CharSet = "utf-8";
+                httpRequest.Content.Headers.ContentType = contentType;
 
             }
             if (model.Method != null)
