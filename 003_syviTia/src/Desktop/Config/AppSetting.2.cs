@@ -71,7 +71,7 @@ namespace Desktop.Config
                 EmbySites = sites,
                 ShowUnhandledException = this.ShowUnhandledException
             };
-            var s1 = LocalSetting.Set(LocalSetting.StoreEntryMap, embySetting, new JsonSerializerOptions()
+            var s1 = LocalSetting.Set(LocalSetting.StoreEntryMap, this, new JsonSerializerOptions()
             {
                 IgnoreReadOnlyProperties = false,
                 ReferenceHandler = ReferenceHandler.IgnoreCycles,
