@@ -222,11 +222,14 @@ namespace Desktop.Data
 
         public void InsertOrReplace<T>(T entity) where T : IEntity
         {
+            bool begun = false;
             try
             {
-                // Replace is a delete followed by an insert, with no transaction around them. An
-                // error is only logged and not rethrown, so a failed insert can leave the row
-                // already deleted.
+                this.RunSql("BEGIN");
+                begun = true;
+                // Replace is a delete followed by an insert inside one transaction. An
+                // error is only logged and not rethrown; the transaction is rolled back so a
+                // failed insert keeps the existing row.
                 if (entity is Entity.Site site)
                 {
                     this.SiteRepository.Delete(site);
@@ -247,10 +250,30 @@ namespace Desktop.Data
                     this.IptvChannelRepository.Delete(iptvChannel);
                     this.IptvChannelRepository.Insert(iptvChannel);
                 }
+                this.RunSql("COMMIT");
             }
             catch (Exception e)
             {
+                if (begun)
+                {
+                    try
+                    {
+                        this.RunSql("ROLLBACK");
+                    }
+                    catch (Exception)
+                    {
+                    }
+                }
                 BeanManager.xlog($"{e}");
+            }
+        }
+
+        private void RunSql(string sql)
+        {
+            using (var cmd = this.Connection.CreateCommand())
+            {
+                cmd.CommandText = sql;
+                cmd.ExecuteNonQuery();
             }
         }
 
