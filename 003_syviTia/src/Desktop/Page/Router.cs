@@ -298,7 +298,7 @@ namespace Desktop.Page
             var anim = new Microsoft.UI.Xaml.Media.Animation.DoubleAnimation
             {
                 From = bounds.Value.Width,
-                To = -view.ActualWidth,
+                To = 0,
                 Duration = new Microsoft.UI.Xaml.Duration(TimeSpan.FromMilliseconds(420)),
                 EasingFunction = new Microsoft.UI.Xaml.Media.Animation.SineEase { EasingMode = Microsoft.UI.Xaml.Media.Animation.EasingMode.EaseOut }
             };
