@@ -102,7 +102,8 @@ namespace Desktop.Store
 
                     if (site is EmbySite embyUser)
                     {
-                        return syviTia.Api.bean.JSON.Shared.Parse<EmbySite>(old.Data)?.ServerId == embyUser.ServerId;
+                        var stored = syviTia.Api.bean.JSON.Shared.Parse<EmbySite>(old.Data);
+                        return stored?.ServerId == embyUser.ServerId && string.Equals(stored?.Username, embyUser.Username);
                     }
 
                     return false;
@@ -161,7 +162,8 @@ namespace Desktop.Store
 
                     try
                     {
-                        return syviTia.Api.bean.JSON.Shared.Parse<EmbySite>(old.Data)?.ServerId == site.ServerId;
+                        var stored = syviTia.Api.bean.JSON.Shared.Parse<EmbySite>(old.Data);
+                        return stored?.ServerId == site.ServerId && string.Equals(stored?.Username, site.Username);
                     }
                     catch (Exception e)
                     {
