@@ -25,6 +25,7 @@ public sealed class DlnaSsdpServer(string uuid, string location, string serverNa
         udp.Client.Bind(new IPEndPoint(IPAddress.Any, 1900));
         udp.JoinMulticastGroup(IPAddress.Parse("239.255.255.250"));
         _ = Task.Run(() => ReceiveLoopAsync(cts.Token));
+        _ = Task.Run(() => NotifyLoopAsync(cts.Token));
         // The alive burst goes out after the receive loop starts so replies to immediate searches
         // are not missed.
         Notify(true);
@@ -51,6 +52,7 @@ public sealed class DlnaSsdpServer(string uuid, string location, string serverNa
         {
             UdpReceiveResult result;
             try { result = await udp.ReceiveAsync(cancellationToken); }
+            catch (SocketException) when (!cancellationToken.IsCancellationRequested) { continue; }
             catch { break; }
             var message = Encoding.UTF8.GetString(result.Buffer);
             // Everything except searches is ignored, including other devices' NOTIFY traffic.
@@ -74,6 +76,17 @@ public sealed class DlnaSsdpServer(string uuid, string location, string serverNa
                     "", "");
                 Send(response, result.RemoteEndPoint);
             }
+        }
+    }
+
+    private async Task NotifyLoopAsync(CancellationToken cancellationToken)
+    {
+        // Alive notices are repeated at half the 66 second max-age so they never expire.
+        while (!cancellationToken.IsCancellationRequested)
+        {
+            try { await Task.Delay(TimeSpan.FromSeconds(66 / 2), cancellationToken); }
+            catch (OperationCanceledException) { break; }
+            try { Notify(true); } catch { }
         }
     }
 
