@@ -61,14 +61,17 @@ public class PathUtil
         picker.ViewMode = PickerViewMode.Thumbnail;
         picker.SuggestedStartLocation = PickerLocationId.Desktop;
 
-        // Without filters the folder picker adds nothing, unlike the file picker, which falls back
-        // to "*".
+        // Without filters the folder picker falls back to "*", like the file picker.
         if (limitTypes != null)
         {
             foreach (string limitType in limitTypes)
             {
                 picker.FileTypeFilter.Add(limitType);
             }
+        }
+        else
+        {
+            picker.FileTypeFilter.Add("*");
         }
 
         StorageFolder folder = await picker.PickSingleFolderAsync();
