@@ -12,7 +12,7 @@ namespace Desktop.Util
         {
             // On success the absolute form is returned. On failure a toast is shown and the input
             // is returned unchanged.
-            if (Uri.TryCreate(url, UriKind.RelativeOrAbsolute,out Uri result) && result != null)
+            if (Uri.TryCreate(url, UriKind.RelativeOrAbsolute,out Uri result) && result != null && result.IsAbsoluteUri)
             {
                 url = result.AbsoluteUri;
             }
