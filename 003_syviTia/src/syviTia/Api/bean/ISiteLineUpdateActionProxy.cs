@@ -15,7 +15,7 @@ public class ISiteLineUpdateActionProxy : ISiteLineUpdateAction, ICollection<ISi
     {
         // Actions collected by the GC are skipped here but stay in the list until the next cleanup
         // call.
-        foreach (var actionRef in _actions)
+        foreach (var actionRef in _actions.ToArray())
         {
             if (actionRef.TryGetTarget(out var action))
             {
