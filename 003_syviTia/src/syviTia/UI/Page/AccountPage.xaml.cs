@@ -37,8 +37,10 @@ public sealed partial class AccountPage : Microsoft.UI.Xaml.Controls.Page, SiteU
     public async Task switchSite(Api.bean.ISite site)
     {
         var vmIndex = ViewModel.SelectedSiteIndex;
-        // Resyncs only when the grid's selection differs from the view model's index.
-        if (SiteList.SelectedIndex != vmIndex)
+        // Resyncs when the grid's selection differs from the view model's index or from the switched site.
+        if (SiteList.SelectedIndex != vmIndex
+            || SiteList.SelectedItem is not SiteViewModel selected
+            || !Equals(selected.Site, site))
         {
             ViewModel.SyncSiteModels();
         }
