@@ -68,16 +68,37 @@ public sealed partial class DownloadPage : IPage
 
     private async void DownloadItemCell_PauseRequested(object sender, string gid)
     {
-        await ViewModel.PauseDownloadAsync(gid);
+        try
+        {
+            await ViewModel.PauseDownloadAsync(gid);
+        }
+        catch (Exception ex)
+        {
+            BeanManager.XGET<ILiveTvLogger>()?.Log($"Pause aria2 download failed: {ex}");
+        }
     }
 
     private async void DownloadItemCell_ResumeRequested(object sender, string gid)
     {
-        await ViewModel.ResumeDownloadAsync(gid);
+        try
+        {
+            await ViewModel.ResumeDownloadAsync(gid);
+        }
+        catch (Exception ex)
+        {
+            BeanManager.XGET<ILiveTvLogger>()?.Log($"Resume aria2 download failed: {ex}");
+        }
     }
 
     private async void DownloadItemCell_RemoveRequested(object sender, string gid)
     {
-        await ViewModel.RemoveDownloadAsync(gid);
+        try
+        {
+            await ViewModel.RemoveDownloadAsync(gid);
+        }
+        catch (Exception ex)
+        {
+            BeanManager.XGET<ILiveTvLogger>()?.Log($"Remove aria2 download failed: {ex}");
+        }
     }
 }
