@@ -80,9 +80,19 @@ namespace syviTia.UI.Page
         public async void LoadData()
         {
             ShowLoading();
-            ViewModel.Path = "/";
-            await ViewModel.Reload();
-            HideLoading();
+            try
+            {
+                ViewModel.Path = "/";
+                await ViewModel.Reload();
+            }
+            catch
+            {
+                // A failed listing leaves the current list in place.
+            }
+            finally
+            {
+                HideLoading();
+            }
         }
 
         void ShowLoading()
@@ -110,9 +120,19 @@ namespace syviTia.UI.Page
                 else if (file.Type == FileType.Directory || file.Type == FileType.Link)
                 {
                     ShowLoading();
-                    ViewModel.Path = file.Path;
-                    await ViewModel.Reload();
-                    HideLoading();
+                    try
+                    {
+                        ViewModel.Path = file.Path;
+                        await ViewModel.Reload();
+                    }
+                    catch
+                    {
+                        // A failed listing leaves the current list in place.
+                    }
+                    finally
+                    {
+                        HideLoading();
+                    }
                 }
             }
         }
