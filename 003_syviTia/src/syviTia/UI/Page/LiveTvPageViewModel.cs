@@ -196,6 +196,8 @@ namespace syviTia.UI.Page
                     Channels.Add(channel);
                 }
 
+                OnPropertyChanged(nameof(FilteredChannels));
+
                 // Load categories
                 await LoadCategoriesAsync();
 
