@@ -112,8 +112,9 @@ public sealed partial class MediaPage : Microsoft.UI.Xaml.Controls.Page, IPage, 
             return;
         }
 
-        var favorite = !ViewModel.Media.Media.UserData.IsFavorite;
+        var favorite = ViewModel.Media.Media.UserData?.IsFavorite != true;
         store.MarkFavorite(id, favorite);
+        updateLikeIcon(favorite);
     }
 
     private async void LoadMedia()
