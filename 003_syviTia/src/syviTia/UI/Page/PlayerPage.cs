@@ -328,8 +328,26 @@ public sealed partial class PlayerPage : Microsoft.UI.Xaml.Controls.Page, IPage,
 
     private async void LoadEmbySource()
     {
+        var store = BeanManager.XGET<Store>();
+        if (store is null)
+        {
+            BeanManager.xerror($"Store is not available. mediaId={Media?.Media?.Id}");
+            return;
+        }
+
         // GetPlaybackInfo is awaited here, so the page is usually already shown when this returns.
-        var playbackInfo = await BeanManager.XGET<Store>()?.GetPlaybackInfo(Media!.Media.Id)!;
+        var playbackInfoTask = store.GetPlaybackInfo(Media!.Media.Id);
+        try
+        {
+            await playbackInfoTask;
+        }
+        catch (Exception ex)
+        {
+            BeanManager.xerror($"Failed to get playback info. mediaId={Media?.Media?.Id}, error={ex.Message}");
+            return;
+        }
+
+        var playbackInfo = await playbackInfoTask;
 
         if (playbackInfo == null)
         {
