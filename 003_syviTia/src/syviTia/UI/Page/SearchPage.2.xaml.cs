@@ -49,7 +49,7 @@ namespace syviTia.UI.Page
                 {
                     candidate = true;
                 }
-                else if (Uri.TryCreate(text, UriKind.Absolute, out _))
+                else if (Uri.TryCreate(text, UriKind.Absolute, out var uri) && (uri.IsFile || text.Contains("://")))
                 {
                     candidate = true;
                 }
