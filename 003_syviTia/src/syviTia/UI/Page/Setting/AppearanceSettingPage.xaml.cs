@@ -336,10 +336,10 @@ public sealed partial class AppearanceSettingPage : Microsoft.UI.Xaml.Controls.P
     private void Target_DragItemsStarting(object sender, DragItemsStartingEventArgs e) {
         if(e.Items.Count == 1) {
             var page = (RootPageMenuItem)e.Items[0];
-            // This side looks the item up by reference instead of by Id, so it gives -1 when the
-            // dragged item is not the same instance held in AllRootPageMenus. Only single-item
+            // The position in AllRootPageMenus is found by Id, as in Source_DragItemsStarting, so
+            // a different instance with the same Id still matches. Only single-item
             // drags put data on the package.
-            int index = AppSetting.AllRootPageMenus.IndexOf(page);
+            int index = AppSetting.AllRootPageMenus.Select(x => x.Id).ToList().IndexOf(page.Id);
             e.Data.SetText($"{index}");
             e.Data.RequestedOperation = DataPackageOperation.Move;
         }
