@@ -103,7 +103,7 @@ public sealed partial class AddDriveDialog : ContentDialog
             BeanManager.XGET<Desktop.Store.Store>().switchDrive(webDavDrive);
         }else if(drive is FileDrive fileDrive)
         {
-            fileDrive.Remark = ViewModel.Remark??fileDrive.Path.Trim();
+            fileDrive.Remark = ViewModel.Remark??fileDrive.Path?.Trim();
             fileDrive.Type = Api.DriveType.File;
             BeanManager.XGET<Desktop.Store.Store>().addDrive(fileDrive);
             BeanManager.XGET<Desktop.Store.Store>().switchDrive(fileDrive);
