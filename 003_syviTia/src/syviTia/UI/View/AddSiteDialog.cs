@@ -297,12 +297,15 @@ public sealed partial class AddSiteDialog : ContentDialog
             var deferral = e.GetDeferral();
             var index = await e.DataView.GetTextAsync();
             // AppendLine writes the platform newline, so on Windows each piece except the last can
-            // end in '\r'. int.Parse accepts that trailing whitespace by default.
+            // end in '\r'. int.TryParse accepts that trailing whitespace by default.
             var indexArray = index.Split('\n');
 
             foreach (var item in indexArray)
             {
-                var parsedItem = int.Parse(item);
+                if (!int.TryParse(item, out var parsedItem) || parsedItem < 0 || parsedItem >= ViewModel.Sites.Count)
+                {
+                    continue;
+                }
                 var site = ViewModel.Sites[parsedItem];
                 // Get the position. Then decipher where was dropped.
                 var position = e.GetPosition(((ItemsControl)listView).ItemsPanelRoot);
@@ -337,6 +340,12 @@ public sealed partial class AddSiteDialog : ContentDialog
                 // reference.
                 if (((FrameworkElement)sender).Name== "DragDropListView")
                 {
+                    var oldIndex = ViewModel.AvailableSites.IndexOf(site);
+                    if (oldIndex >= 0)
+                    {
+                        ViewModel.AvailableSites.RemoveAt(oldIndex);
+                        if (oldIndex < newIndex) newIndex--;
+                    }
                     ViewModel.AvailableSites.Insert(newIndex, site);
                     foreach (var site2 in DragDropListView2.Items)
                     {
@@ -349,6 +358,12 @@ public sealed partial class AddSiteDialog : ContentDialog
                 }
                 else if (((FrameworkElement)sender).Name== "DragDropListView2")
                 {
+                    var oldIndex = ViewModel.GroupedSites.IndexOf(site);
+                    if (oldIndex >= 0)
+                    {
+                        ViewModel.GroupedSites.RemoveAt(oldIndex);
+                        if (oldIndex < newIndex) newIndex--;
+                    }
                     ViewModel.GroupedSites.Insert(newIndex, site);
                     foreach (var site2 in DragDropListView.Items)
                     {
