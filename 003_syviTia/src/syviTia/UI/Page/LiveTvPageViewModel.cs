@@ -283,7 +283,7 @@ namespace syviTia.UI.Page
 
                 // The dialog result is ignored. Data is reloaded however the dialog was closed,
                 // because sources may have changed inside it.
-                await dialog.ShowAsync();
+                await dialog.ShowUntilClosedAsync();
 
                 // Reload data after managing data sources
                 await LoadDataAsync();

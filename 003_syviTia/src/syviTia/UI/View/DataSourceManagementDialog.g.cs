@@ -11,6 +11,28 @@ namespace syviTia.UI.View
             this.PrimaryButtonClick += this.ContentDialog_PrimaryButtonClick;
         }
 
+        private global::System.Func<global::System.Threading.Tasks.Task> nestedDialog;
+
+        /// <summary>
+        /// Only one content dialog may be open at a time, so adding or editing closes this one,
+        /// shows the add or edit dialog, and then shows this one again. This completes only when
+        /// the user closes it.
+        /// </summary>
+        public async global::System.Threading.Tasks.Task ShowUntilClosedAsync()
+        {
+            while (true)
+            {
+                nestedDialog = null;
+                await this.ShowAsync();
+                if (nestedDialog is null)
+                {
+                    return;
+                }
+
+                await nestedDialog();
+            }
+        }
+
         private async void OnLoaded(object sender, global::Microsoft.UI.Xaml.RoutedEventArgs e)
         {
             await ViewModel.LoadDataSourcesAsync();
@@ -29,24 +51,28 @@ namespace syviTia.UI.View
             }
         }
 
-        private async void EditButton_Click(object sender, global::Microsoft.UI.Xaml.RoutedEventArgs e)
+        private void EditButton_Click(object sender, global::Microsoft.UI.Xaml.RoutedEventArgs e)
         {
             if (sender is global::Microsoft.UI.Xaml.Controls.Button button && button.Tag is global::syviTia.UI.View.DataSourceItemViewModel item)
             {
-                var dialog = new global::syviTia.UI.View.AddDataSourceDialog
+                nestedDialog = async () =>
                 {
-                    XamlRoot = this.XamlRoot,
-                    Title = "Edit data source",
-                    PrimaryButtonText = "Save",
-                    DataSourceName = item.Name,
-                    DataSourceUrl = item.Url
-                };
+                    var dialog = new global::syviTia.UI.View.AddDataSourceDialog
+                    {
+                        XamlRoot = this.XamlRoot,
+                        Title = "Edit data source",
+                        PrimaryButtonText = "Save",
+                        DataSourceName = item.Name,
+                        DataSourceUrl = item.Url
+                    };
 
-                var result = await dialog.ShowAsync();
-                if (result == global::Microsoft.UI.Xaml.Controls.ContentDialogResult.Primary)
-                {
-                    await ViewModel.UpdateDataSourceAsync(item, dialog.DataSourceName, dialog.DataSourceUrl);
-                }
+                    var result = await dialog.ShowAsync();
+                    if (result == global::Microsoft.UI.Xaml.Controls.ContentDialogResult.Primary)
+                    {
+                        await ViewModel.UpdateDataSourceAsync(item, dialog.DataSourceName, dialog.DataSourceUrl);
+                    }
+                };
+                this.Hide();
             }
         }
 
@@ -67,20 +93,22 @@ namespace syviTia.UI.View
             }
         }
 
-        private async void ContentDialog_PrimaryButtonClick(global::Microsoft.UI.Xaml.Controls.ContentDialog sender, global::Microsoft.UI.Xaml.Controls.ContentDialogButtonClickEventArgs args)
+        private void ContentDialog_PrimaryButtonClick(global::Microsoft.UI.Xaml.Controls.ContentDialog sender, global::Microsoft.UI.Xaml.Controls.ContentDialogButtonClickEventArgs args)
         {
-            args.Cancel = true;
-
-            var dialog = new global::syviTia.UI.View.AddDataSourceDialog
+            // This dialog closes; ShowUntilClosedAsync then shows the add dialog and this one again.
+            nestedDialog = async () =>
             {
-                XamlRoot = this.XamlRoot
+                var dialog = new global::syviTia.UI.View.AddDataSourceDialog
+                {
+                    XamlRoot = this.XamlRoot
+                };
+
+                var result = await dialog.ShowAsync();
+                if (result == global::Microsoft.UI.Xaml.Controls.ContentDialogResult.Primary)
+                {
+                    await ViewModel.AddDataSourceAsync(dialog.DataSourceName, dialog.DataSourceUrl);
+                }
             };
-
-            var result = await dialog.ShowAsync();
-            if (result == global::Microsoft.UI.Xaml.Controls.ContentDialogResult.Primary)
-            {
-                await ViewModel.AddDataSourceAsync(dialog.DataSourceName, dialog.DataSourceUrl);
-            }
         }
 
         private static void CloseFlyout(global::Microsoft.UI.Xaml.DependencyObject source)
