@@ -145,9 +145,17 @@ namespace syviTia.UI.View
             if (e.PropertyName == nameof(AppSetting.DefaultRenderMode))
             {
                 var setting = sender as AppSetting;
-                await SetModeAsync(
-                    setting?.DefaultRenderMode == 1 ? ViewMode.Web : ViewMode.Native,
-                    updateSetting: false);
+                try
+                {
+                    await SetModeAsync(
+                        setting?.DefaultRenderMode == 1 ? ViewMode.Web : ViewMode.Native,
+                        updateSetting: false);
+                }
+                catch (Exception ex)
+                {
+                    BeanManager.xlog("HybridRootView mode switch failed: " + ex.Message);
+                    return;
+                }
                 // The mode is applied with updateSetting false because the setting itself raised
                 // this change; writing it back would only save twice. It is saved once here after
                 // the switch completes.
