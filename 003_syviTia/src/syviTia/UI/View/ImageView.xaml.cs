@@ -61,8 +61,7 @@ public sealed partial class ImageView : ImageViewBase
         }
         else if (newValue is Uri uri)
         {
-            var provider = await LoadImage(uri);
-            await ApplyImageProvider(provider, requestVersion);
+            await LoadAndApplyImage(uri, requestVersion);
         }
         else if (newValue is string value)
         {
@@ -73,14 +72,36 @@ public sealed partial class ImageView : ImageViewBase
                 VisualStateManager.GoToState(this, FailedState, true);
                 return;
             }
-            var provider = await LoadImage(uri2);
-            await ApplyImageProvider(provider, requestVersion);
+            await LoadAndApplyImage(uri2, requestVersion);
         }
         else
         {
             this.ImageSource = null;
             VisualStateManager.GoToState(this, UnloadedState, true);
         }
+    }
+
+    private async Task LoadAndApplyImage(Uri uri, long requestVersion)
+    {
+        ImageProvider provider;
+        try
+        {
+            provider = await LoadImage(uri);
+        }
+        catch (Exception e)
+        {
+            if (requestVersion != Interlocked.Read(ref imageRequestVersion))
+            {
+                return;
+            }
+
+            BeanManager.xlog("Failed to load image: " + e.Message);
+            RaiseImageExFailed(e);
+            VisualStateManager.GoToState(this, FailedState, true);
+            return;
+        }
+
+        await ApplyImageProvider(provider, requestVersion);
     }
 
     private static Uri? CreateImageUri(string value)
