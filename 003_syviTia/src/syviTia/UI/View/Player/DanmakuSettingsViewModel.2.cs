@@ -310,10 +310,7 @@ namespace syviTia.UI.View.Player
                         
                         if (bangumiResult != null && bangumiResult.Animes != null && bangumiResult.Animes.Count > 0)
                         {
-                            // Every generated episode shares the first anime's AnimeId as its
-                            // number. If the response has three animes, the list holds three
-                            // identical "第 N 集" rows.
-                            var bgmEpNumber = bangumiResult.Animes[0].AnimeId.ToString();
+                            // Each generated episode takes its own entry's AnimeId as its number.
                             Episodes = bangumiResult.Animes.Select(ep => new DanmakuEpisodeItem
                             {
                                 Anime = anime,
@@ -322,12 +319,12 @@ namespace syviTia.UI.View.Player
                                     // 使用 anime 的 AnimeId 作为实际的 episodeId，与播放器页面搜索弹幕保持一致
                                     // 不要使用 ep.EpisodeId（它是集数序号，不是真正的集ID）
                                     EpisodeId = anime.AnimeId.ToString(),
-                                    EpisodeNumber = bgmEpNumber,
+                                    EpisodeNumber = ep.AnimeId.ToString(),
                                     // 显示集数序号而非弹幕行数，避免与其他 Provider 的剧集列表不一致
-                                    EpisodeTitle = $"第 {bgmEpNumber} 集"
+                                    EpisodeTitle = $"第 {ep.AnimeId} 集"
                                 },
                                 AnimeTitle = anime.AnimeTitle,
-                                EpisodeTitle = $"第 {bgmEpNumber} 集"
+                                EpisodeTitle = $"第 {ep.AnimeId} 集"
                             }).ToList();
                                 
                             var bangumiLoadedTitle = anime.AnimeTitle;
