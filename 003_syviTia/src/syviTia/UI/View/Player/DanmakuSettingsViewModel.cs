@@ -60,6 +60,7 @@ public partial class DanmakuSettingsViewModel : ObservableObject
     private string? _selectedEpisodeId;
     
     [ObservableProperty]
+    [NotifyPropertyChangedFor(nameof(SelectedAnimeDescription))]
     private List<DanmakuEpisodeItem> _episodes = [];
     
     [JsonIgnore]
@@ -186,13 +187,13 @@ public partial class DanmakuSettingsViewModel : ObservableObject
             ShowSuccessMessage = true;
             
             // Auto-hide success message after 3 seconds
-            _ = Task.Run(async () =>
+            _ = ((Func<Task>)(async () =>
             {
                 // Hides the message about 3 seconds after it is shown. A later selection starts
                 // its own timer, which does not reset the earlier one.
                 await Task.Delay(3000);
                 ShowSuccessMessage = false;
-            });
+            }))();
             
             // The episode selection view is never opened on this path, so the search results stay
             // visible.
@@ -238,11 +239,11 @@ public partial class DanmakuSettingsViewModel : ObservableObject
             ShowSuccessMessage = true;
             
             // Auto-hide success message after 3 seconds
-            _ = Task.Run(async () =>
+            _ = ((Func<Task>)(async () =>
             {
                 await Task.Delay(3000);
                 ShowSuccessMessage = false;
-            });
+            }))();
             
             // The providerId argument is passed on as given; SelectedProviderId is not used here.
             OnDanmakuSelected?.Invoke(SelectedAnime, episode, providerId);
