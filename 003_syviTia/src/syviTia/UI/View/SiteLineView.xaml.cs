@@ -32,16 +32,16 @@ namespace syviTia.UI.View
             this.ViewModel = new SiteLineViewModel();
 
             this.InitializeComponent();
+        }
 
-            // A new Url starts a fresh measurement. The returned task is not awaited, so several
-            // measurements can overlap, and the last one to finish sets Delay and Country.
-            ViewModel.PropertyChanged += (sender, e) =>
+        // A new Url starts a fresh measurement. The returned task is not awaited, so several
+        // measurements can overlap, and the last one to finish sets Delay and Country.
+        private void ViewModel_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
+        {
+            if (e.PropertyName == "Url")
             {
-                if (e.PropertyName == "Url")
-                {
-                    ViewModel.SiteLinePerf();
-                }
-            };
+                ViewModel.SiteLinePerf();
+            }
         }
 
         private void StackPanel_RightTapped(object sender, Microsoft.UI.Xaml.Input.RightTappedRoutedEventArgs e)
@@ -88,6 +88,14 @@ namespace syviTia.UI.View
 
         private void OnViewModelChanged(SiteLineViewModel oldValue, SiteLineViewModel newValue)
         {
+            if (oldValue != null)
+            {
+                oldValue.PropertyChanged -= ViewModel_PropertyChanged;
+            }
+            if (newValue != null)
+            {
+                newValue.PropertyChanged += ViewModel_PropertyChanged;
+            }
             // Any new view model is measured right away. A null one would throw here, because
             // ViewModel is already the new value.
             ViewModel.SiteLinePerf();
