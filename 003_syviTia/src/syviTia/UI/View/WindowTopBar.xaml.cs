@@ -151,6 +151,9 @@ public sealed partial class WindowTopBar : UserControl, IAppTitleBar, NetworkSta
             MinimalButton,
             MaxminalButton,
             CloseButton,
+            ScriptButton,
+            SortButton,
+            LikeButton,
         };
         // With no navigator the title is treated as clickable too, matching the tap handler, which
         // only opens the site menu when there is no back stack.
@@ -345,9 +348,9 @@ public sealed partial class WindowTopBar : UserControl, IAppTitleBar, NetworkSta
         var w = BeanManager.XGET<AppWindow>(this.Context());
         BeanManager.xlog("{}: minimal button clicked", this.ToString());
         BeanManager.xlog("{}: present is {}", this.ToString(), w.Presenter);
-        // The presenter is cast rather than pattern-matched, and minimizing only happens when that
-        // cast yields a presenter.
-        var p = w.Presenter.As<OverlappedPresenter>();
+        // Any other presenter, such as the full-screen one, gives null here and nothing is
+        // minimized.
+        var p = w.Presenter as OverlappedPresenter;
         BeanManager.xlog("{}: present as OverlappedPresenter is {}", this.ToString(), p);
         p?.Minimize();
     }
