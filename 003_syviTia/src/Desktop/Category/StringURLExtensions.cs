@@ -3,12 +3,12 @@ namespace Desktop.Category;
 public static class StringURLExtensions
 {
     /// <summary>
-    /// Relative strings also parse, and for them AbsoluteUri throws rather than falling back.
+    /// Relative strings are returned unchanged.
     /// </summary>
     public static string URL(this string str)
     {
         var urlString = str;
-        if (Uri.TryCreate(urlString, UriKind.RelativeOrAbsolute, out var uri) && uri != null)
+        if (Uri.TryCreate(urlString, UriKind.RelativeOrAbsolute, out var uri) && uri != null && uri.IsAbsoluteUri)
         {
             // Absolute input is normalized, such as escaping spaces to %20.
             urlString = uri.AbsoluteUri;
