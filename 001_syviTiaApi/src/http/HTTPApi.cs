@@ -55,14 +55,12 @@ namespace syviTia.Api.http
                 string query = "";
                 foreach (var item in model.Query)
                 {
-                    // Keys and values are appended as given, without URL encoding, so values must
-                    // already be escaped.
-                    query += $"{item.Key}={item.Value}&";
+                    // Keys and values are escaped, so a value may hold spaces, "&" or "=".
+                    query += $"{Uri.EscapeDataString(item.Key)}={Uri.EscapeDataString(item.Value ?? "")}&";
                 }
                 query = query.TrimEnd('&');
-                // Assumes Url carries no query of its own; a second "?" would be appended after
-                // it.
-                uri = new Uri($"{uri}?{query}");
+                // A Url that carries a query of its own gets these after "&".
+                uri = new Uri($"{uri.AbsoluteUri}{(string.IsNullOrEmpty(uri.Query) ? "?" : "&")}{query}");
             }
             //set content type
             HttpRequestMessage request = new HttpRequestMessage()
@@ -72,8 +70,11 @@ namespace syviTia.Api.http
             if (model.Body != null)
             {
                 // Content-Type is taken from Headers rather than set as a request header, because
-                // HttpClient only accepts it on the content; defaults to application/json.
-                request.Content = new StringContent(model.Body.ToString(), Encoding.UTF8, (model?.Headers != null && model.Headers.TryGetValue("Content-Type", out var contentType) ? contentType : null) ?? "application/json");
+                // HttpClient only accepts it on the content; defaults to application/json. It may
+                // carry parameters such as a charset; without one, utf-8 is named.
+                request.Content = new StringContent(model.Body.ToString(), Encoding.UTF8);
+                request.Content.Headers.ContentType = MediaTypeHeaderValue.Parse((model?.Headers != null && model.Headers.TryGetValue("Content-Type", out var contentType) ? contentType : null) ?? "application/json");
+                request.Content.Headers.ContentType.CharSet ??= "utf-8";
             }
             //set method
             if (model?.Method is string method)
