@@ -101,6 +101,7 @@ public class MediaServerTests(MediaServerFixture fx) : IClassFixture<MediaServer
         Assert.Equal(["Pilot", "Second", "Third"], episodes.Select(m => m.Name));
 
         var gamma = Assert.Single(await api.Search("ray"));
+        Assert.Empty(await api.Search("Gamma & Delta"));
         Assert.Equal("Movie", (await api.GetMedia(gamma.Id)).Type);
         Assert.Equal(["Alpha", "Beta"], (await api.GetSimilar(gamma.Id)).Select(m => m.Name));
         Assert.Equal(["Alpha", "Beta", "Gamma Ray", "Show"], (await api.GetRecommendations()).Select(m => m.Name).Order());
