@@ -1,4 +1,5 @@
 using System.Diagnostics;
+using System.Globalization;
 using Desktop.Api;
 using Desktop.Bean;
 using Desktop.Config;
@@ -181,5 +182,20 @@ public class DownloadsAndDanmakuTests
             """), out var siteUrl);
         var xml = await YtdlpDanmakuDownloader.DownloadAndParseAsync(siteUrl + "/1.xml");
         Assert.Equal(expected, xml.Select(c => (c.time, c.type, c.color, c.content)));
+    }
+
+    [Fact]
+    public void ACommentTimeReadsTheSameWhereTheDecimalSeparatorIsAComma()
+    {
+        var culture = CultureInfo.CurrentCulture;
+        CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+        try
+        {
+            Assert.Equal(12.5f, DanmakuComment.FromDanDanComment(new DanDanComment { p = "12.5,1,255,u1" })!.time);
+        }
+        finally
+        {
+            CultureInfo.CurrentCulture = culture;
+        }
     }
 }
