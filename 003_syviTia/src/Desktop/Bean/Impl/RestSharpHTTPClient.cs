@@ -85,8 +85,9 @@ namespace Desktop.Bean.Impl
                     if (method == "POST" || method == "PUT" || method == "PATCH")
                     {
                         // The Content-Type header, when supplied, also decides the body's content
-                        // type; otherwise JSON is assumed.
-                        string? contentType = model.Headers?.GetValueOrDefault("Content-Type") ?? "application/json";
+                        // type; otherwise JSON is assumed. Its parameters, such as a charset, stay
+                        // on the header alone, as the body's type takes none.
+                        string? contentType = model.Headers?.GetValueOrDefault("Content-Type")?.Split(';')[0] ?? "application/json";
                         
                         // A string body is sent as is; anything else is serialized to JSON first.
                         if (model.Body is string bodyString)
