@@ -122,4 +122,41 @@ public class PageSourceTests
         var error = await Assert.ThrowsAsync<JavaScriptException>(() => runtime.Invoke("broken", null!, new PageSourcePage()));
         Assert.Contains("site layout changed", error.Message);
     }
+
+    [Fact]
+    public async Task AHomeThatFailedOnceLoadsOnTheNextVisit()
+    {
+        // The site is busy on the first request only.
+        var calls = 0;
+        using var site = Loopback.Serve(context =>
+        {
+            var first = Interlocked.Increment(ref calls) == 1;
+            if (first) context.Response.StatusCode = 503;
+            return Loopback.Write(context, "application/json", first ? "busy" : "[\"Heat\"]");
+        }, out var baseUrl);
+        var file = Path.Combine(Directory.CreateTempSubdirectory().FullName, "home.js");
+        File.WriteAllText(file, """
+            module.exports = {
+              meta: { id: "home-site", name: "Home Site", version: "1" },
+              handlers: { async home(input, api) { return { recommendations: (await api.getJson("BASE")).map(name => ({ id: name, title: name })) }; } }
+            };
+            """.Replace("BASE", baseUrl));
+        using (var api = new PageSourceApi(new PageSourceSite { SourcePath = file }))
+        {
+            Assert.Empty(await api.GetRecommendations());
+            Assert.Equal("Heat", Assert.Single(await api.GetRecommendations()).Name);
+        }
+        Directory.Delete(Path.GetDirectoryName(file)!, true);
+    }
+
+    [Fact]
+    public void ACookieTheServerExpiresIsDroppedAndASecureOneIsNotSentOverHttp()
+    {
+        PageSourceCookieStore.AddSetCookieHeaders("https://shop.example/login", ["sid=1; Path=/", "token=2; Path=/", "pref=3; Path=/; Secure; HttpOnly"]);
+        // Logging out: deleted by a zero Max-Age and by a past Expires.
+        PageSourceCookieStore.AddSetCookieHeaders("https://shop.example/logout", ["sid=; Path=/; Max-Age=0", "token=; Path=/; Expires=Thu, 01-Jan-1970 00:00:01 GMT"]);
+
+        Assert.Equal("pref=3", PageSourceCookieStore.CookieHeader("https://shop.example/films"));
+        Assert.Equal("", PageSourceCookieStore.CookieHeader("http://shop.example/films"));
+    }
 }
