@@ -158,6 +158,23 @@ public class StoreTests(WebDavServer dav) : IClassFixture<WebDavServer>
     }
 
     [Fact]
+    public void EditingOrReAddingOneOfTwoAccountsOnAServerLeavesTheOtherAtTheNextStart()
+    {
+        var db = NewDatabase();
+        var store = Start(db);
+        store.addSite(new EmbySite { Id = "a", Type = "emby", Remark = "ann", Url = "http://127.0.0.1:1", ServerId = "s1", Username = "ann" });
+        var bob = new EmbySite { Id = "b", Type = "emby", Remark = "bob", Url = "http://127.0.0.1:1", ServerId = "s1", Username = "bob" };
+        store.addSite(bob);
+
+        // As EditSiteDialog saves an edit, then AddSiteDialog logs the same account in again.
+        bob.Remark = "edited";
+        store.updateSite(bob);
+        Assert.Equal(["ann", "edited"], Start(db).Sites.Select(s => s.Remark));
+        Start(db).addSite(new EmbySite { Id = "c", Type = "emby", Remark = "again", Url = "http://127.0.0.1:1", ServerId = "s1", Username = "bob" });
+        Assert.Equal(["ann", "again"], Start(db).Sites.Select(s => s.Remark));
+    }
+
+    [Fact]
     public async Task AWebDavDriveAddedThroughTheStoreIsListedAndKeptUntilRemoved()
     {
         var db = NewDatabase();
