@@ -65,4 +65,19 @@ public class LiveTvTests
         Assert.Contains("Sport", sources.InfoMessage);
         Assert.DoesNotContain("News", sources.InfoMessage);
     }
+
+    [Fact]
+    public async Task LoadingChannelsRefreshesTheBoundFilteredList()
+    {
+        using var server = Loopback.Serve(Serve, out var host);
+        playlists["/news.m3u"] = Playlist("News");
+        await Sources().AddDataSourceAsync("News", host + "/news.m3u");
+
+        // As the page's OneWay binding, the list is read again on each FilteredChannels change.
+        var page = new syviTia.UI.Page.LiveTvPageViewModel();
+        var shown = page.FilteredChannels.Select(c => c.Name).ToList();
+        page.PropertyChanged += (_, e) => { if (e.PropertyName == nameof(page.FilteredChannels)) shown = page.FilteredChannels.Select(c => c.Name).ToList(); };
+        await page.LoadDataAsync();
+        Assert.Equal(["News One"], shown);
+    }
 }
