@@ -1,5 +1,6 @@
 using System.Diagnostics;
 using System.Globalization;
+using System.Runtime.CompilerServices;
 using Desktop.Api;
 using Desktop.Bean;
 using Desktop.Config;
@@ -162,6 +163,39 @@ public class DownloadsAndDanmakuTests
             AppSetting.shared = shared;
             File.Delete(data);
         }
+    }
+
+    [Fact]
+    public async Task PickingADanmakuAnimeShowsItsEpisodeCountAndTheMessageHidesOnTheUiThread()
+    {
+        // Its constructor reads the danmaku settings from WinRT's ApplicationData, which needs Windows.
+        var vm = (syviTia.UI.View.Player.DanmakuSettingsViewModel)RuntimeHelpers.GetUninitializedObject(typeof(syviTia.UI.View.Player.DanmakuSettingsViewModel));
+        var described = "";
+        SynchronizationContext? hiddenOn = null;
+        vm.PropertyChanged += (_, e) =>
+        {
+            if (e.PropertyName == "SelectedAnimeDescription") described = vm.SelectedAnimeDescription;
+            if (e.PropertyName == "ShowSuccessMessage" && !vm.ShowSuccessMessage) hiddenOn = SynchronizationContext.Current;
+        };
+        var anime = new DanDanAnime { animeTitle = "Local Show", typeDescription = "TV", episodes = [new() { episodeId = 101 }, new() { episodeId = 102 }] };
+        vm.SelectAnime(anime);
+        Assert.Equal("TV - Episodes: 2", described);
+
+        var ui = new UiContext();
+        var outer = SynchronizationContext.Current;
+        SynchronizationContext.SetSynchronizationContext(ui);
+        try { vm.SelectEpisode(anime.episodes[1]); }
+        finally { SynchronizationContext.SetSynchronizationContext(outer); }
+        Assert.True(vm.ShowSuccessMessage);
+        for (var i = 0; i < 50 && hiddenOn == null; i++) await Task.Delay(100);
+        Assert.Same(ui, hiddenOn);
+    }
+
+    /// <summary>Stands in for the window's queue: runs what is posted to it with itself as the current context.</summary>
+    private sealed class UiContext : SynchronizationContext
+    {
+        public override void Post(SendOrPostCallback d, object? state) =>
+            ThreadPool.QueueUserWorkItem(_ => { SetSynchronizationContext(this); d(state); });
     }
 
     [Fact]
