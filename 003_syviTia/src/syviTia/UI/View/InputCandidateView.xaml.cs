@@ -10,7 +10,7 @@ using X.Common.bean;
 
 namespace syviTia.UI.View;
 
-[MVVMView(typeof(InputCandicateViewModel))]
+[MVVMView(typeof(InputCandidateViewModel))]
 public sealed partial class InputCandidateView : UserControl
 {
     public static readonly DependencyProperty TargetProperty =
@@ -89,7 +89,7 @@ public sealed partial class InputCandidateView : UserControl
     {
         // The view model is created before InitializeComponent so the x:Bind to its candidates has
         // a source.
-        ViewModel = new InputCandicateViewModel();
+        ViewModel = new InputCandidateViewModel();
         InitializeComponent();
     }
 

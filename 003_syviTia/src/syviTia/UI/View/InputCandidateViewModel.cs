@@ -7,7 +7,7 @@ using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Media.Animation;
 namespace syviTia.UI.View
 {
-   public sealed partial class InputCandicateViewModel : ObservableObject
+   public sealed partial class InputCandidateViewModel : ObservableObject
     {
         /// <summary>
         /// The generated CandidateItems property notifies only when the list is replaced; item
