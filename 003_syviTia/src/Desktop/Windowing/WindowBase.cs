@@ -17,7 +17,7 @@ namespace Desktop.Windowing;
 /// <summary>
 /// What every window of the program is to the pages it holds: its handle and size (IAppWindow) and
 /// its presenter (IWindow). Setup gives it its title bar and registers the beans pages look up for
-/// the window's context (UIElementContextExtention.Context of its content) until it closes; a
+/// the window's context (UIElementContextExtension.Context of its content) until it closes; a
 /// window with a page stack is a main window, whose beans are also the global ones.
 /// </summary>
 public partial class WindowBase : Window, IAppWindow, IWindow

@@ -222,7 +222,7 @@ namespace syviTia.UI.View.Player
                 var element = sender as UIElement;
                 // In new-window mode the window is looked up by this element's context. Without a
                 // sender element, the lookup uses an empty key.
-                var window = BeanManager.XGET<IAppWindow>(element != null ? Desktop.Category.UIElementContextExtention.Context(element) : "") as Microsoft.UI.Xaml.Window;
+                var window = BeanManager.XGET<IAppWindow>(element != null ? Desktop.Category.UIElementContextExtension.Context(element) : "") as Microsoft.UI.Xaml.Window;
                 window?.Close();
             }
             else
@@ -347,7 +347,7 @@ namespace syviTia.UI.View.Player
 
             // 调整窗口大小以匹配视频宽高比
             IAppWindow? window =
-                BeanManager.XGET<IAppWindow>(Desktop.Category.UIElementContextExtention.Context(this));
+                BeanManager.XGET<IAppWindow>(Desktop.Category.UIElementContextExtension.Context(this));
             // Only PureWindow instances are resized. Any other window type, or none at all, leaves
             // the size unchanged.
             if (window is not PureWindow)
@@ -403,7 +403,7 @@ namespace syviTia.UI.View.Player
         private void PipButton_Click(object sender, RoutedEventArgs e)
         {
             // 获取当前窗口
-            IWindow? window = BeanManager.XGET<IWindow?>(Desktop.Category.UIElementContextExtention.Context(this));
+            IWindow? window = BeanManager.XGET<IWindow?>(Desktop.Category.UIElementContextExtension.Context(this));
             var isCompactOverlay = window?.isCompactOverlay() == true;
             if (isCompactOverlay)
             {
@@ -630,7 +630,7 @@ namespace syviTia.UI.View.Player
                 Text = I18nUtil.i18n("common/select_local"),
                 Command = new RelayCommand(async () =>
                 {
-                    var hwnd = BeanManager.XGET<IAppWindow>(Desktop.Category.UIElementContextExtention.Context(this)).hwnd;
+                    var hwnd = BeanManager.XGET<IAppWindow>(Desktop.Category.UIElementContextExtension.Context(this)).hwnd;
                     var filepath = await Desktop.Util.PathUtil.OpenFilePicker(new List<string>()
                     {
                         ".srt",
@@ -1037,7 +1037,7 @@ namespace syviTia.UI.View.Player
         {
             try
             {
-                var window = syviTia.Api.bean.BeanManager.XGET<IAppWindow>(Desktop.Category.UIElementContextExtention.Context(this));
+                var window = syviTia.Api.bean.BeanManager.XGET<IAppWindow>(Desktop.Category.UIElementContextExtension.Context(this));
                 var hwnd = window.hwnd;
                 var filepath = await Desktop.Util.PathUtil.OpenFilePicker(new System.Collections.Generic.List<string>
                 {

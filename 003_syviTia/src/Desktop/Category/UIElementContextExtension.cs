@@ -2,7 +2,7 @@ using Microsoft.UI.Xaml;
 
 namespace Desktop.Category;
 
-public static class UIElementContextExtention
+public static class UIElementContextExtension
 {
     /// <summary>
     /// Null until the element is attached to a XamlRoot; the result is a hash code, so distinct
