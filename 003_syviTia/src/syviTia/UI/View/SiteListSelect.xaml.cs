@@ -21,7 +21,7 @@ namespace syviTia.UI.View
         /// </summary>
         [ObservableProperty]
         [NotifyPropertyChangedFor(nameof(UserAvatar))]
-        public bool isAvatorNotFound;
+        public bool isAvatarNotFound;
         [ObservableProperty]
         [NotifyPropertyChangedFor(nameof(UserAvatar))]
         public List<SiteViewModel> sites;
@@ -58,7 +58,7 @@ namespace syviTia.UI.View
                     SiteViewModel emb_site = new SiteViewModel { Site = it as EmbySite, DisableEdit = true };
                     // When the avatar image failed to load, the site's own placeholder is shown
                     // instead of its avatar.
-                    if (IsAvatorNotFound)
+                    if (IsAvatarNotFound)
                     {
                         // An emby or jellyfin site that is not an EmbySite falls back to the
                         // generic placeholder.

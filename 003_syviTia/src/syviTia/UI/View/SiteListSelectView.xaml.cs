@@ -71,7 +71,7 @@ namespace syviTia.UI.View
 
         private void OnCurrentSiteChanged(ISite? site)
         {
-            ViewModel.IsAvatorNotFound = false;
+            ViewModel.IsAvatarNotFound = false;
             // A missing context yields -1, which clears the ListView selection instead of leaving
             // a stale highlight.
             ViewModel.SelectedSiteIndex = siteSelectionContext?.CurrentSiteIndex ?? -1;
