@@ -673,12 +673,12 @@ namespace syviTia.UI.View.Player
                     string value = "und";
 
                     // The track Id is the path of the temp copy, not of the original file.
-                    var trachModel = new PlayerTrackModel()
+                    var trackModel = new PlayerTrackModel()
                     {
                         Id = file.Path, Type = PlayerTrackType.ExternalSubtitle, Title = title, Value = value,
                         Selected = true
                     };
-                    Player?.UseTrack(trachModel);
+                    Player?.UseTrack(trackModel);
                 })
             };
 
