@@ -218,9 +218,9 @@ namespace Desktop.Store
                     break;
                 case DriveType.WebDav:
                     type = "webdav";
-                    var webdab = drive as WebDavDrive;
-                    data = syviTia.Api.bean.JSON.Shared.Stringify(webdab) == null ? ""
-                        : syviTia.Api.bean.JSON.Shared.Stringify(webdab)!;
+                    var webDav = drive as WebDavDrive;
+                    data = syviTia.Api.bean.JSON.Shared.Stringify(webDav) == null ? ""
+                        : syviTia.Api.bean.JSON.Shared.Stringify(webDav)!;
                     break;
                 default:
                     type = "none";
