@@ -96,7 +96,7 @@ public class BackupAndSitesTests(LibraryFixture fx) : IClassFixture<LibraryFixtu
     {
         var store = LibraryFixture.Open(fx.Site);
         var show = Assert.Single((await BeanManager.XGET<IMediaRepository>()!.Search("Show"))!);
-        var episodes = await store.GetEposides(show.Id, Assert.Single((await store.GetSeason(show.Id))!).Id);
+        var episodes = await store.GetEpisodes(show.Id, Assert.Single((await store.GetSeason(show.Id))!).Id);
         // An episode whose id also occurs in the host 127.0.0.1; the server names the series as its backdrop's owner.
         var episode = episodes!.First(e => new Uri(fx.Server.Url).Host.Contains(e.Id));
         episode.ParentBackdropItemId = show.Id;

@@ -657,7 +657,7 @@ namespace Desktop.Store
             return await Api?.GetEpisodes(seriesId, seasonId);
         }
 
-        public async Task<List<EmbyMedia>?> GetEposides(string seriesId, string seasonId)
+        public async Task<List<EmbyMedia>?> GetEpisodes(string seriesId, string seasonId)
         {
             if (Api == null)
             {

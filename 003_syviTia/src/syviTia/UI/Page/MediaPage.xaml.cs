@@ -230,7 +230,7 @@ public sealed partial class MediaPage : Microsoft.UI.Xaml.Controls.Page, IPage, 
         // All seasons are fetched in parallel; Task.WhenAll keeps results in the order of seasons,
         // which the tab index mapping relies on.
         var loadedEpisodes = await Task.WhenAll(
-            seasons.Select(async season => await store.GetEposides(season.SeriesId, season.Id))
+            seasons.Select(async season => await store.GetEpisodes(season.SeriesId, season.Id))
         );
 
         // Null results are skipped, so positions in episodes only line up with seasons when every

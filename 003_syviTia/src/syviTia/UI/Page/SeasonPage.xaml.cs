@@ -39,9 +39,9 @@ namespace syviTia.UI.Page
             // A season item has no SeasonId of its own, so its Id is used as the season to list.
             var seasonId = ViewModel.Media.Media.SeasonId ?? ViewModel.Media.Media.Id;
 
-            var eposides = await BeanManager.XGET<Desktop.Store.Store>().GetEposides(seriesId, seasonId);
+            var episodes = await BeanManager.XGET<Desktop.Store.Store>().GetEpisodes(seriesId, seasonId);
             // A null result from the store leaves Episodes null rather than an empty list.
-            ViewModel.Episodes = eposides?.Select(episode => new MediaInlineViewModel
+            ViewModel.Episodes = episodes?.Select(episode => new MediaInlineViewModel
             {
                 Media = episode,
             }).ToList();

@@ -201,7 +201,7 @@ public sealed partial class SeriesCardView : UserControl
          // All seasons are requested in parallel; Task.WhenAll keeps the results in season order,
          // so index i matches the i-th season tab.
          var results = await Task.WhenAll(
-            this.seasons.Select(async season => await store.GetEposides(season.SeriesId, season.Id)));
+            this.seasons.Select(async season => await store.GetEpisodes(season.SeriesId, season.Id)));
 
          // Null results are dropped, which can shift later seasons down one index relative to the
          // tabs.

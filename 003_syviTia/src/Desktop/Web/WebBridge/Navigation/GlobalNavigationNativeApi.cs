@@ -162,7 +162,7 @@ public class GlobalNavigationNativeApi : IWebBridgeDispatcher
     public async Task<List<EmbyMedia>?> GetEposides(string seriesId, string seasonId)
     {
         var store = BeanManager.XGET<Store.Store>();
-        return store == null ? null : await store.GetEposides(seriesId, seasonId);
+        return store == null ? null : await store.GetEpisodes(seriesId, seasonId);
     }
 
     [WebFunction]
