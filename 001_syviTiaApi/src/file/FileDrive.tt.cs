@@ -8,5 +8,5 @@ public partial class FileDrive {
     /// The JSON key "Raletive" must keep this exact spelling. Renaming only the property is fine.
     /// </summary>
     [JsonPropertyName("Raletive")]
-    public string Raletive { get; set; }
+    public string Relative { get; set; }
 }
