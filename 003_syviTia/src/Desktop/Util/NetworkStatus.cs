@@ -56,7 +56,7 @@ public sealed partial class NetworkStatus : ObservableObject
 
         string[] suffixes = { "B", "KB", "MB", "GB", "TB" };
         int counter = 0;
-        double number = (double)bytes;
+        double number = bytes;
 
         while (number >= 1024 && counter < suffixes.Length - 1)
         {

@@ -68,7 +68,7 @@ public sealed partial class AlbumPage : Microsoft.UI.Xaml.Controls.Page, IPage, 
             isLoading => ViewModel.IsLoading = isLoading && ViewModel.Medias.Count == 0);
         // Loads the first page right away rather than waiting for the view to ask, so an empty
         // collection does not sit unfilled.
-        await ViewModel.Medias.LoadMoreItemsAsync((uint)PageSize).AsTask();
+        await ViewModel.Medias.LoadMoreItemsAsync(PageSize).AsTask();
     }
 
     private async Task<IncrementalMediaPage> LoadAlbumPageAsync(int start, int limit)

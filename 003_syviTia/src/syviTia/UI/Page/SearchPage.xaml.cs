@@ -90,7 +90,7 @@ public sealed partial class SearchPageViewModel : ObservableObject
             PageSize,
             isLoading => IsLoading = isLoading && Medias.Count == 0);
 
-        await Medias.LoadMoreItemsAsync((uint)PageSize).AsTask();
+        await Medias.LoadMoreItemsAsync(PageSize).AsTask();
     }
 
     public async Task LoadRecommendation()

@@ -106,7 +106,7 @@ public sealed partial class MediaHoverCard : UserControl
     public MediaViewModel ViewModel
     {
         get { return (MediaViewModel)GetValue(ViewModelProperty); }
-        set { SetValue(ViewModelProperty, (MediaViewModel)value); }
+        set { SetValue(ViewModelProperty, value); }
     }
 
     private static void OnViewModelChangedInternal(DependencyObject d, DependencyPropertyChangedEventArgs e)

@@ -514,7 +514,7 @@ namespace syviTia.UI.View.Player
                 CommandParameter = subtitle
             });
 
-            var menu = ((Microsoft.UI.Xaml.Controls.Primitives.FlyoutBase)VideoButton.Flyout) as MenuFlyout;
+            var menu = VideoButton.Flyout as MenuFlyout;
             menu?.Items.Clear();
             foreach (var menuItem in menuItems)
             {
@@ -571,7 +571,7 @@ namespace syviTia.UI.View.Player
                 Command = new RelayCommand<PlayerTrackModel>(UseTrack),
                 CommandParameter = subtitle
             });
-            MenuFlyout menu = (MenuFlyout)(((Microsoft.UI.Xaml.Controls.Primitives.FlyoutBase)AudioButton.Flyout));
+            MenuFlyout menu = (MenuFlyout)AudioButton.Flyout;
             menu.Items.Clear();
 
             // Id "no" stands for "no track". The Type field tells the player which kind of track
@@ -610,7 +610,7 @@ namespace syviTia.UI.View.Player
                 CommandParameter = subtitle
             });
 
-            MenuFlyout menu = (MenuFlyout)(((Microsoft.UI.Xaml.Controls.Primitives.FlyoutBase)SubtitlesButton.Flyout));
+            MenuFlyout menu = (MenuFlyout)SubtitlesButton.Flyout;
             menu.Items.Clear();
 
             var disableMenuItem = new MenuFlyoutItem()
@@ -776,7 +776,7 @@ namespace syviTia.UI.View.Player
                 CommandParameter = speed,
                 IsEnabled = speed != currentSpeed
             });
-            MenuFlyout menu = (MenuFlyout)(((Microsoft.UI.Xaml.Controls.Primitives.FlyoutBase)SpeedButton.Flyout));
+            MenuFlyout menu = (MenuFlyout)SpeedButton.Flyout;
 
             menu.Items.Clear();
             foreach (var menuItem in menuItems)
