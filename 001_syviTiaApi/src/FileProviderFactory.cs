@@ -34,8 +34,7 @@ namespace syviTia.Api
                             return null;
                         }
                         // 使用WebDavDrive创建WebDavFileProvider
-                        var webDavFileProvider = new WebDavFileProvider(site);
-                        return webDavFileProvider;
+                        return new WebDavFileProvider(site);
                     }
             }
             return null;

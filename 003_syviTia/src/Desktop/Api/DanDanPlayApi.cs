@@ -140,8 +140,7 @@ public static class DanDanPlayApi
 
             var jsonContent = await httpClient.GetStringAsync(safeUrl);
 
-            var result = JSON.Shared.Parse<DanDanCommentsResult>(jsonContent);
-            return result;
+            return JSON.Shared.Parse<DanDanCommentsResult>(jsonContent);
         }
         catch (Exception ex)
         {

@@ -665,8 +665,7 @@ public sealed partial class PlayerPage : Microsoft.UI.Xaml.Controls.Page, IPage,
 
         // The return value reports only whether comments were loaded, not whether the video was
         // loaded.
-        var loaded1 = await LoadSyviTiaComment(danmakuComment, viewModel);
-        return loaded1;
+        return await LoadSyviTiaComment(danmakuComment, viewModel);
     }
 
     private async Task<bool> LoadSyviTiaComment(PlayerSourceModel? commentSource, PlayerViewModel viewModel)
