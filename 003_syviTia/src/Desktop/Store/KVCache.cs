@@ -18,45 +18,45 @@ internal class KVCache : IKVCache
     {
         // The key is placed inside a quoted SQL literal, so each single quote is doubled; for
         // example, O'Brien becomes 'O''Brien'.
-        var @new = BeanManager.XGET<SQLiteDatabase>()?.DB?.Query<Cache>("SELECT * FROM Cache WHERE Key = '" + key?.Replace("'", "''") + "'");
-        if (@new == null || @new.Count == 0) return null;
+        var rows = BeanManager.XGET<SQLiteDatabase>()?.DB?.Query<Cache>("SELECT * FROM Cache WHERE Key = '" + key?.Replace("'", "''") + "'");
+        if (rows == null || rows.Count == 0) return null;
         // The key matches at most one row, because a write replaces the row with the same key
         // instead of adding another. The first row is the only one read.
-        return JSON.Shared.Parse(type, @new[0].Data) ?? null;
+        return JSON.Shared.Parse(type, rows[0].Data) ?? null;
     }
 
     public void Set(string key, Type type, object? value)
     {
-        var cache = BeanManager.XGET<SQLiteDatabase>();
+        var database = BeanManager.XGET<SQLiteDatabase>();
         // A null value, or one that fails to stringify, is stored as an empty Data string rather
         // than skipping the write.
-        var cache2 = new Cache
+        var entry = new Cache
         {
             Key = key,
             Data = JSON.Shared.Stringify(type, value) ?? ""
         };
         // InsertOrReplace overwrites any row already stored under the same key, so setting a key
         // twice keeps only the latest value.
-        cache?.DB?.InsertOrReplace(cache2);
+        database?.DB?.InsertOrReplace(entry);
     }
 
     T? IKVCache.Get<T>(string key) where T : default
     {
-        var @new = BeanManager.XGET<SQLiteDatabase>()?.DB?.Query<Cache>("SELECT * FROM Cache WHERE Key = '" + key?.Replace("'", "''") + "'");
+        var rows = BeanManager.XGET<SQLiteDatabase>()?.DB?.Query<Cache>("SELECT * FROM Cache WHERE Key = '" + key?.Replace("'", "''") + "'");
         // Returns default for a missing key, which is null for reference types and zero or false
         // for value types.
-        if (@new == null || @new?.Count == 0) return default;
-        return JSON.Shared.Parse<T>(@new?[0].Data) ?? default;
+        if (rows == null || rows?.Count == 0) return default;
+        return JSON.Shared.Parse<T>(rows?[0].Data) ?? default;
     }
 
     void IKVCache.Set<T>(string key, T? value) where T : default
     {
-        var cache = BeanManager.XGET<SQLiteDatabase>();
-        var cache2 = new Cache
+        var database = BeanManager.XGET<SQLiteDatabase>();
+        var entry = new Cache
         {
             Key = key,
             Data = JSON.Shared.Stringify(value) ?? ""
         };
-        cache?.DB?.InsertOrReplace(cache2);
+        database?.DB?.InsertOrReplace(entry);
     }
 }
