@@ -97,8 +97,8 @@ public sealed partial class HoverCardPopup : UserControl
         // item does not stay over an album.
         if (ViewModel.Media.Type == "Album")
         {
-            var popup0 = this.FindName("HoverPopup") as Popup;
-            if (popup0?.IsOpen == true) popup0.IsOpen = false;
+            var popup = this.FindName("HoverPopup") as Popup;
+            if (popup?.IsOpen == true) popup.IsOpen = false;
             return;
         }
 
@@ -155,8 +155,8 @@ public sealed partial class HoverCardPopup : UserControl
     {
         if (ViewModel.Media.Type == "Album")
         {
-            var popup0 = this.FindName("HoverPopup") as Popup;
-            if (popup0?.IsOpen == true) popup0.IsOpen = false;
+            var popup = this.FindName("HoverPopup") as Popup;
+            if (popup?.IsOpen == true) popup.IsOpen = false;
             return;
         }
 

@@ -70,26 +70,26 @@ public sealed partial class HybridWebViewHost : UserControl
             // returns at once instead of registering handlers twice.
             initialized = true;
             currentPageName = pageName;
-            var web2 = EnsureOpenWebViewElement();
+            var webView = EnsureOpenWebViewElement();
             var generation = webViewGeneration;
 
-            await web2.EnsureCoreWebView2Async();
+            await webView.EnsureCoreWebView2Async();
 
             // The await can outlast a DisposeWebView or a swapped element. If the generation
             // moved, the view was closed, or WebView is now a different element, this call quits
             // and clears the flag so a later InitializeAsync can run again on the new element.
-            if (generation != webViewGeneration || webViewClosed || web2 != WebView)
+            if (generation != webViewGeneration || webViewClosed || webView != WebView)
             {
                 initialized = false;
                 return;
             }
 
-            web2.CoreWebView2.Settings.AreDevToolsEnabled = true;
-            web2.CoreWebView2.AddWebResourceRequestedFilter("https://syvitia.local/image/*", CoreWebView2WebResourceContext.Image);
-            web2.CoreWebView2.WebResourceRequested += OnWebResourceRequested;
+            webView.CoreWebView2.Settings.AreDevToolsEnabled = true;
+            webView.CoreWebView2.AddWebResourceRequestedFilter("https://syvitia.local/image/*", CoreWebView2WebResourceContext.Image);
+            webView.CoreWebView2.WebResourceRequested += OnWebResourceRequested;
             // The document-created script holds only the values from init time. Re-sending them
             // after each navigation keeps the page in step with any theme change since then.
-            web2.CoreWebView2.NavigationCompleted += async (a, b) => await SyncNativeThemeToWebAsync();
+            webView.CoreWebView2.NavigationCompleted += async (a, b) => await SyncNativeThemeToWebAsync();
             await AddNativeThemeScriptAsync(BuildNativeThemeVars());
 
             NavigateReleaseWebClient(pageName);
