@@ -322,8 +322,8 @@ public sealed partial class AddSiteDialog : ContentDialog
                     newIndex = Math.Min(listView.Items.Count - 1, (int)(position.Y / itemHeight));
 
                     // Determine if we should drop it above, or below the item we are dragging over
-                    var item2 = (ListViewItem)listView.ContainerFromIndex(newIndex);
-                    var relative = e.GetPosition(item2);
+                    var targetItem = (ListViewItem)listView.ContainerFromIndex(newIndex);
+                    var relative = e.GetPosition(targetItem);
                     // A drop on the lower half of that row inserts after it rather than before it.
                     if (relative.Y > (itemHeight / 2))
                     {

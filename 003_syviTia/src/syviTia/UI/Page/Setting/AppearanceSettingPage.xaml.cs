@@ -275,7 +275,7 @@ public sealed partial class AppearanceSettingPage : Microsoft.UI.Xaml.Controls.P
             foreach(string pageId in data.Split('\n')) {
                 var pageIndex = int.Parse(pageId);
                 var page = AppSetting.AllRootPageMenus[pageIndex];
-                var aa = e.GetPosition(source.ItemsPanelRoot);
+                var position = e.GetPosition(source.ItemsPanelRoot);
 
                 // calcualte where you had dropped
                 int index = 0;
@@ -285,10 +285,10 @@ public sealed partial class AppearanceSettingPage : Microsoft.UI.Xaml.Controls.P
                     // 40 high with 4+4 margin give 48; a drop at Y=130 gives row 2, and if the
                     // pointer is in that row's lower half (past 24) the index becomes 3.
                     var itemHeight = (source.ContainerFromIndex(0) as ListViewItem).ActualHeight + ((source.ContainerFromIndex(0) as ListViewItem).Margin.Top + (source.ContainerFromIndex(0) as ListViewItem).Margin.Bottom);
-                    index = Math.Min(source.Items.Count - 1, (int)(aa.Y / itemHeight));
-                    var z = source.ContainerFromIndex(index) as ListViewItem;
-                    var n = e.GetPosition(z);
-                    if(n.Y > (itemHeight / 2)) {
+                    index = Math.Min(source.Items.Count - 1, (int)(position.Y / itemHeight));
+                    var targetItem = source.ContainerFromIndex(index) as ListViewItem;
+                    var relative = e.GetPosition(targetItem);
+                    if(relative.Y > (itemHeight / 2)) {
                         index++;
                     }
 
@@ -305,12 +305,12 @@ public sealed partial class AppearanceSettingPage : Microsoft.UI.Xaml.Controls.P
 
                     AppSetting.shared.VisibleRootPageMenus.Insert(index, page);
                     foreach(var item in DragDropListView2.Items) {
-                        var t = (RootPageMenuItem)item;
-                        if(t.Id == page.Id) {
+                        var menuItem = (RootPageMenuItem)item;
+                        if(menuItem.Id == page.Id) {
                             // Removal goes through the instance shown in the other list, matched
                             // by Id, because the inserted page comes from AllRootPageMenus and
                             // need not be that same instance.
-                            AppSetting.shared.InVisibleRootPageMenus.Remove(t);
+                            AppSetting.shared.InVisibleRootPageMenus.Remove(menuItem);
                             break;
                         }
                     }
@@ -319,9 +319,9 @@ public sealed partial class AppearanceSettingPage : Microsoft.UI.Xaml.Controls.P
 
                     AppSetting.shared.InVisibleRootPageMenus.Insert(index, page);
                     foreach(var item in DragDropListView.Items) {
-                        var t = (RootPageMenuItem)item;
-                        if(t.Id == page.Id) {
-                            AppSetting.shared.VisibleRootPageMenus.Remove(t);
+                        var menuItem = (RootPageMenuItem)item;
+                        if(menuItem.Id == page.Id) {
+                            AppSetting.shared.VisibleRootPageMenus.Remove(menuItem);
                             break;
                         }
                     }
