@@ -401,26 +401,26 @@ public sealed partial class WindowTopBar : UserControl, IAppTitleBar, NetworkSta
             elements.Remove(MaxminalButton);
             elements.Remove(CloseButton);
         }
-        var b = false;
+        var changed = false;
         foreach (var name in names)
         {
-            var o = namedButton.GetValueOrDefault(name);
-            if (o == null) continue;
+            var button = namedButton.GetValueOrDefault(name);
+            if (button == null) continue;
             var visible = isVisible ? Visibility.Visible : Visibility.Collapsed;
-            if (visible != o.Visibility)
+            if (visible != button.Visibility)
             {
-                b = true;
-                o.Visibility = visible;
+                changed = true;
+                button.Visibility = visible;
             }
         }
         // Regions are recomputed only when some visibility actually changed; unknown names are
         // skipped and cause no update.
-        if (b)
+        if (changed)
         {
             // Only visible elements become passthrough, so a collapsed button leaves no hole in
             // the drag area.
-            var c = elements.Where(element => element.Visibility == Visibility.Visible).ToList();
-            SetRegionsForCustomTitleBar(c);
+            var visibleElements = elements.Where(element => element.Visibility == Visibility.Visible).ToList();
+            SetRegionsForCustomTitleBar(visibleElements);
         }
     }
 
