@@ -43,26 +43,26 @@ namespace syviTia.UI.View
         {
             get
             {
-                var selecter = BeanManager.XGET<ISiteSelectionContext>();
-                if (selecter == null)
+                var selection = BeanManager.XGET<ISiteSelectionContext>();
+                if (selection == null)
                 {
                     return UserAvatarPlaceholder;
                 }
-                var it = selecter.CurrentSite;
-                if (it == null)
+                var site = selection.CurrentSite;
+                if (site == null)
                 {
                     return UserAvatarPlaceholder;
                 }
-                if (it.Type == "emby" || it.Type == "jellyfin")
+                if (site.Type == "emby" || site.Type == "jellyfin")
                 {
-                    SiteViewModel emb_site = new SiteViewModel { Site = it as EmbySite, DisableEdit = true };
+                    SiteViewModel siteViewModel = new SiteViewModel { Site = site as EmbySite, DisableEdit = true };
                     // When the avatar image failed to load, the site's own placeholder is shown
                     // instead of its avatar.
                     if (IsAvatarNotFound)
                     {
                         // An emby or jellyfin site that is not an EmbySite falls back to the
                         // generic placeholder.
-                        if (emb_site.Site is not EmbySite emby)
+                        if (siteViewModel.Site is not EmbySite emby)
                         {
                             return UserAvatarPlaceholder;
                         }
@@ -70,7 +70,7 @@ namespace syviTia.UI.View
                     }
                     else
                     {
-                        if (emb_site.Site is not EmbySite emby)
+                        if (siteViewModel.Site is not EmbySite emby)
                         {
                             return UserAvatarPlaceholder;
                         }
