@@ -79,7 +79,7 @@ namespace syviTia.UI.View.Player
             // This is a one-shot timer. StartTimer stops it and restarts it on each activity, so
             // it only fires after 8 s with no activity.
             timer = new System.Timers.Timer();
-            timer.Interval = 8000;
+            timer.Interval = Timeout;
             timer.Elapsed += OnTimedEvent;
             timer.AutoReset = false;
             StartTimer();
@@ -146,7 +146,7 @@ namespace syviTia.UI.View.Player
             }
 
             timer.Stop();
-            timer.Interval = 8000;
+            timer.Interval = Timeout;
             timer.Start();
             CursorTimeInit();
         }
