@@ -225,11 +225,11 @@ namespace Desktop.Data
             bool begun = false;
             try
             {
-                this.RunSql("BEGIN");
+                this.SiteRepository.Exec("BEGIN");
                 begun = true;
-                // Replace is a delete followed by an insert inside one transaction. An
-                // error is only logged and not rethrown; the transaction is rolled back so a
-                // failed insert keeps the existing row.
+                // Replace is a delete followed by an insert inside one transaction, begun on the
+                // connection that all repositories share. An error is only logged and not
+                // rethrown; the transaction is rolled back so a failed insert keeps the existing row.
                 if (entity is Entity.Site site)
                 {
                     this.SiteRepository.Delete(site);
@@ -250,7 +250,7 @@ namespace Desktop.Data
                     this.IptvChannelRepository.Delete(iptvChannel);
                     this.IptvChannelRepository.Insert(iptvChannel);
                 }
-                this.RunSql("COMMIT");
+                this.SiteRepository.Exec("COMMIT");
             }
             catch (Exception e)
             {
@@ -258,22 +258,13 @@ namespace Desktop.Data
                 {
                     try
                     {
-                        this.RunSql("ROLLBACK");
+                        this.SiteRepository.Exec("ROLLBACK");
                     }
                     catch (Exception)
                     {
                     }
                 }
                 BeanManager.xlog($"{e}");
-            }
-        }
-
-        private void RunSql(string sql)
-        {
-            using (var cmd = this.Connection.CreateCommand())
-            {
-                cmd.CommandText = sql;
-                cmd.ExecuteNonQuery();
             }
         }
 

@@ -336,18 +336,16 @@ public sealed partial class PlayerPage : Microsoft.UI.Xaml.Controls.Page, IPage,
         }
 
         // GetPlaybackInfo is awaited here, so the page is usually already shown when this returns.
-        var playbackInfoTask = store.GetPlaybackInfo(Media!.Media.Id);
+        EmbyPlaybackInfo? playbackInfo;
         try
         {
-            await playbackInfoTask;
+            playbackInfo = await store.GetPlaybackInfo(Media!.Media.Id);
         }
         catch (Exception ex)
         {
             BeanManager.xerror($"Failed to get playback info. mediaId={Media?.Media?.Id}, error={ex.Message}");
             return;
         }
-
-        var playbackInfo = await playbackInfoTask;
 
         if (playbackInfo == null)
         {

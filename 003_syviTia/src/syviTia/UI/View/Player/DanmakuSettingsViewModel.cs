@@ -187,13 +187,7 @@ public partial class DanmakuSettingsViewModel : ObservableObject
             ShowSuccessMessage = true;
             
             // Auto-hide success message after 3 seconds
-            _ = ((Func<Task>)(async () =>
-            {
-                // Hides the message about 3 seconds after it is shown. A later selection starts
-                // its own timer, which does not reset the earlier one.
-                await Task.Delay(3000);
-                ShowSuccessMessage = false;
-            }))();
+            _ = HideSuccessMessageLaterAsync();
             
             // The episode selection view is never opened on this path, so the search results stay
             // visible.
@@ -239,17 +233,22 @@ public partial class DanmakuSettingsViewModel : ObservableObject
             ShowSuccessMessage = true;
             
             // Auto-hide success message after 3 seconds
-            _ = ((Func<Task>)(async () =>
-            {
-                await Task.Delay(3000);
-                ShowSuccessMessage = false;
-            }))();
+            _ = HideSuccessMessageLaterAsync();
             
             // The providerId argument is passed on as given; SelectedProviderId is not used here.
             OnDanmakuSelected?.Invoke(SelectedAnime, episode, providerId);
         }
     }
     
+    // Runs on the caller's thread, so the property changes there and not on a pool thread.
+    private async Task HideSuccessMessageLaterAsync()
+    {
+        // Hides the message about 3 seconds after it is shown. A later selection starts
+        // its own timer, which does not reset the earlier one.
+        await Task.Delay(3000);
+        ShowSuccessMessage = false;
+    }
+
     // Reset state
     public void Reset()
     {
