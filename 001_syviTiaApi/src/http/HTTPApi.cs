@@ -10,6 +10,8 @@ namespace syviTia.Api.http
 {
     public class HTTPApi : IHTTPClient
     {
+        private static readonly HttpClient client = new HttpClient();
+
         /// <summary>
         /// Returns null when the request fails or the reply does not parse as the requested type,
         /// so callers cannot tell a network error from bad JSON.
@@ -47,7 +49,6 @@ namespace syviTia.Api.http
         /// </summary>
         public async Task<object> Request(HTTPModel model)
         {
-            HttpClient client = new HttpClient { };
             //set query
             var uri = new Uri(model.Url);
             if (model.Query != null && model.Query.Count > 0)
