@@ -18,10 +18,12 @@ public class PlayerTests
     public class Engine : DispatchProxy
     {
         public List<string> Calls { get; } = [];
+        public EventHandler<X_Player.PlayerEvent>? OnPlayerEvent { get; private set; }
 
         protected override object? Invoke(MethodInfo? method, object?[]? args)
         {
             if (!method!.Name.StartsWith("get_")) Calls.Add(method.Name);
+            if (method.Name == "add_OnPlayerEvent") OnPlayerEvent += (EventHandler<X_Player.PlayerEvent>)args![0]!;
             return method.ReturnType.IsValueType && method.ReturnType != typeof(void) ? Activator.CreateInstance(method.ReturnType) : null;
         }
     }
@@ -86,6 +88,20 @@ public class PlayerTests
         await Assert.ThrowsAsync<HttpRequestException>(() => client.PlayAsync(new DlnaDevice { AvTransportControlUrl = new Uri($"http://127.0.0.1:{port}/RenderingControl/action") }, "http://media.test/x.mp4", ""));
         client.StopBrowsing(true);
         Assert.Empty(client.Devices);
+    }
+
+    [Fact]
+    public void TheSettingsAdapterPassesTheEnginesEventsOnOnceItsListenerStarts()
+    {
+        var engine = DispatchProxy.Create<X_Player.IPlayer, Engine>();
+        var adapter = new syviTia.UI.View.Player.XPlayerAdapter { Player = engine };
+        var events = new List<PlayerEvent>();
+        adapter.OnPlayerEvent += (_, e) => events.Add(e);
+        adapter.StartEventListener();
+
+        ((Engine)(object)engine).OnPlayerEvent?.Invoke(engine, X_Player.PlayerEvent.EndReached);
+
+        Assert.Equal([PlayerEvent.EndReached], events);
     }
 
     [Fact]

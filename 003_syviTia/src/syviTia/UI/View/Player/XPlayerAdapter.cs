@@ -125,6 +125,11 @@ namespace syviTia.UI.View.Player
             {
                 syviTia.Api.bean.BeanManager.xlog("OnPlayerevent is null");
             }
+            // The engine's events are passed on to this adapter's subscribers; both enums list the same events in the same order.
+            if (Player != null)
+            {
+                Player.OnPlayerEvent += (sender, e) => OnPlayerEvent?.Invoke(this, (syviTia.Player.PlayerEvent)e);
+            }
             Player?.StartEventListener();
         }
 
