@@ -104,4 +104,12 @@ public class StartTests
         Assert.Null(JSON.Shared.Parse<AppSetting>(""));
         Assert.Null(JSON.Shared.Parse<AppSetting>("""{"DisplayScale": 1.5, "DefaultFont"""));
     }
+
+    [Fact]
+    public void AStoredSettingWithTheTvModeLoadsTheSettingsAfterIt()
+    {
+        // Off Windows there is no settings storage, so a save run while the value is parsed throws.
+        var setting = JSON.Shared.Parse<AppSetting>("""{"SelectedUIModeIndex": 1, "DisplayScale": 1.5, "DefaultFontFamily": "Arial"}""");
+        Assert.Equal((1, 1.5f, "Arial"), (setting!.SelectedUIModeIndex, setting.DisplayScale, setting.DefaultFontFamily));
+    }
 }

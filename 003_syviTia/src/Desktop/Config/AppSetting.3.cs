@@ -54,12 +54,13 @@ public sealed partial class AppSetting : ObservableObject, IPlayerSetting, IImag
     /// <summary>
     /// This hook runs on every change to SelectedUIModeIndex. The int is cast straight to
     /// SyviTiaUIMode, so the index order must match that enum. The setting is saved even when no
-    /// IUIModeService is registered and nothing is applied.
+    /// IUIModeService is registered and nothing is applied, but only once this is the loaded
+    /// shared instance, so a stored value being parsed in Load is not written back half-read.
     /// </summary>
     partial void OnSelectedUIModeIndexChanged(int value)
     {
         BeanManager.XGET<IUIModeService>()?.Apply((SyviTiaUIMode)value);
-        Save();
+        if (shared == this) Save();
     }
     [ObservableProperty] public partial float DisplayScale { get; set; }
     [ObservableProperty] public partial float WindowOffsetTop { get; set; }
