@@ -113,6 +113,26 @@ public class DownloadsAndDanmakuTests
     }
 
     [Fact]
+    public async Task VideoUrlFetcherTakesTheClipOfAVideoWhoseCountsPassTwoBillion()
+    {
+        // The service answers the clip; the page has none, so yt-dlp on PATH, the fallback, finds nothing.
+        using var service = Loopback.Serve(context => Loopback.Write(context, "application/json", context.Request.HttpMethod == "POST"
+            ? """{"title":"Hit","view_count":3000000000,"like_count":2500000000,"best":[{"url":"http://127.0.0.1/hit.mp4","vcodec":"h264","acodec":"none"}]}"""
+            : "{}"), out var serviceUrl);
+        var shared = AppSetting.shared;
+        try
+        {
+            AppSetting.shared = new AppSetting { EnableYtdlp = true, YtdlpUrlPatterns = [@"^http://127\.0\.0\.1:\d+/page"], YtdlpApiUrl = serviceUrl };
+            var option = await VideoUrlFetcher.FetchVideoUrlsAsync(serviceUrl + "/page.html");
+            Assert.Equal("http://127.0.0.1/hit.mp4", option.Sources.Single(s => s.Type == PlayerSourceType.Video).Url);
+        }
+        finally
+        {
+            AppSetting.shared = shared;
+        }
+    }
+
+    [Fact]
     public async Task DanDanSearchKeepsTheProviderThatAnswersAndItsCommentsParse()
     {
         var data = Path.GetTempFileName();

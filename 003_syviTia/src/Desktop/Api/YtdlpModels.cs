@@ -31,10 +31,10 @@ namespace Desktop.Api
         public string? UploadDate { get; set; }
 
         [JsonPropertyName("view_count")]
-        public int? ViewCount { get; set; }
+        public long? ViewCount { get; set; }
 
         [JsonPropertyName("like_count")]
-        public int? LikeCount { get; set; }
+        public long? LikeCount { get; set; }
 
         [JsonPropertyName("webpage_url")]
         public string? WebpageUrl { get; set; }
