@@ -5,8 +5,10 @@
 // Series is a "tvshows" collection, any other "movies". Subtitle files beside a video that start with
 // its name ("Alpha.en.srt" for "Alpha.mkv") are its external subtitle streams, not items. Login checks
 // the one user and password given at its start; favourites, resume positions and hidden resume items
-// are kept while it runs. PlaybackInfo gives a stream link to a file whose container the posted device
-// profile plays directly, or, with no profile posted, to any file; it transcodes nothing.
+// are kept while it runs. A favourite is removed by DELETE, as both servers do, or by a POST to
+// ".../FavoriteItems/{id}/Delete" under the "/emby" prefix only, a form Jellyfin does not serve.
+// PlaybackInfo gives a stream link to a file whose container the posted device profile plays
+// directly, or, with no profile posted, to any file; it transcodes nothing.
 using System.Collections.Specialized;
 using System.Net;
 using System.Text.Json;
@@ -136,6 +138,7 @@ public class EmbyServer : LoopbackHttpServer
     protected override object? Handle(HttpListenerRequest request, string body, HttpListenerResponse response)
     {
         var segments = request.Url!.AbsolutePath.Split('/', StringSplitOptions.RemoveEmptyEntries).SkipWhile(s => s == "emby").ToArray();
+        var emby = request.Url.AbsolutePath.StartsWith("/emby/");
         var q = request.QueryString;
         switch (request.HttpMethod, segments)
         {
@@ -213,8 +216,11 @@ public class EmbyServer : LoopbackHttpServer
             case ("POST", ["Users", _, "Items", var id, "HideFromResume"]) when Find(id) is { } item:
                 item.HiddenFromResume = q["Hide"] == "true";
                 return item.UserData;
-            case ("POST", ["Users", _, "FavoriteItems", var id, .. var rest]) when Find(id) is { } item:
+            case ("POST", ["Users", _, "FavoriteItems", var id, .. var rest]) when Find(id) is { } item && (rest is not ["Delete"] || emby):
                 item.UserData.IsFavorite = rest is not ["Delete"];
+                return item.UserData;
+            case ("DELETE", ["Users", _, "FavoriteItems", var id]) when Find(id) is { } item:
+                item.UserData.IsFavorite = false;
                 return item.UserData;
         }
         response.StatusCode = 404;

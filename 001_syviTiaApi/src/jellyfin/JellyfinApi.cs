@@ -591,21 +591,18 @@ namespace syviTia.Api.jellyfin
 
         public async Task<bool> MarkFavorite(string id, bool favorite)
         {
-            // An empty mark makes the URL end in "/FavoriteItems/{id}/", which adds the favorite;
-            // "Delete" removes it. The same POST method is used in both cases, so only the path
-            // segment selects the action.
-            string mark = favorite ? "" : "Delete";
-            string url = _site?.Url + "/Users/" + _site?.User?.Id + "/FavoriteItems/" + id + "/" + mark;
+            // A POST to "/FavoriteItems/{id}" adds the favorite; a DELETE to the same URL removes it.
+            string url = _site?.Url + "/Users/" + _site?.User?.Id + "/FavoriteItems/" + id;
             var model = new HTTPModel()
             {
                 Url = url,
-                Method = "POST",
+                Method = favorite ? "POST" : "DELETE",
                 Headers = Headers,
                 SerializableType = typeof(EmbyUserData)
             };
             var http = BeanManager.XGET<IHTTPClient>();
             if (http == null) return false;
-            var result = await http.Post(model);
+            var result = favorite ? await http.Post(model) : await http.Request(model);
             if (result is EmbyUserData response)
             {
                 // The result is the favorite state the server reports back, not whether the
